@@ -1,0 +1,30 @@
+namespace My_Object
+{
+    public interface IContrat_Client
+    {
+        string _ref_client { get; set; }
+        string _workflow_order { get; set; }
+        string _sales_price_groupe { get; set; }
+        string _line_of_business { get; set; }
+        string _soc_finance { get; set; }
+        string _struct_commerciale { get; set; }
+        string _position { get; set; }
+        string _ref_intern { get; set; }
+        string _user_security { get; set; }
+        string _user_group_security { get; set; }
+        string _utilisateur { get; set; }
+        string _priorite { get; set; }
+        string _valide_du { get; set; }
+        string _valide_au { get; set; }
+        int _lance { get; set; }
+        string _fournisseur { get; set; }
+        string _type_contrat { get; set; }
+        string _devise { get; set; }
+        string _designation { get; set; }
+        int _valide { get; set; }
+        int _id { get; set; }
+        string _comment { get; set; }
+        string _ticket { get; set; }
+        string _next_type_doc { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace My_Object
+{
+    public interface IDevise
+    {
+        int _valide { get; set; }
+        string _designation { get; set; }
+        string _nom { get; set; }
+        string _description { get; set; }
+        int _id { get; set; }
+        string _code_interne { get; set; }
+        string _ratio { get; set; }
+        
+    }
+}
