@@ -11,7 +11,6 @@ namespace Client
     using Npgsql;
     using NpgsqlTypes;
     using My_Object;	
-    using Library_Client;
     
 
     public partial class Commande_Fournisseur : System.Windows.Forms.Form

@@ -225,7 +225,7 @@ namespace Client
 					return ;
 				}
 				
-				Emplacement mon_emplacement = (Emplacement) val._obj_retval ;
+				My_Object.Emplacement mon_emplacement = (My_Object.Emplacement) val._obj_retval ;
 
 				string message_err;
 				if (transfert_form !=null)

@@ -1587,7 +1587,7 @@ namespace Client
                         Obj_Return result = this.pere.Service_Vente.Quantity_Item("", lib, this.pere.Client_Param_Gle);
                         if (result._int_retval == 1)
                         {
-                            Article article = (Article)result._obj_retval;
+                            My_Object.Article article = (My_Object.Article)result._obj_retval;
                             double old_qtty = article._qtte_en_stock - qtty;
                             if (qtty > article._qtte_en_stock)
                             {

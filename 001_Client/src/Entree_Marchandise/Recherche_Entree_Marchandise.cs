@@ -217,7 +217,7 @@ namespace Client
 				{
 					return -1;
 				}
-				Commande_Fournisseur cmd_fsseur = (Commande_Fournisseur)objret._obj_retval;
+				My_Object.Commande_Fournisseur cmd_fsseur = (My_Object.Commande_Fournisseur)objret._obj_retval;
 				string mysql = "SELECT nom FROM fournisseur WHERE valide=1 AND code_interne = '"+ (cmd_fsseur._fournisseur == null ? "" : cmd_fsseur._fournisseur.Replace("'", "''")) + "' ";
 				DataSet ds = new DataSet();
 				ds = pere.Service_Admin.check_datagrid(pere.Client_Param_Gle,mysql);
@@ -272,7 +272,7 @@ namespace Client
 				{
 					return -1;
 				}
-				Commande_Fournisseur cmd_fsseur = (Commande_Fournisseur)objret._obj_retval;
+				My_Object.Commande_Fournisseur cmd_fsseur = (My_Object.Commande_Fournisseur)objret._obj_retval;
 				entre_mdise_form.commande_v.Text = entre_mdise._ref_commande;
 				entre_mdise_form.type_cmd = "TRFT";
 			}

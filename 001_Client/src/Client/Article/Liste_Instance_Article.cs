@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using My_Object;
-using My_Routine;
 
 namespace Client
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Collections;
 using  System.Configuration;
 using My_Object;
-using My_Routine;
 using Npgsql;
 
 namespace Client

@@ -8,7 +8,6 @@ namespace Client
     using Npgsql;
     using NpgsqlTypes;
     using My_Object;	
-    using Library_Client;
 
     public partial class Commande_Fournisseur
     {

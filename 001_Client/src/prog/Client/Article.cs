@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using My_Object.Service_Contracts;
 using My_Object;
 
 namespace Client

@@ -5,10 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 
 using My_Object;
-using My_Routine;
-using My_Client;
-using My_Client_Stock;
-using My_Client_Vente;
 
 
 namespace Client

@@ -1,0 +1,9 @@
+using System;
+
+namespace My_Object
+{
+    public interface IUser_Param_Achat
+    {
+
+    }
+}
