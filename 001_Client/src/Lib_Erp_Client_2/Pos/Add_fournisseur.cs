@@ -215,7 +215,7 @@ namespace Client
 			try
 			{
 			compta_datagrid.DataSource = Compta_dataset.Tables[0];
-			compta_datagrid.Columns["id"].Width =  0;
+			compta_datagrid.Columns["id"].Visible = false;
 			compta_datagrid.Columns["id"].Resizable = System.Windows.Forms.DataGridViewTriState.False;
 			}
 			catch(Exception ex)
@@ -242,7 +242,7 @@ namespace Client
 			try
 			{
 				contact_dataGrid.DataSource =  contact_dataset.Tables[0];
-				contact_dataGrid.Columns["id"].Width =  0;
+				contact_dataGrid.Columns["id"].Visible = false;
 				contact_dataGrid.Columns["id"].Resizable = System.Windows.Forms.DataGridViewTriState.False;
 			}
 			catch(Exception ex)
@@ -269,7 +269,7 @@ namespace Client
 			try
 			{
 				filiale_dataGrid1.DataSource =  Filiale_dataset.Tables[0];
-				filiale_dataGrid1.Columns["id"].Width =  0;
+				filiale_dataGrid1.Columns["id"].Visible = false;
 				filiale_dataGrid1.Columns["id"].Resizable = System.Windows.Forms.DataGridViewTriState.False;
 			}
 			catch(Exception ex)
