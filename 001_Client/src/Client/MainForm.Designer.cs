@@ -31,6 +31,7 @@ namespace Client
 			this.transfertToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.fournisseurToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.fournisseurToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+			this.rechercherToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
 			this.lineOfBusinessToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.salesPriceGroupeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.fournisseurToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
@@ -163,6 +164,7 @@ namespace Client
 			// 
 			this.fournisseurToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 									this.fournisseurToolStripMenuItem1,
+									this.rechercherToolStripMenuItem2,
 									this.lineOfBusinessToolStripMenuItem,
 									this.salesPriceGroupeToolStripMenuItem,
 									this.fournisseurToolStripMenuItem2,
@@ -177,6 +179,9 @@ namespace Client
 			this.fournisseurToolStripMenuItem1.Size = new System.Drawing.Size(174, 22);
 			this.fournisseurToolStripMenuItem1.Text = "Tiers";
 			this.fournisseurToolStripMenuItem1.Click += new System.EventHandler(this.FournisseurToolStripMenuItem1Click);
+			this.rechercherToolStripMenuItem2.Name = "rechercherToolStripMenuItem2";
+			this.rechercherToolStripMenuItem2.Text = "Rechercher";
+			this.rechercherToolStripMenuItem2.Click += new System.EventHandler(this.RechercherToolStripMenuItem2Click);
 			// 
 			// lineOfBusinessToolStripMenuItem
 			// 
@@ -701,6 +706,7 @@ namespace Client
 		private System.Windows.Forms.ToolStripMenuItem outilsToolStripMenuItem;
 		
 		private System.Windows.Forms.ToolStripMenuItem fournisseurToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem rechercherToolStripMenuItem2;
 		private System.Windows.Forms.ToolStripMenuItem fournisseurToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem articleToolStripMenuItem;
 		public System.Windows.Forms.MenuStrip menuStrip1;
