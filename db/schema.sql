@@ -94,6 +94,9 @@ INSERT INTO menu (code_interne, designation, pere) VALUES
 	('MOD01', 'Articles', ''), ('MEN01', 'Article', 'Articles'), ('MEN02', 'Classe Valeur', 'Articles'),
 	('MOD02', 'Achats', ''), ('MEN03', 'Fournisseur', 'Achats'), ('MEN04', 'Commande Fournisseur', 'Achats'), ('MEN05', 'Contrat Fournisseur', 'Achats');
 
+-- ADMIN may use every menu item (the texts that User_Transaction_Access receives) and every item of the tree;
+-- LECTURE only a few
+INSERT INTO groupe_transaction (groupe, module, transaction)
+	SELECT 'ADMIN', 'Menu', t FROM unnest(ARRAY['Article', 'Change company', 'Classe valeur', 'Commande Client', 'Commande Fournisseur', 'Conditions paiement', 'Configuration Client', 'Consultation TODO', 'Contrat Client', 'Contrat Fournisseur', 'Création TODO', 'Detail Stock', 'Devise', 'Entrée Marchandise', 'Incoterme', 'Line of Business', 'Magasin', 'Menu', 'Methode paiement', 'Raison', 'Sales price Groupe', 'Series', 'Service', 'Societe financiere', 'Sortie Marchandise', 'Structure commerciale', 'Taxe', 'Tiers', 'Transfert/Ajustement', 'Type Order', 'Type article', 'Type document', 'User Groupe', 'User Systeme', 'Classe Valeur', 'Fournisseur']) AS t;
 INSERT INTO groupe_transaction (groupe, module, transaction) VALUES
-	('ADMIN', 'Administration', 'Ajouter'), ('ADMIN', 'Administration', 'Rechercher'), ('ADMIN', 'Administration', 'Chercher'),
-	('LECTURE', 'Administration', 'Rechercher'), ('LECTURE', 'Administration', 'Chercher');
+	('LECTURE', 'Menu', 'Article'), ('LECTURE', 'Menu', 'Devise'), ('LECTURE', 'Menu', 'Detail Stock');
