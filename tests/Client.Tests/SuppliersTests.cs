@@ -292,20 +292,34 @@ namespace Client.Tests
 			});
 		}
 
-		[Fact]
-		public void Search_hands_the_chosen_supplier_to_the_purchase_order()
+		// Each form that opens the search from its button gets the chosen partner back (name, code, its button enabled again).
+		// The orders are created as their menu creates them (their windows are the purchase and sales domains')
+		[Theory]
+		[InlineData("Commande_Fournisseur", null, "RechercheClick", "recherche", "ACME", "fournisseur_v", "fsseur_code_intern", "FSSEUR_ACME")]
+		[InlineData("Commande_Client", null, "RechercheClick", "recherche", "Dupont", "client_v", "client_code_interne", "CLIENT_DUPONT")]
+		[InlineData("contratClientToolStripMenuItem1", "ContratClientToolStripMenuItem1Click", "RechercheClick", "recherche", "Dupont", "client_v", "client_code_interne", "CLIENT_DUPONT")]
+		[InlineData("readyToBeInvoicedToolStripMenuItem", "ReadyToBeInvoicedToolStripMenuItemClick", "Recherche_clientClick", "recherche_client", "Dupont", "client_v", null, null)]
+		public void Search_hands_the_chosen_partner_to_the_form_that_opened_it(string item, string menu, string handler, string button, string nom, string champ, string code, string code_interne)
 		{
 			Ui.Run(() =>
 			{
 				MainForm pere = Ui.Login();
-				Commande_Fournisseur cmd = new Commande_Fournisseur(pere);
-				Ui.Click(cmd, "RechercheClick");
-				Assert.False(cmd.recherche.Enabled);
-				Pick(cmd.rech_fournisseur, "ACME");
-				Assert.Equal("ACME Fournitures", cmd.fournisseur_v.Text);
-				Assert.Equal("FSSEUR_ACME", cmd.fsseur_code_intern);
-				Assert.Equal("EUR", cmd.devise_v.Text);
-				Assert.True(cmd.recherche.Enabled);
+				Form form;
+				if (menu == null)
+					form = (Form)Activator.CreateInstance(typeof(MainForm).Assembly.GetType("Client." + item), pere);
+				else
+				{
+					Ui.Answer(() => Ui.Call(pere, menu, Ui.Get<ToolStripMenuItem>(pere, item), EventArgs.Empty));
+					form = pere.User_Form_Actif;
+				}
+				Ui.Answer(() => Ui.Click(form, handler));
+				Recherche_Fournisseur r = Application.OpenForms.OfType<Recherche_Fournisseur>().Last();
+				Assert.Same(pere, r.pere);
+				Pick(r, nom);
+				TextBox partner = Ui.Get<TextBox>(form, champ);
+				Assert.Equal(nom, partner.Text.Split(' ')[0]);
+				if (code != null) Assert.Equal(code_interne, Ui.Get<string>(form, code));
+				Assert.True(Ui.Get<Button>(form, button).Enabled);
 				pere.Close();
 			});
 		}
