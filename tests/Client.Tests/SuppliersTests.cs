@@ -295,10 +295,10 @@ namespace Client.Tests
 		// Each form that opens the search from its button gets the chosen partner back (name, code, its button enabled again).
 		// The orders are created as their menu creates them (their windows are the purchase and sales domains')
 		[Theory]
-		[InlineData("Commande_Fournisseur", null, "RechercheClick", "recherche", "ACME", "fournisseur_v", "fsseur_code_intern", "FSSEUR_ACME")]
-		[InlineData("Commande_Client", null, "RechercheClick", "recherche", "Dupont", "client_v", "client_code_interne", "CLIENT_DUPONT")]
-		[InlineData("contratClientToolStripMenuItem1", "ContratClientToolStripMenuItem1Click", "RechercheClick", "recherche", "Dupont", "client_v", "client_code_interne", "CLIENT_DUPONT")]
-		[InlineData("readyToBeInvoicedToolStripMenuItem", "ReadyToBeInvoicedToolStripMenuItemClick", "Recherche_clientClick", "recherche_client", "Dupont", "client_v", null, null)]
+		[InlineData("Commande_Fournisseur", null, "RechercheClick", "recherche", "ACME Fournitures", "fournisseur_v", "fsseur_code_intern", "FSSEUR_ACME")]
+		[InlineData("Commande_Client", null, "RechercheClick", "recherche", "Dupont Distribution", "client_v", "client_code_interne", "CLIENT_DUPONT")]
+		[InlineData("contratClientToolStripMenuItem1", "ContratClientToolStripMenuItem1Click", "RechercheClick", "recherche", "Dupont Distribution", "client_v", "client_code_interne", "CLIENT_DUPONT")]
+		[InlineData("readyToBeInvoicedToolStripMenuItem", "ReadyToBeInvoicedToolStripMenuItemClick", "Recherche_clientClick", "recherche_client", "Dupont Distribution", "client_v", null, null)]
 		public void Search_hands_the_chosen_partner_to_the_form_that_opened_it(string item, string menu, string handler, string button, string nom, string champ, string code, string code_interne)
 		{
 			Ui.Run(() =>
@@ -317,7 +317,7 @@ namespace Client.Tests
 				Assert.Same(pere, r.pere);
 				Pick(r, nom);
 				TextBox partner = Ui.Get<TextBox>(form, champ);
-				Assert.Equal(nom, partner.Text.Split(' ')[0]);
+				Assert.Equal(nom, partner.Text);
 				if (code != null) Assert.Equal(code_interne, Ui.Get<string>(form, code));
 				Assert.True(Ui.Get<Button>(form, button).Enabled);
 				pere.Close();
