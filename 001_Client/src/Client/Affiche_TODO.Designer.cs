@@ -85,7 +85,7 @@ namespace Client
 			this.recherche_exped.Name = "recherche_exped";
 			this.recherche_exped.Size = new System.Drawing.Size(40, 24);
 			this.recherche_exped.TabIndex = 20;
-			this.recherche_exped.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.recherche_exped.UseVisualStyleBackColor = true;
 			this.recherche_exped.Click += new System.EventHandler(this.Recherche_expedClick);
 			this.recherche_exped.Text = "...";
 			// 
@@ -96,7 +96,7 @@ namespace Client
 			this.tous.Name = "tous";
 			this.tous.Size = new System.Drawing.Size(80, 24);
 			this.tous.TabIndex = 30;
-			this.tous.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.tous.UseVisualStyleBackColor = true;
 			this.tous.Click += new System.EventHandler(this.TousClick);
 			this.tous.Text = "Tous";
 			// 
@@ -107,7 +107,7 @@ namespace Client
 			this.button1.Name = "button1";
 			this.button1.Size = new System.Drawing.Size(136, 24);
 			this.button1.TabIndex = 40;
-			this.button1.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.button1.UseVisualStyleBackColor = true;
 			this.button1.Click += new System.EventHandler(this.Button1Click);
 			this.button1.Text = "Rechercher";
 			// 
@@ -209,7 +209,7 @@ namespace Client
 			this.supprimer.Name = "supprimer";
 			this.supprimer.Size = new System.Drawing.Size(136, 24);
 			this.supprimer.TabIndex = 110;
-			this.supprimer.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.supprimer.UseVisualStyleBackColor = true;
 			this.supprimer.Click += new System.EventHandler(this.SupprimerClick);
 			this.supprimer.Text = "Supprimer";
 			// 
@@ -220,7 +220,7 @@ namespace Client
 			this.modifier.Name = "modifier";
 			this.modifier.Size = new System.Drawing.Size(136, 24);
 			this.modifier.TabIndex = 120;
-			this.modifier.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.modifier.UseVisualStyleBackColor = true;
 			this.modifier.Click += new System.EventHandler(this.ModifierClick);
 			this.modifier.Text = "Mettre a jour";
 			// 

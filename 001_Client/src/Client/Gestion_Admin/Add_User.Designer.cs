@@ -612,7 +612,7 @@ namespace Client
 			this.recherche.Name = "recherche";
 			this.recherche.Size = new System.Drawing.Size(136, 24);
 			this.recherche.TabIndex = 250;
-			this.recherche.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.recherche.UseVisualStyleBackColor = true;
 			this.recherche.Click += new System.EventHandler(this.RechercheClick);
 			this.recherche.Text = "Rechercher";
 			// 
@@ -623,7 +623,7 @@ namespace Client
 			this.nouveau.Name = "nouveau";
 			this.nouveau.Size = new System.Drawing.Size(136, 24);
 			this.nouveau.TabIndex = 260;
-			this.nouveau.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.nouveau.UseVisualStyleBackColor = true;
 			this.nouveau.Click += new System.EventHandler(this.NouveauClick);
 			this.nouveau.Text = "Nouveau";
 			// 
@@ -634,7 +634,7 @@ namespace Client
 			this.button1.Name = "button1";
 			this.button1.Size = new System.Drawing.Size(136, 24);
 			this.button1.TabIndex = 270;
-			this.button1.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.button1.UseVisualStyleBackColor = true;
 			this.button1.Click += new System.EventHandler(this.Button1Click);
 			this.button1.Text = "Enregistrer";
 			// 

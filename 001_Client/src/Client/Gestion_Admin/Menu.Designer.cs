@@ -127,7 +127,7 @@ namespace Client
 			this.button1.Name = "button1";
 			this.button1.Size = new System.Drawing.Size(136, 24);
 			this.button1.TabIndex = 50;
-			this.button1.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.button1.UseVisualStyleBackColor = true;
 			this.button1.Click += new System.EventHandler(this.Button1Click);
 			this.button1.Text = "Enregistrer";
 			// 
