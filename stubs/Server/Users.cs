@@ -22,11 +22,6 @@ namespace Archi_Brabetra_Server
 				u._email, u._fax, u._tel_bureau, u._tel_port, u._valable_du, u._valable_au };
 		}
 
-		static string Texte(DataRow row, string col)
-		{
-			return row[col] == DBNull.Value ? "" : row[col].ToString();
-		}
-
 		// Runs a DELETE then one INSERT per row of values, in one transaction
 		int Remplace_Lignes(string req_delete, object[] args_delete, string req_insert, IEnumerable lignes)
 		{
@@ -135,20 +130,8 @@ namespace Archi_Brabetra_Server
 
 		public User_groupe Get_user_grpe(General_Param Client_Param_Gle, int id)
 		{
-			DataTable table = Query("SELECT * FROM groupe_user WHERE id = @p0", id);
-			if (table.Rows.Count == 0) return null;
-			DataRow row = table.Rows[0];
-			User_groupe grp = new User_groupe();
-			grp._id = id;
-			grp._code_interne = Texte(row, "code_interne");
-			grp._designation = Texte(row, "designation");
-			grp._nom = Texte(row, "nom_complet");
-			grp._description = Texte(row, "description");
-			grp._niveau = Convert.ToInt32(row["niveau"]);
-			grp._is_menu = Convert.ToInt32(row["is_menu"]);
-			grp._rang = Texte(row, "rang");
-			grp._valide = Convert.ToInt32(row["valide"]);
-			return grp;
+			object designation = Scalar("SELECT designation FROM groupe_user WHERE id = @p0", id);
+			return designation == null ? null : (User_groupe)Get_User_Groupe_By_User(designation.ToString(), Client_Param_Gle)._obj_retval;
 		}
 
 		public Obj_Return Get_User_Sys(int id , General_Param Client_Param_Gle)
@@ -156,37 +139,10 @@ namespace Archi_Brabetra_Server
 			DataTable table = Query("SELECT * FROM systeme_user WHERE id = @p0", id);
 			if (table.Rows.Count == 0)
 				return Answer(-1, "Utilisateur introuvable", null);
-			DataRow row = table.Rows[0];
-			user_systeme u = new user_systeme();
-			u._id = id;
-			u._code_interne = Texte(row, "code_interne");
-			u._login = Texte(row, "login");
-			u._civilite = Texte(row, "civilite");
-			u._nom = Texte(row, "nom");
-			u._prenom = Texte(row, "prenom");
-			u._prenom_usuel = Texte(row, "prenom_usuel");
-			u._fonction = Texte(row, "fonction");
-			u._groupe = Texte(row, "groupe");
-			u._societe = Texte(row, "societe");
-			u._service = Texte(row, "service");
-			u._soc_finance = Texte(row, "soc_finance");
-			u._struct_com = Texte(row, "struct_com");
-			u._langue = Texte(row, "langue");
-			u._priorite = Texte(row, "priorite");
-			u._bloque = Convert.ToInt32(row["bloque"]);
-			u._adresse = Texte(row, "adresse");
-			u._codePostal = Texte(row, "code_postal");
-			u._ville = Texte(row, "ville");
-			u._pays = Texte(row, "pays");
-			u._email = Texte(row, "email");
-			u._fax = Texte(row, "fax");
-			u._tel_bureau = Texte(row, "tel_buro");
-			u._tel_port = Texte(row, "tel_port");
+			user_systeme u = User_Systeme(table.Rows[0]);
 			// The client reads the validity as day/month/year: a user saved without one gets today .. 31/12/2099
-			u._valable_du = Texte(row, "valable_du") != "" ? Texte(row, "valable_du") : DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
-			u._valable_au = Texte(row, "valable_au") != "" ? Texte(row, "valable_au") : "31/12/2099";
-			u._TODO_Table = Texte(row, "todo_table");
-			u._valide = Convert.ToInt32(row["valide"]);
+			if (u._valable_du == "") u._valable_du = DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+			if (u._valable_au == "") u._valable_au = "31/12/2099";
 			return Answer(1, "", u);
 		}
 
@@ -256,21 +212,21 @@ namespace Archi_Brabetra_Server
 			DataRow row = table.Rows[0];
 			User_TODO todo = new User_TODO();
 			todo._id = id;
-			todo._ref_intern = Texte(row, "ref_intern");
+			todo._ref_intern = row["ref_intern"].ToString();
 			todo._identifiant_globale = todo._ref_intern;
-			todo._expediteur = Texte(row, "expediteur");
-			todo._expediteur_id = Texte(row, "expediteur_id");
-			todo._destinataire = Texte(row, "destinataire");
-			todo._copie = Texte(row, "copie");
-			todo._tache = Texte(row, "tache");
-			todo._date_poste = Texte(row, "date_poste");
-			todo._date_fin = Texte(row, "date_fin");
-			todo._document_code_prop = Texte(row, "document_code_prop");
-			todo._document_nom_prop = Texte(row, "document_nom_prop");
-			todo._document_id = Texte(row, "document_id");
-			todo._comment = Texte(row, "comment");
-			todo._comment_perso = Texte(row, "comment_perso");
-			todo._liste_table = Texte(row, "liste_table");
+			todo._expediteur = row["expediteur"].ToString();
+			todo._expediteur_id = row["expediteur_id"].ToString();
+			todo._destinataire = row["destinataire"].ToString();
+			todo._copie = row["copie"].ToString();
+			todo._tache = row["tache"].ToString();
+			todo._date_poste = row["date_poste"].ToString();
+			todo._date_fin = row["date_fin"].ToString();
+			todo._document_code_prop = row["document_code_prop"].ToString();
+			todo._document_nom_prop = row["document_nom_prop"].ToString();
+			todo._document_id = row["document_id"].ToString();
+			todo._comment = row["comment"].ToString();
+			todo._comment_perso = row["comment_perso"].ToString();
+			todo._liste_table = row["liste_table"].ToString();
 			todo._realiser = Convert.ToInt32(row["realiser"]);
 			return Answer(1, "", todo);
 		}
