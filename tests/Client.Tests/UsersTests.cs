@@ -256,6 +256,41 @@ namespace Client.Tests
 		}
 
 		[Fact]
+		public void TODO_names_a_document_found_through_Recherche_Doc()
+		{
+			Ui.Run(() =>
+			{
+				// type_document (settings) and fournisseur (suppliers): their columns that Recherche_Doc reads, when run alone
+				Env.Sql("CREATE TABLE IF NOT EXISTS type_document (id serial, designation varchar(100) DEFAULT '', nom_complet varchar(100) DEFAULT '', doc_table varchar(100) DEFAULT '', societe varchar(100) DEFAULT '', by_cpny int DEFAULT 0, valide int DEFAULT 1);"
+					+ "CREATE TABLE IF NOT EXISTS fournisseur (id serial, code_interne varchar(255) DEFAULT '', nom varchar(255) DEFAULT '', valide int DEFAULT 1);"
+					+ "INSERT INTO type_document (designation, nom_complet, doc_table, societe) VALUES ('FTODO', 'Fournisseurs TODO', 'fournisseur', 'Brabetra');"
+					+ "INSERT INTO fournisseur (code_interne, nom) VALUES ('FN_TODO', 'Fournisseur du TODO');");
+				MainForm pere = Ui.Login();
+				Menu(pere, "créationToolStripMenuItem1", "CréationToolStripMenuItem1Click");
+				TODO todo = pere.todo;
+				Ui.Click(todo, "Recherche_docClick");
+				Assert.False(todo.recherche_doc.Enabled);
+				Recherche_Doc rech = Ouverte<Recherche_Doc>();
+				Ui.Answer(() => rech.combo_type_doc.SelectedItem = "Fournisseurs TODO");
+				System.Data.DataTable docs = rech.ds.Tables[0];
+				int ligne = docs.Rows.IndexOf(docs.Select("code_interne = 'FN_TODO'")[0]);
+				Ui.Get<DataGridView>(rech, "dataGridView1").CurrentCell = Ui.Get<DataGridView>(rech, "dataGridView1").Rows[ligne].Cells[1];
+				Clique(rech, "Button2Click");
+				Assert.True(todo.recherche_doc.Enabled);
+				Assert.Equal("Fournisseurs TODO", todo.type_doc_v.Text);
+				Assert.Equal("FTODO", todo.doc_code);
+				Assert.Equal("fournisseur", todo.doc_table);
+				Assert.Equal("Fournisseur du TODO", todo.document_v.Text);
+				Ui.Click(todo, "RechercheClick");
+				Choisit_User("Lecteur");
+				todo.tache_v.Text = "Relancer le fournisseur";
+				Clique(todo, "Button1Click");
+				Assert.Equal(1L, Convert.ToInt64(Env.Scalar("SELECT count(*) FROM todo WHERE tache = 'Relancer le fournisseur' AND document_code_prop = 'FTODO' AND document_nom_prop = 'Fournisseur du TODO' AND document_id <> ''")));
+				pere.Close();
+			});
+		}
+
+		[Fact]
 		public void Affiche_TODO_lists_my_tasks_by_sender_updates_and_deletes_one()
 		{
 			Ui.Run(() =>
