@@ -31,7 +31,7 @@ namespace Client.Tests
 		{
 			Rechercher_User_Sys rech = Ouverte<Rechercher_User_Sys>();
 			Ui.Get<TextBox>(rech, "nom_v").Text = nom;
-			Clique(rech, "Button1Click");
+			Assert.DoesNotContain("Erreur", Clique(rech, "Button1Click"));
 			Clique(rech, "Button2Click");
 		}
 
@@ -39,7 +39,7 @@ namespace Client.Tests
 		{
 			Recherche_User_Grpe rech = Ouverte<Recherche_User_Grpe>();
 			Ui.Get<TextBox>(rech, "Designation_v").Text = designation;
-			Clique(rech, "Button1Click");
+			Assert.DoesNotContain("Erreur", Clique(rech, "Button1Click"));
 			Clique(rech, "Button2Click");
 		}
 
@@ -272,6 +272,7 @@ namespace Client.Tests
 				Assert.False(todo.recherche_doc.Enabled);
 				Recherche_Doc rech = Ouverte<Recherche_Doc>();
 				Ui.Answer(() => rech.combo_type_doc.SelectedItem = "Fournisseurs TODO");
+				Assert.DoesNotContain("Erreur", pere.sortie.Text);
 				System.Data.DataTable docs = rech.ds.Tables[0];
 				int ligne = docs.Rows.IndexOf(docs.Select("code_interne = 'FN_TODO'")[0]);
 				Ui.Get<DataGridView>(rech, "dataGridView1").CurrentCell = Ui.Get<DataGridView>(rech, "dataGridView1").Rows[ligne].Cells[1];

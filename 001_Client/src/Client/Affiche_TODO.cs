@@ -58,8 +58,7 @@ namespace Client
 				}
 				else
 				{
-					dataGridView1.Columns[0].Width = 0;
-					dataGridView1.Columns[0].Resizable = DataGridViewTriState.False;
+					dataGridView1.Columns[0].Visible = false;
 				}
 			}
 			catch (Exception ex)

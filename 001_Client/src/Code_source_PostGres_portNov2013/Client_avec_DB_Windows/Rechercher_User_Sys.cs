@@ -399,7 +399,7 @@ namespace Client
 				{
 					this.dataGridView1.Show();
 
-					this.dataGridView1.Columns[0].Width = 0;
+					this.dataGridView1.Columns[0].Visible = false;
 					this.dataGridView1.Columns[0].Resizable = System.Windows.Forms.DataGridViewTriState.False;
 				}
 			}
