@@ -253,6 +253,27 @@ namespace Client.Tests
 		}
 
 		[Fact]
+		public void Controller_search_hands_the_chosen_user_to_the_financial_data()
+		{
+			Ui.Run(() =>
+			{
+				MainForm pere = Ui.Login();
+				Add_Fournisseur f = Open(pere);
+				Ui.Click(f, "Cherche_contleurClick");
+				Assert.False(f.cherche_contleur.Enabled);
+				Rechercher_User_Sys r = Application.OpenForms.OfType<Rechercher_User_Sys>().Last();
+				Ui.Get<TextBox>(r, "login_v").Text = "demo_user";
+				Assert.Empty(Ui.Answer(() => Ui.Click(r, "Button1Click")));
+				Assert.Empty(Ui.Answer(() => Ui.Click(r, "Affiche_OM")));
+				Assert.Equal("Demo Demo", f.controleur_v.Text);
+				Assert.True(f.cherche_contleur.Enabled);
+				Ui.Click(f, "Button6Click");
+				Assert.Equal("", f.controleur_v.Text);
+				pere.Close();
+			});
+		}
+
+		[Fact]
 		public void Business_partner_data_of_a_supplier_not_yet_named_are_refused()
 		{
 			Ui.Run(() =>
