@@ -132,7 +132,3 @@ INSERT INTO magasin (code_interne, nom, ville, pays) VALUES ('DEPOT_CENTRAL', 'D
 INSERT INTO magasin_location (code_interne, code_prop, nom_prop, emplacement_des, nom_complet, entree, sortie, stock) VALUES
 	('QUAI_CENTRAL', 'DEPOT_CENTRAL', 'Depot Central', 'Quai', 'Quai de reception', 1, 1, 1);
 
--- The menu items of the stores, for the administrators
-INSERT INTO groupe_transaction (groupe, module, transaction) VALUES
-	('ADMIN', 'Magasin', 'Magasin'), ('ADMIN', 'Magasin', 'Entrée Marchandise'), ('ADMIN', 'Magasin', 'Detail Stock'),
-	('ADMIN', 'Magasin', 'Transfert/Ajustement');
