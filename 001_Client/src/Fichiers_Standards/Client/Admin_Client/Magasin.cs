@@ -858,7 +858,7 @@ namespace Client
 				int col_nom=dataGridView2.Columns["Description"].Index ;
 				int col_rang=dataGridView2.Columns["type_emplacement"].Index ;
 				int col_code_intern=dataGridView2.Columns["dataGridViewTextBoxColumn1"].Index ;
-				int edit=dataGridView2.Columns["edit"].Index ;
+				int edit=dataGridView2.Columns["Edit"].Index ;
 					int col_x=dataGridView2.CurrentCell.ColumnIndex ;				
 				if(col_x == col_supp)
 				{
