@@ -85,7 +85,7 @@ namespace Client
 				+ " WHERE r.entree_marchandise_ref_intern = e.ref_intern AND e.commande = a.commande_ref_intern AND r.position = a.position), 0) AS reste, "
 				+ " a.prix_unit, article.unite_mesure, article.class_valeur, a.contrat_ref_interne "
 				+ " FROM article_commande_fsseur a LEFT JOIN article ON article.designation = a.article_ref AND article.valide = '1' "
-				+ " WHERE a.commande_ref_intern = '" + ref_sql + "' ORDER BY a.position ";
+				+ " WHERE a.commande_ref_intern = '" + ref_sql + "' AND a.valide = '1' ORDER BY a.position ";
 			ds = pere.Service_Admin.check_datagrid(pere.Client_Param_Gle, sql);
 			foreach (DataRow row in ds.Tables[0].Rows)
 			{
