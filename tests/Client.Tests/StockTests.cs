@@ -34,7 +34,7 @@ namespace Client.Tests
 		// Searches in a search window, then double-clicks the row whose first columns hold a text
 		static void Cherche(Form rech, string text)
 		{
-			Ui.Answer(() => Ui.Click(rech, "Button1Click"));
+			Assert.Empty(Ui.Answer(() => Ui.Click(rech, "Button1Click")));
 			DataGridView grid = Ui.Get<DataGridView>(rech, "dataGridView1");
 			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => (c.Value ?? "").ToString() == text));
 			grid.CurrentCell = row.Cells[1];

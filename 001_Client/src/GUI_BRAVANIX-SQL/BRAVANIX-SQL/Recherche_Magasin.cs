@@ -185,7 +185,7 @@ namespace Client
 				if (ds.Tables[0].Rows.Count > 0)
 				{
 					dataGridView1.Show();
-					dataGridView1.Columns[0].Width = 0;
+					dataGridView1.Columns[0].Visible = false;
 					dataGridView1.Columns[0].Resizable  = DataGridViewTriState.False;
 				}
 				else

@@ -328,7 +328,7 @@ namespace Client
 		try
 			{
 				contact_dataGrid.DataSource=contact_dataset.Tables[0] ;
-				contact_dataGrid.Columns[1].Width=0 ;
+				contact_dataGrid.Columns[1].Visible=false ;
 				contact_dataGrid.Columns[1].Resizable=DataGridViewTriState.False ;
 				
 			}
