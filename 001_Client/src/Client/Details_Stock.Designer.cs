@@ -97,6 +97,7 @@ namespace Client
 			// 
 			this.recherche_article.BackColor = System.Drawing.Color.Lavender;
 			this.recherche_article.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.recherche_article.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			this.recherche_article.Location = new System.Drawing.Point(356, 70);
 			this.recherche_article.Name = "recherche_article";
 			this.recherche_article.Size = new System.Drawing.Size(37, 24);
@@ -109,6 +110,7 @@ namespace Client
 			// 
 			this.recherche_mag.BackColor = System.Drawing.Color.Lavender;
 			this.recherche_mag.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.recherche_mag.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			this.recherche_mag.Location = new System.Drawing.Point(356, 105);
 			this.recherche_mag.Name = "recherche_mag";
 			this.recherche_mag.Size = new System.Drawing.Size(37, 24);
@@ -121,6 +123,7 @@ namespace Client
 			// 
 			this.recherche_emplacement.BackColor = System.Drawing.Color.Lavender;
 			this.recherche_emplacement.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.recherche_emplacement.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			this.recherche_emplacement.Location = new System.Drawing.Point(356, 140);
 			this.recherche_emplacement.Name = "recherche_emplacement";
 			this.recherche_emplacement.Size = new System.Drawing.Size(37, 24);
@@ -133,6 +136,7 @@ namespace Client
 			// 
 			this.rechercher.BackColor = System.Drawing.Color.Lavender;
 			this.rechercher.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.rechercher.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			this.rechercher.Location = new System.Drawing.Point(450, 140);
 			this.rechercher.Name = "rechercher";
 			this.rechercher.Size = new System.Drawing.Size(152, 24);

@@ -285,6 +285,7 @@ namespace Client
 			// 
 			this.recherch_entre_mdise.BackColor = System.Drawing.Color.Lavender;
 			this.recherch_entre_mdise.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.recherch_entre_mdise.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			this.recherch_entre_mdise.Location = new System.Drawing.Point(396, 20);
 			this.recherch_entre_mdise.Name = "recherch_entre_mdise";
 			this.recherch_entre_mdise.Size = new System.Drawing.Size(37, 24);
@@ -297,6 +298,7 @@ namespace Client
 			// 
 			this.charge_cmd.BackColor = System.Drawing.Color.Lavender;
 			this.charge_cmd.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.charge_cmd.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			this.charge_cmd.Location = new System.Drawing.Point(396, 55);
 			this.charge_cmd.Name = "charge_cmd";
 			this.charge_cmd.Size = new System.Drawing.Size(37, 24);
@@ -414,6 +416,7 @@ namespace Client
 			// 
 			this.recherche_transfert.BackColor = System.Drawing.Color.Lavender;
 			this.recherche_transfert.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.recherche_transfert.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			this.recherche_transfert.Location = new System.Drawing.Point(366, 25);
 			this.recherche_transfert.Name = "recherche_transfert";
 			this.recherche_transfert.Size = new System.Drawing.Size(37, 24);
@@ -583,6 +586,7 @@ namespace Client
 			// 
 			this.enreg.BackColor = System.Drawing.Color.Lavender;
 			this.enreg.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.enreg.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			this.enreg.Location = new System.Drawing.Point(60, 565);
 			this.enreg.Name = "enreg";
 			this.enreg.Size = new System.Drawing.Size(152, 24);
@@ -595,6 +599,7 @@ namespace Client
 			// 
 			this.nouveau.BackColor = System.Drawing.Color.Lavender;
 			this.nouveau.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.nouveau.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			this.nouveau.Location = new System.Drawing.Point(390, 565);
 			this.nouveau.Name = "nouveau";
 			this.nouveau.Size = new System.Drawing.Size(152, 24);

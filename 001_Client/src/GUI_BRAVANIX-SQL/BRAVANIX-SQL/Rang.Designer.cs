@@ -54,6 +54,7 @@ namespace Client
 			// 
 			this.enreg.BackColor = System.Drawing.Color.Lavender;
 			this.enreg.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.enreg.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			this.enreg.Location = new System.Drawing.Point(130, 120);
 			this.enreg.Name = "enreg";
 			this.enreg.Size = new System.Drawing.Size(152, 24);
