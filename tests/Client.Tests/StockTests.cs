@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Globalization;
+using System.Threading;
 using System.Linq;
 using System.Windows.Forms;
 using My_Object;
@@ -9,7 +11,7 @@ using Xunit;
 namespace Client.Tests
 {
 	// Stores, locations, goods receipts, transfers and stock (issue 11)
-	public class StockTests
+	public class StockTests : IDisposable
 	{
 		// The last window of a type that the program opened
 		static T Fenetre<T>() where T : Form
@@ -41,11 +43,20 @@ namespace Client.Tests
 			Ui.Answer(() => Ui.Call(rech, "Affiche_OM", grid, EventArgs.Empty));
 		}
 
-		// The program reads and writes its dates as a French desktop does (dd/MM/yyyy)
-		static MainForm Login()
+		// The program reads and writes its dates as a French desktop does (dd/MM/yyyy): the jobs run in fr-FR,
+		// and the UI thread gets its culture back after each test
+		CultureInfo culture = null;
+
+		MainForm Login()
 		{
-			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+			culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
 			return Ui.Login();
+		}
+
+		public void Dispose()
+		{
+			if (culture != null) Ui.Run(() => Thread.CurrentThread.CurrentCulture = culture);
 		}
 
 		static object Val(string sql)
