@@ -213,12 +213,12 @@ namespace Client
 
 				if (client != "" && sales_price_groupe.Trim () == "")
 				{
-					sql_query+= " AND contrat_client.client LIKE '%"+ client +"%' ";
+					sql_query+= " AND fournisseur.nom LIKE '%"+ client +"%' ";
 					query+= " AND fournisseur.nom LIKE '%"+ client +"%' ";
 				}
 				if (client != "" && sales_price_groupe.Trim () != "")
 				{
-					sql_query +=" AND ( contrat_client.client LIKE '%"+ client +"%' OR contrat_client.sales_price_groupe = '"+ sales_price_groupe +"' )";
+					sql_query +=" AND ( fournisseur.nom LIKE '%"+ client +"%' OR contrat_client.sales_price_groupe = '"+ sales_price_groupe +"' )";
 				}
 
 				query +=" ORDER BY  contrat_client.ref_intern, ref_client, contrat_client.client " ;
@@ -261,12 +261,12 @@ namespace Client
 					}
 					if (client != "" && sales_price_groupe.Trim () == "")
 					{
-						sql_query+= " AND contrat_client.client LIKE '%"+ client +"%' ";
+						sql_query+= " AND fournisseur.nom LIKE '%"+ client +"%' ";
 						query+= " AND fournisseur.nom LIKE '%"+ client +"%' ";
 					}
 					if (client != "" && sales_price_groupe.Trim () != "")
 					{
-						sql_query +=" AND ( contrat_client.client LIKE '%"+ client +"%' OR contrat_client.sales_price_groupe = '"+ sales_price_groupe +"' )";
+						sql_query +=" AND ( fournisseur.nom LIKE '%"+ client +"%' OR contrat_client.sales_price_groupe = '"+ sales_price_groupe +"' )";
 					}
 
 					if ( index != -1)
@@ -693,9 +693,9 @@ namespace Client
 						contrat_client_form.dataGridView1.Rows [i].Cells [ligne12].Value = date_fin;
 
 						contrat_client_form.dataGridView1.Rows [i].Cells [ligne13].Value = nature;
-						contrat_client_form.dataGridView1.Rows [i].Cells [ligne14].Value = art_multiple;
+						contrat_client_form.dataGridView1.Rows [i].Cells [ligne14].Value = article_pere_position;
 					
-						contrat_client_form.dataGridView1.Rows [i].Cells [ligne15].Value = article_pere_position;
+						contrat_client_form.dataGridView1.Rows [i].Cells [ligne15].Value = art_multiple;
 
 
 						// Il s'agit d'un articles de composition
