@@ -13,7 +13,7 @@ namespace Archi_Brabetra_Server
 		// The stock of an item at a location falls by what leaves it
 		void Stock_Out(Tx tx, string article, string magasin, string emplacement, double qtty)
 		{
-			int n = tx.Execute("UPDATE stock_article SET quantite = quantite - @p3 WHERE article_ref = @p0 AND magasin = @p1 AND emplacement = @p2 "
+			int n = tx.Execute("UPDATE article_stock SET quantite = quantite - @p3, date_modif = now() WHERE article_ref = @p0 AND magasin = @p1 AND emplacement = @p2 "
 				+ "AND quantite >= @p3", article, magasin, emplacement, qtty);
 			if (n == 0) throw new Exception("Le stock de l'article " + article + " est insuffisant dans " + magasin + " / " + emplacement);
 		}
@@ -30,8 +30,8 @@ namespace Archi_Brabetra_Server
 				{
 					if (cmd && tx.Query("SELECT id FROM commande_client WHERE ref_intern = @p0 AND valide = 1 AND lance = 1", ref_cmd_ou_transfert ?? "").Rows.Count == 0)
 						return Answer(-1, "La commande client " + ref_cmd_ou_transfert + " n'est pas lancée", null);
-					if (!cmd && tx.Query("SELECT id FROM transfert_magasin WHERE code_interne = @p0 AND valide = 1", ref_cmd_ou_transfert ?? "").Rows.Count == 0)
-						return Answer(-1, "Le transfert " + ref_cmd_ou_transfert + " est introuvable", null);
+					if (!cmd && tx.Query("SELECT id FROM transfert_magasin WHERE code_interne = @p0 AND valide = 1 AND next_type_doc = 'SORTIE_MDISE'", ref_cmd_ou_transfert ?? "").Rows.Count == 0)
+						return Answer(-1, "Le transfert " + ref_cmd_ou_transfert + " n'est pas à sortir", null);
 					int id = Convert.ToInt32(tx.Scalar("INSERT INTO sortie_marchandise (designation, commande, origine_order, date_sortie, comment, ticket, "
 						+ "societe, struct_commerciale, user_security, user_group_security, workflow_order) VALUES (@p0, @p1, @p2, CAST(NULLIF(@p3, '') AS date), "
 						+ "@p4, @p5, @p6, @p7, @p8, @p9, @p10) RETURNING id", sortie_mdise._designation ?? "", ref_cmd_ou_transfert, cmd ? "CMD_CLIENT" : "TRFT",
@@ -45,11 +45,9 @@ namespace Archi_Brabetra_Server
 						double qtty = Num(f[2]);
 						if (f[0] == "" || qtty == 0) continue;
 						if (qtty < 0) throw new Exception("La quantité à sortir de l'article " + f[0] + " est négative");
-						string update = cmd
-							? "UPDATE article_commande_client SET back_order_sortie = back_order_sortie + @p2 WHERE commande_ref_intern = @p0 AND position = @p1 "
-								+ "AND valide = 1 AND back_order_sortie + @p2 <= quantite RETURNING back_order_sortie"
-							: "UPDATE article_transfert_magasin SET back_order_sortie = back_order_sortie + @p2 WHERE transfert_code_interne = @p0 AND position = @p1 "
-								+ "AND back_order_sortie + @p2 <= quantite RETURNING back_order_sortie";
+						// back_order_sortie: what remains to issue
+						string update = "UPDATE " + (cmd ? "article_commande_client" : "article_transfert_magasin") + " SET back_order_sortie = back_order_sortie - @p2 WHERE "
+							+ (cmd ? "commande_ref_intern" : "transfert_code_interne") + " = @p0 AND position = @p1 AND valide = 1 AND back_order_sortie >= @p2 RETURNING back_order_sortie";
 						object sorti = tx.Scalar(update, ref_cmd_ou_transfert, f[8], qtty);
 						if (sorti == null) throw new Exception("La quantité à sortir de l'article " + f[0] + " dépasse le reste à livrer du poste " + f[8]);
 						Stock_Out(tx, f[0], f[6], f[7], qtty);
@@ -59,6 +57,10 @@ namespace Archi_Brabetra_Server
 						lines++;
 					}
 					if (lines == 0) return Answer(-1, "Aucune quantité à sortir", null);
+					// a transfer whose items have all left waits for its receipt
+					if (!cmd)
+						tx.Execute("UPDATE transfert_magasin SET next_type_doc = 'ENTRE_MDISE' WHERE code_interne = @p0 AND NOT EXISTS (SELECT 1 FROM article_transfert_magasin "
+							+ "WHERE transfert_code_interne = @p0 AND valide = 1 AND back_order_sortie > 0)", ref_cmd_ou_transfert);
 					tx.Commit();
 					Obj_Return ret = Answer(1, "La sortie marchandise " + ref_sortie + " a été enregistrée", ref_sortie);
 					ret._ref_doc_retval = ref_sortie;
@@ -117,7 +119,7 @@ namespace Archi_Brabetra_Server
 						if (f[0] == "") continue;
 						// what is invoiced or to invoice never passes what left the store
 						if (tx.Execute("UPDATE article_commande_client SET qtty_to_invoice = @p2 WHERE commande_ref_intern = @p0 AND position = @p1 AND valide = 1 "
-							+ "AND qtty_invoiced + @p2 <= back_order_sortie AND qtty_invoiced + @p2 >= 0", f[2], f[4], Num(f[3])) == 0)
+							+ "AND qtty_invoiced + @p2 <= quantite - back_order_sortie AND qtty_invoiced + @p2 >= 0", f[2], f[4], Num(f[3])) == 0)
 							refus += " Poste " + f[4] + " de la commande " + f[2] + " (" + f[0] + ") : la quantité à facturer dépasse la quantité livrée non facturée \n";
 						n++;
 					}

@@ -154,13 +154,13 @@ namespace Archi_Brabetra_Server
 				positions.Add(f[8]);
 				object[] val = { ref_cmd, f[0], Num(f[1]), Num(f[2]), f[3], f[4], f[8], f[9], f[10], f[11], f[12] == "" ? "N/A" : f[12],
 					Num(f[13]), Num(f[14]), f[16] == "" ? "1" : f[16], f[17] == "" ? "-1" : f[17] };
-				int n = tx.Execute("UPDATE article_commande_client SET article_ref = @p1, quantite = @p2, prix_unit = @p3, contrat_ref_client = @p4, "
+				int n = tx.Execute("UPDATE article_commande_client SET article_ref = @p1, back_order_sortie = back_order_sortie + @p2 - quantite, quantite = @p2, prix_unit = @p3, contrat_ref_client = @p4, "
 					+ "contrat_ref_interne = @p5, magasin = @p7, emplacement = @p8, nature = @p9, article_pere_position = @p10, qtty_return = @p11, "
 					+ "qtty_to_invoice = @p12, art_multiple = @p13, art_ticket = @p14 WHERE commande_ref_intern = @p0 AND position = @p6 AND valide = 1", val);
 				if (n == 0)
-					tx.Execute("INSERT INTO article_commande_client (commande_ref_intern, article_ref, quantite, prix_unit, contrat_ref_client, "
+					tx.Execute("INSERT INTO article_commande_client (commande_ref_intern, article_ref, quantite, back_order_sortie, prix_unit, contrat_ref_client, "
 						+ "contrat_ref_interne, position, magasin, emplacement, nature, article_pere_position, qtty_return, qtty_to_invoice, art_multiple, art_ticket) "
-						+ "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, @p14)", val);
+						+ "VALUES (@p0, @p1, @p2, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, @p14)", val);
 				// a return gives back to the initial order
 				if (ret_cmd_init != "" && Num(f[13]) != 0)
 				{

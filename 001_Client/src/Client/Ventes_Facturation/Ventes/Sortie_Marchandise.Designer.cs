@@ -516,7 +516,7 @@ namespace Client
 			// 
 			// Datagridview_backorder
 			// 
-			this.Datagridview_backorder.HeaderText = "Déjà sorti";
+			this.Datagridview_backorder.HeaderText = "Reste à sortir";
 			this.Datagridview_backorder.Name = "Datagridview_backorder";
 			this.Datagridview_backorder.ReadOnly = true;
 			// 
