@@ -489,9 +489,8 @@ namespace Archi_Brabetra_Server
 		{
 			try
 			{
-				DataTable t = Query("SELECT l.prix_unit, l.pourcent, l.quantite, l.quantite_utilise, CAST(a.prix_vente AS text) AS prix_vente "
+				DataTable t = Query("SELECT l.prix_unit, l.pourcent, l.quantite, l.quantite_utilise "
 					+ "FROM article_contrat_client l JOIN contrat_client c ON c.ref_intern = l.contrat_ref AND c.valide = 1 AND c.lance = 1 "
-					+ "LEFT JOIN article a ON a.designation = l.article_ref AND a.valide = 1 "
 					+ "WHERE l.contrat_ref = @p0 AND l.article_ref = @p1 AND l.valide = 1", contrat ?? "", item ?? "");
 				if (t.Rows.Count == 0) return Answer(-1, "L'article " + item + " n'est pas dans le contrat lancé " + contrat, null);
 				DataRow r = t.Rows[0];
@@ -500,7 +499,9 @@ namespace Archi_Brabetra_Server
 					return Answer(-1, "La quantité de l'article " + item + " dépasse le reste du contrat " + contrat + " ("
 						+ (quantite - Convert.ToDouble(r["quantite_utilise"])) + ")", null);
 				double prix = Convert.ToDouble(r["prix_unit"]);
-				if (prix == 0) prix = Num(r["prix_vente"].ToString()) * (1 - Convert.ToDouble(r["pourcent"]) / 100);
+				// a line with a percentage takes it off the sales price of the item
+				if (prix == 0) prix = Num((Scalar("SELECT s.sales_price FROM article a JOIN article_sales_data s ON s.article_ticket = a.ticket AND s.valide = 1 "
+					+ "WHERE a.designation = @p0 AND a.valide = 1", item) ?? "").ToString()) * (1 - Convert.ToDouble(r["pourcent"]) / 100);
 				prix = prix * (1 - Num(discount1) / 100) * (1 - Num(discount2) / 100);
 				return Answer(1, Math.Round(prix, 2).ToString(CultureInfo.InvariantCulture), null);
 			}
