@@ -404,7 +404,7 @@ namespace Client
 					int ligne = cmd_client_form.dataGridView1.Columns ["contrat_ref_interne"].Index ;
 					int ligne_ref_cot = cmd_client_form.dataGridView1.Columns ["contrat_ref_fournisseur"].Index;
 					int PU = cmd_client_form.dataGridView1.Columns ["Prix_Unitaire"].Index;
-					int QTTY = cmd_client_form.dataGridView1.Columns ["quantite"].Index;
+					int QTTY = cmd_client_form.dataGridView1.Columns ["Quantite"].Index;
 
 					cmd_client_form.dataGridView1.Rows [index].Cells [ligne].Value = contrat_client._ref_intern;
 					cmd_client_form.dataGridView1.Rows [index].Cells [ligne_ref_cot].Value = contrat_client._ref_client;

@@ -861,7 +861,7 @@ namespace Client
             this.article.Frozen = true;
             resources.ApplyResources(this.article, "article");
             this.article.MaxInputLength = 100;
-            this.article.Name = "article";
+            this.article.Name = "Article";
             this.article.ReadOnly = true;
             // 
             // nom_Complet
@@ -869,7 +869,7 @@ namespace Client
             this.nom_Complet.Frozen = true;
             resources.ApplyResources(this.nom_Complet, "nom_Complet");
             this.nom_Complet.MaxInputLength = 100;
-            this.nom_Complet.Name = "nom_Complet";
+            this.nom_Complet.Name = "Nom_Complet";
             this.nom_Complet.ReadOnly = true;
             // 
             // recherche_location
@@ -927,7 +927,7 @@ namespace Client
             // 
             resources.ApplyResources(this.quantite, "quantite");
             this.quantite.MaxInputLength = 10;
-            this.quantite.Name = "quantite";
+            this.quantite.Name = "Quantite";
             // 
             // qtty_return
             // 
@@ -966,20 +966,20 @@ namespace Client
             // 
             resources.ApplyResources(this.prix_unitaire, "prix_unitaire");
             this.prix_unitaire.MaxInputLength = 20;
-            this.prix_unitaire.Name = "prix_unitaire";
+            this.prix_unitaire.Name = "Prix_Unitaire";
             // 
             // classe_de_valeur
             // 
             resources.ApplyResources(this.classe_de_valeur, "classe_de_valeur");
             this.classe_de_valeur.MaxInputLength = 100;
-            this.classe_de_valeur.Name = "classe_de_valeur";
+            this.classe_de_valeur.Name = "Classe_de_Valeur";
             this.classe_de_valeur.ReadOnly = true;
             // 
             // unite_de_mesure
             // 
             resources.ApplyResources(this.unite_de_mesure, "unite_de_mesure");
             this.unite_de_mesure.MaxInputLength = 100;
-            this.unite_de_mesure.Name = "unite_de_mesure";
+            this.unite_de_mesure.Name = "Unite_de_Mesure";
             this.unite_de_mesure.ReadOnly = true;
             this.unite_de_mesure.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             // 
@@ -987,7 +987,7 @@ namespace Client
             // 
             this.detail.FlatStyle = System.Windows.Forms.FlatStyle.System;
             resources.ApplyResources(this.detail, "detail");
-            this.detail.Name = "detail";
+            this.detail.Name = "Detail";
             this.detail.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.detail.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.detail.Text = "Detail";
@@ -1556,13 +1556,13 @@ namespace Client
             Obj_Return ret = new Obj_Return();
             try
             {
-                int detail = dataGridView1.Columns["detail"].Index;
-                int articleCol = this.dataGridView1.Columns["article"].Index;
-                int Nom_CompletCol = this.dataGridView1.Columns["nom_Complet"].Index;
-                int QuantiteCol = this.dataGridView1.Columns["quantite"].Index;
-                int Prix_UnitaireCol = this.dataGridView1.Columns["prix_unitaire"].Index;
-                int Classe_de_ValeurCol = this.dataGridView1.Columns["classe_de_valeur"].Index;
-                int Unite_de_MesureCol = this.dataGridView1.Columns["unite_de_mesure"].Index;
+                int detail = dataGridView1.Columns["Detail"].Index;
+                int articleCol = this.dataGridView1.Columns["Article"].Index;
+                int Nom_CompletCol = this.dataGridView1.Columns["Nom_Complet"].Index;
+                int QuantiteCol = this.dataGridView1.Columns["Quantite"].Index;
+                int Prix_UnitaireCol = this.dataGridView1.Columns["Prix_Unitaire"].Index;
+                int Classe_de_ValeurCol = this.dataGridView1.Columns["Classe_de_Valeur"].Index;
+                int Unite_de_MesureCol = this.dataGridView1.Columns["Unite_de_Mesure"].Index;
                 int ref_interne = this.dataGridView1.Columns["contrat_ref_fournisseur"].Index;
                 int ref_fournisseur = this.dataGridView1.Columns["contrat_ref_interne"].Index;
 
@@ -1815,14 +1815,14 @@ namespace Client
         {
             try
             {
-                int detail = this.dataGridView1.Columns["detail"].Index;
-                int articleCol = this.dataGridView1.Columns["article"].Index;
-                int Nom_CompletCol = this.dataGridView1.Columns["nom_Complet"].Index;
-                int QuantiteCol = this.dataGridView1.Columns["quantite"].Index;
+                int detail = this.dataGridView1.Columns["Detail"].Index;
+                int articleCol = this.dataGridView1.Columns["Article"].Index;
+                int Nom_CompletCol = this.dataGridView1.Columns["Nom_Complet"].Index;
+                int QuantiteCol = this.dataGridView1.Columns["Quantite"].Index;
                 int QuantityToReturn = this.dataGridView1.Columns["old_qtty"].Index;
-                int Prix_UnitaireCol = this.dataGridView1.Columns["prix_unitaire"].Index;
-                int Classe_de_ValeurCol = this.dataGridView1.Columns["classe_de_valeur"].Index;
-                int Unite_de_MesureCol = this.dataGridView1.Columns["unite_de_mesure"].Index;
+                int Prix_UnitaireCol = this.dataGridView1.Columns["Prix_Unitaire"].Index;
+                int Classe_de_ValeurCol = this.dataGridView1.Columns["Classe_de_Valeur"].Index;
+                int Unite_de_MesureCol = this.dataGridView1.Columns["Unite_de_Mesure"].Index;
                 int ref_interne = this.dataGridView1.Columns["contrat_ref_fournisseur"].Index;
                 int ref_fournisseur = this.dataGridView1.Columns["contrat_ref_interne"].Index;
                 int pos = this.dataGridView1.Columns["position"].Index;
@@ -1943,13 +1943,13 @@ namespace Client
 
             try
             {
-                int detail = dataGridView1.Columns["detail"].Index;
-                int articleCol = this.dataGridView1.Columns["article"].Index;
-                int Nom_CompletCol = this.dataGridView1.Columns["nom_Complet"].Index;
-                int QuantiteCol = this.dataGridView1.Columns["quantite"].Index;
-                int Prix_UnitaireCol = this.dataGridView1.Columns["prix_unitaire"].Index;
-                int Classe_de_ValeurCol = this.dataGridView1.Columns["classe_de_valeur"].Index;
-                int Unite_de_MesureCol = this.dataGridView1.Columns["unite_de_mesure"].Index;
+                int detail = dataGridView1.Columns["Detail"].Index;
+                int articleCol = this.dataGridView1.Columns["Article"].Index;
+                int Nom_CompletCol = this.dataGridView1.Columns["Nom_Complet"].Index;
+                int QuantiteCol = this.dataGridView1.Columns["Quantite"].Index;
+                int Prix_UnitaireCol = this.dataGridView1.Columns["Prix_Unitaire"].Index;
+                int Classe_de_ValeurCol = this.dataGridView1.Columns["Classe_de_Valeur"].Index;
+                int Unite_de_MesureCol = this.dataGridView1.Columns["Unite_de_Mesure"].Index;
                 int ref_interne = this.dataGridView1.Columns["contrat_ref_fournisseur"].Index;
                 int ref_fournisseur = this.dataGridView1.Columns["contrat_ref_interne"].Index;
                 int pos = this.dataGridView1.Columns["position"].Index;
@@ -2517,10 +2517,10 @@ namespace Client
                 if (tx1.Trim() == "") tx1 = "0";
                 if (tx2.Trim() == "") tx2 = "0";
                 int row = this.dataGridView1.CurrentRow.Index;
-                int articleCol = this.dataGridView1.Columns["article"].Index;
+                int articleCol = this.dataGridView1.Columns["Article"].Index;
                 int ref_interneCol = this.dataGridView1.Columns["contrat_ref_interne"].Index;
-                int QuantiteCol = this.dataGridView1.Columns["quantite"].Index;
-                int Prix_UnitaireCol = this.dataGridView1.Columns["prix_unitaire"].Index;
+                int QuantiteCol = this.dataGridView1.Columns["Quantite"].Index;
+                int Prix_UnitaireCol = this.dataGridView1.Columns["Prix_Unitaire"].Index;
                 int magasin = this.dataGridView1.Columns["magasin"].Index;
                 int locationCol = this.dataGridView1.Columns["location"].Index;
                 int nature = this.dataGridView1.Columns["nature"].Index;
@@ -2580,10 +2580,10 @@ namespace Client
                 string tx1 = this.discount1_v.Text;
                 string tx2 = this.discount2_v.Text;
                 int row = this.dataGridView1.CurrentRow.Index;
-                int artCol = this.dataGridView1.Columns["article"].Index;
+                int artCol = this.dataGridView1.Columns["Article"].Index;
                 int refIntCol = this.dataGridView1.Columns["contrat_ref_interne"].Index;
-                int qttyInvCol = this.dataGridView1.Columns["quantite"].Index;
-                int prixUtCol = this.dataGridView1.Columns["prix_unitaire"].Index;
+                int qttyInvCol = this.dataGridView1.Columns["Quantite"].Index;
+                int prixUtCol = this.dataGridView1.Columns["Prix_Unitaire"].Index;
                 int magCol = this.dataGridView1.Columns["magasin"].Index;
                 int locCol = this.dataGridView1.Columns["location"].Index;
                 int natCol = this.dataGridView1.Columns["nature"].Index;
