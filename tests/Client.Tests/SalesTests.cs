@@ -246,10 +246,19 @@ namespace Client.Tests
 			});
 		}
 
+		// The program reads and writes its dates as dd/MM/yyyy (Make_Date), as under a French system
+		static void Fr(Action action)
+		{
+			System.Globalization.CultureInfo avant = System.Threading.Thread.CurrentThread.CurrentCulture;
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+			try { action(); }
+			finally { System.Threading.Thread.CurrentThread.CurrentCulture = avant; }
+		}
+
 		[Fact]
 		public void Goods_issue_of_an_order_makes_the_stock_fall_and_is_found_again()
 		{
-			Ui.Run(() =>
+			Ui.Run(() => Fr(() =>
 			{
 				string ref_cmd = Order(0, 0);
 				Stock("Depot Vente", 10);
@@ -283,9 +292,10 @@ namespace Client.Tests
 				Assert.Equal(ref_sortie, form.entre_mdise_v.Text);
 				Assert.Equal(ref_cmd, form.commande_v.Text);
 				Assert.Equal("3", form.dataGridView1.Rows[0].Cells["contrat_bouton"].Value);
+				Assert.Equal(DateTime.Today, form.date_sortie_v.Value.Date);
 				Assert.False(form.enreg.Enabled);
 				pere.Close();
-			});
+			}));
 		}
 
 		[Fact]
