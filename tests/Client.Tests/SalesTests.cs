@@ -111,7 +111,7 @@ namespace Client.Tests
 				Ui.Get<TextBox>(rech, "ref_client_v").Text = "RC-CONTRAT";
 				Ui.Get<TextBox>(rech, "client_v").Text = "Client Vente";
 				Ui.Get<CheckBox>(rech, "date_desact").Checked = true;
-				Ui.Answer(() => Ui.Click(rech, "Button1Click"));
+				Assert.Empty(Ui.Answer(() => Ui.Click(rech, "Button1Click")));
 				Ui.Answer(() => Ui.Click(rech, "Button2Click"));
 				Assert.StartsWith("CTC", form.contrat_v.Text);
 				Assert.Equal("CLI_VENTE", form.client_code_interne);
@@ -269,7 +269,7 @@ namespace Client.Tests
 				Recherche_Cmd_Client rech = Last<Recherche_Cmd_Client>();
 				rech.ref_intern_v.Text = ref_cmd;
 				rech.date_desact.Checked = true;
-				Ui.Answer(() => Ui.Click(rech, "Button1Click"));
+				Assert.Empty(Ui.Answer(() => Ui.Click(rech, "Button1Click")));
 				Ui.Answer(() => Ui.Click(rech, "Button2Click"));
 				Assert.Equal(ref_cmd, form.commande_v.Text);
 				Assert.Equal("Client Vente", form.client_v.Text);
@@ -287,7 +287,7 @@ namespace Client.Tests
 				Ui.Click(form, "Recherch_sortie_mdiseClick");
 				Recherche_Sortie_Marchandise rsm = Last<Recherche_Sortie_Marchandise>();
 				Ui.Get<TextBox>(rsm, "ref_intern_v").Text = ref_sortie;
-				Ui.Answer(() => Ui.Click(rsm, "Button1Click"));
+				Assert.Empty(Ui.Answer(() => Ui.Click(rsm, "Button1Click")));
 				Ui.Answer(() => Ui.Click(rsm, "Button2Click"));
 				Assert.Equal(ref_sortie, form.entre_mdise_v.Text);
 				Assert.Equal(ref_cmd, form.commande_v.Text);
