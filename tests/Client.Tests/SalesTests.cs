@@ -15,7 +15,7 @@ namespace Client.Tests
 			Env.Sql(@"CREATE TABLE IF NOT EXISTS fournisseur (id serial PRIMARY KEY, code_interne varchar(255) NOT NULL DEFAULT '', nom varchar(255) DEFAULT '', valide integer DEFAULT 1);
 				CREATE TABLE IF NOT EXISTS article (id serial PRIMARY KEY, code_interne varchar(150) NOT NULL, ticket varchar(50) DEFAULT '', nom varchar(150) DEFAULT '',
 					designation varchar(100) NOT NULL, unite_mesure varchar(50) DEFAULT '', class_valeur varchar(100) DEFAULT '', status int DEFAULT 1, valide int DEFAULT 1);
-				CREATE TABLE IF NOT EXISTS type_order (id serial PRIMARY KEY, designation varchar(100) NOT NULL DEFAULT '', module varchar(50) NOT NULL DEFAULT '',
+				CREATE TABLE IF NOT EXISTS type_order (id serial PRIMARY KEY, nom_complet varchar(100) NOT NULL DEFAULT '', designation varchar(100) NOT NULL DEFAULT '', module varchar(50) NOT NULL DEFAULT '',
 					location varchar(1) NOT NULL DEFAULT '0', list_transaction text NOT NULL DEFAULT '', valide int NOT NULL DEFAULT 1);
 				CREATE TABLE IF NOT EXISTS type_contrat (id serial PRIMARY KEY, designation varchar(100) NOT NULL DEFAULT '', valide int NOT NULL DEFAULT 1);
 				CREATE TABLE IF NOT EXISTS article_stock (id serial PRIMARY KEY, article_ref varchar(100) NOT NULL, magasin varchar(100) NOT NULL,
@@ -28,7 +28,7 @@ namespace Client.Tests
 				INSERT INTO fournisseur (code_interne, nom) SELECT 'CLI_VENTE', 'Client Vente' WHERE NOT EXISTS (SELECT 1 FROM fournisseur WHERE code_interne = 'CLI_VENTE');
 				INSERT INTO article (code_interne, designation, nom, unite_mesure, class_valeur) SELECT 'ART_VENTE', 'ART-VENTE', 'Article vendu', 'PCE', 'MARCH'
 					WHERE NOT EXISTS (SELECT 1 FROM article WHERE designation = 'ART-VENTE');
-				INSERT INTO type_order (designation, module, list_transaction) SELECT 'VENTE_STD', 'Vente', 'CMD_CLIENT:SORTIE_MDISE:INV'
+				INSERT INTO type_order (nom_complet, designation, module, list_transaction) SELECT 'Vente standard', 'VENTE_STD', 'Vente', 'CMD_CLIENT:SORTIE_MDISE:INV'
 					WHERE NOT EXISTS (SELECT 1 FROM type_order WHERE designation = 'VENTE_STD');");
 		}
 
