@@ -256,6 +256,31 @@ namespace Client.Tests
 		}
 
 		[Fact]
+		public void Return_order_gives_back_to_its_initial_order_never_more_than_ordered()
+		{
+			Ui.Run(() =>
+			{
+				string initiale = Order(4, 0);
+				MainForm pere = Ui.Login();
+				My_Object.Commande_Client retour = new My_Object.Commande_Client();
+				retour._fournisseur = "CLI_VENTE";
+				retour._commande_initiale = initiale;
+				retour._type_order = "VENTE_STD";
+				// article:qtte:prix:ref contrat:contrat:prix:commande:ancienne qtte:poste:magasin:emplacement:nature:pere:a retourner:a facturer:initiale:multiple:ticket
+				Stack pile = new Stack();
+				pile.Push("ART-VENTE:4:12:::12::4:01:Depot Vente:Quai:Sim:N/A:3:0:" + initiale + ":1:-1:");
+				Assert.Equal(1, pere.Service_Vente.Add_Commande_Client(retour, pile, pere.Client_Param_Gle)._int_retval);
+				Assert.Equal(3.0, Num("SELECT qtty_return FROM article_commande_client WHERE commande_ref_intern = '" + initiale + "'"));
+				Assert.Equal(initiale, Env.Scalar("SELECT commande_initiale FROM commande_client WHERE commande_initiale = '" + initiale + "'"));
+				pile.Clear();
+				pile.Push("ART-VENTE:4:12:::12::4:01:Depot Vente:Quai:Sim:N/A:2:0:" + initiale + ":1:-1:");
+				Assert.Equal(-1, pere.Service_Vente.Add_Commande_Client(retour, pile, pere.Client_Param_Gle)._int_retval);
+				Assert.Equal(3.0, Num("SELECT qtty_return FROM article_commande_client WHERE commande_ref_intern = '" + initiale + "'"));
+				pere.Close();
+			});
+		}
+
+		[Fact]
 		public void Goods_issue_of_an_order_makes_the_stock_fall_and_is_found_again()
 		{
 			Ui.Run(() => Fr(() =>
