@@ -227,6 +227,28 @@ namespace Client.Tests
 		}
 
 		[Fact]
+		public void Order_context_menu_invoices_its_ready_lines()
+		{
+			Ui.Run(() =>
+			{
+				string ref_cmd = Order(4, 3);
+				MainForm pere = Ui.Login();
+				Commande_Client form = Open<Commande_Client>(pere, "CommandeClientToolStripMenuItem1Click", "commandeClientToolStripMenuItem1");
+				Recherche_Cmd_Client rcmd = new Recherche_Cmd_Client(form);
+				rcmd.Show();
+				rcmd.ref_intern_v.Text = ref_cmd;
+				rcmd.date_desact.Checked = true;
+				Ui.Answer(() => Ui.Click(rcmd, "Button1Click"));
+				Ui.Answer(() => Ui.Click(rcmd, "Button2Click"));
+				Assert.Equal("3", form.dataGridView1.Rows[0].Cells["qtty_to_invoice"].Value);
+				Assert.Contains(Ui.Answer(() => Ui.Click(form, "FacturerToolStripMenuItemClick")), m => m.Contains("a été créée"));
+				Assert.Equal(36.0, Num("SELECT montant_ht FROM facture_client WHERE commande_ref_interne = '" + ref_cmd + "'"));
+				Assert.Equal(3.0, Num("SELECT qtty_invoiced FROM article_commande_client WHERE commande_ref_intern = '" + ref_cmd + "'"));
+				pere.Close();
+			});
+		}
+
+		[Fact]
 		public void Sales_price_is_refused_beyond_what_the_contract_has_left()
 		{
 			Ui.Run(() =>
