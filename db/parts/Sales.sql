@@ -186,3 +186,6 @@ CREATE TABLE article_facture_client (
 	montant double precision NOT NULL DEFAULT 0,
 	valide integer NOT NULL DEFAULT 1
 );
+
+-- The transactions that Commande_Client asks for from its context menu (invoicing, order profiles), for the administrators
+INSERT INTO groupe_transaction (groupe, module, transaction) VALUES ('ADMIN', 'Vente', 'Facture'), ('ADMIN', 'Vente', 'Commande profil');
