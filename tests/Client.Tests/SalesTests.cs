@@ -249,6 +249,40 @@ namespace Client.Tests
 		}
 
 		[Fact]
+		public void Order_profile_is_saved_and_found_among_the_profiles()
+		{
+			Ui.Run(() =>
+			{
+				Seed();
+				MainForm pere = Ui.Login();
+				Commande_Client form = Open<Commande_Client>(pere, "CommandeClientToolStripMenuItem1Click", "commandeClientToolStripMenuItem1");
+				form.client_code_interne = "CLI_VENTE";
+				form.client_v.Text = "Client Vente";
+				form.devise_v.Text = "EUR";
+				form.type_order_v.Text = "VENTE_STD";
+				Cells(form.dataGridView1, 0, "article", "ART-VENTE", "nom_Complet", "Article vendu", "quantite", "2", "prix_unitaire", "12", "position", "01",
+					"magasin", "Depot Vente", "location", "Quai", "nature", "Sim", "article_pere", "N/A", "qtty_return", "0", "qtty_to_invoice", "0", "qtty_facture", "0",
+					"art_multiple", "1", "art_ticket", "-1", "old_qtty", "", "contrat_ref_interne", "", "contrat_ref_fournisseur", "");
+				Ui.Click(form, "CréationToolStripMenuItemClick");
+				Assert.False(form.Enabled);
+				Profile profil = Last<Profile>();
+				profil.profil_name_v.Text = "PROFIL_VENTE";
+				Ui.Answer(() => Ui.Click(profil, "Enreg_profilClick"), DialogResult.Yes);
+				Assert.True(form.Enabled);
+				string ref_cmd = (string)Env.Scalar("SELECT ref_intern FROM commande_client WHERE profile_name = 'PROFIL_VENTE'");
+				Assert.Equal(2.0, Num("SELECT quantite FROM article_commande_client WHERE commande_ref_intern = '" + ref_cmd + "'"));
+
+				Ui.Click(form, "RechercheToolStripMenuItemClick");
+				Recherche_Cmd_Client rcmd = Last<Recherche_Cmd_Client>();
+				rcmd.date_desact.Checked = true;
+				Ui.Answer(() => Ui.Click(rcmd, "Button1Click"));
+				Assert.Contains(((System.Data.DataTable)rcmd.dataGridView1.DataSource).Rows.Cast<System.Data.DataRow>(), r => r[1].ToString() == ref_cmd);
+				Assert.DoesNotContain(((System.Data.DataTable)rcmd.dataGridView1.DataSource).Rows.Cast<System.Data.DataRow>(), r => r["Profil"].ToString() == "");
+				pere.Close();
+			});
+		}
+
+		[Fact]
 		public void Sales_price_is_refused_beyond_what_the_contract_has_left()
 		{
 			Ui.Run(() =>
