@@ -125,7 +125,7 @@ namespace Archi_Brabetra_Server
 			try
 			{
 				DataSet ds = new DataSet();
-				if (Scalar("SELECT to_regclass(@p0)", "\"" + tab_name.Replace("\"", "") + "\"") != null)
+				if (Scalar("SELECT CAST(to_regclass(@p0) AS text)", "\"" + tab_name.Replace("\"", "") + "\"") != null)
 					ds.Tables.Add(Query("SELECT id, designation, quantite, pourcent, position, comment, date_livraison FROM \"" + tab_name.Replace("\"", "")
 						+ "\" WHERE position = @p0", position));
 				else
@@ -450,7 +450,7 @@ namespace Archi_Brabetra_Server
 			try
 			{
 				string table = Poste_Table(table_name.Split('_')[0], "CTRAT_CLIENT");
-				if (Scalar("SELECT to_regclass(@p0)", table) != null)
+				if (Scalar("SELECT CAST(to_regclass(@p0) AS text)", table) != null)
 					Execute("DELETE FROM " + table + " WHERE position = @p0", position);
 				return Answer(1, "Le poste " + position + " a été supprimé", null);
 			}

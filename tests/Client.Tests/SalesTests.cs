@@ -143,6 +143,25 @@ namespace Client.Tests
 		}
 
 		[Fact]
+		public void Deleting_a_contract_line_removes_its_details()
+		{
+			Ui.Run(() =>
+			{
+				Seed();
+				MainForm pere = Ui.Login();
+				Contrat_Client form = Open<Contrat_Client>(pere, "ContratClientToolStripMenuItem1Click", "contratClientToolStripMenuItem1");
+				Ui.Call(pere.Service_Vente, "Create_Ctrat_Client_Poste", form.ticket.ToString(), pere.Client_Param_Gle);
+				Contract_Line(form, "10", "12");
+				Env.Sql("INSERT INTO \"" + form.ticket + "_CTRAT_CLIENT\" (designation, quantite, pourcent, position) VALUES ('REMISE', '', '5', '01')");
+				form.dataGridView1.CurrentCell = form.dataGridView1.Rows[0].Cells["supprime"];
+				Assert.Empty(Ui.Answer(() => Ui.Call(form, "DataGridView1CellContentClick", form.dataGridView1, new DataGridViewCellEventArgs(form.dataGridView1.Columns["supprime"].Index, 0))));
+				Assert.Equal(1, form.dataGridView1.Rows.Count);
+				Assert.Equal(0L, Env.Scalar("SELECT count(*) FROM \"" + form.ticket + "_CTRAT_CLIENT\" WHERE position = '01'"));
+				pere.Close();
+			});
+		}
+
+		[Fact]
 		public void Customer_contract_without_customer_nor_price_group_is_refused()
 		{
 			Ui.Run(() =>
