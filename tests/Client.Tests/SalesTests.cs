@@ -302,6 +302,33 @@ namespace Client.Tests
 		}
 
 		[Fact]
+		public void Order_line_detail_is_saved_and_shown_again()
+		{
+			Ui.Run(() => Fr(() =>
+			{
+				Seed();
+				MainForm pere = Ui.Login();
+				Commande_Client form = Open<Commande_Client>(pere, "CommandeClientToolStripMenuItem1Click", "commandeClientToolStripMenuItem1");
+				form.client_code_interne = "CLI_VENTE";
+				form.client_v.Text = "Client Vente";
+				Ui.Call(pere.Service_Vente, "Create_Commande_Client_Poste", form.ticket.ToString(), pere.Client_Param_Gle);
+				Cells(form.dataGridView1, 0, "article", "ART-VENTE", "position", "01");
+				form.current_line = 0;
+				form.reduction_v.Text = "5";
+				form.detail_comment_v.Text = "fragile";
+				form.date_liv.Value = new DateTime(2026, 12, 24);
+				Ui.Answer(() => Ui.Click(form, "SauverClick"));
+				form.Nettoie_Detail_Poste();
+				form.dataGridView1.CurrentCell = form.dataGridView1.Rows[0].Cells["Detail"];
+				Assert.Empty(Ui.Answer(() => Ui.Call(form, "DataGridView1CellContentClick", form.dataGridView1, new DataGridViewCellEventArgs(form.dataGridView1.Columns["Detail"].Index, 0))));
+				Assert.Equal("5", form.reduction_v.Text);
+				Assert.Equal("fragile", form.detail_comment_v.Text);
+				Assert.Equal(new DateTime(2026, 12, 24), form.date_liv.Value.Date);
+				pere.Close();
+			}));
+		}
+
+		[Fact]
 		public void Sales_price_is_refused_beyond_what_the_contract_has_left()
 		{
 			Ui.Run(() =>
