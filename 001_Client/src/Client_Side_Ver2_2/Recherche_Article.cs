@@ -477,7 +477,7 @@ namespace Client
 					{
 						// Affichage du datagrid
 						dataGridView1.Show();
-						dataGridView1.Columns[0].Width= 0;
+						dataGridView1.Columns[0].Visible= false;
 						dataGridView1.Columns[0].Resizable= DataGridViewTriState.False;
 						
 					

@@ -123,7 +123,7 @@ namespace Client
 					else
 					{
 						dataGridView1.Show();
-						dataGridView1.Columns[0].Width = 0;
+						dataGridView1.Columns[0].Visible = false;
 						dataGridView1.Columns[0].Resizable = DataGridViewTriState.False;
 					}
 					
