@@ -92,7 +92,7 @@ namespace Client
 				}
 				if (grille != null)
 				{
-					if (grille.Rows[ligne].IsNewRow)
+					while (ligne >= grille.Rows.Count || grille.Rows[ligne].IsNewRow)
 						grille.Rows.Add();
 					grille.Rows[ligne].Cells["taxe"].Value = taxe._designation;
 					grille.Rows[ligne].Cells["pourcent"].Value = taxe._valeur;
