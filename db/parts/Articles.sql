@@ -24,7 +24,7 @@ CREATE TABLE class_valeur (
 	valide int DEFAULT 1
 );
 
--- qtte_en_stock, qtte_reservee, qtte_vendue: the stock of the item, which the stock moves keep
+-- qtte_reservee, qtte_vendue: quantities reserved and sold (the stock itself is the stock domain's article_stock)
 CREATE TABLE article (
 	id serial PRIMARY KEY,
 	code_interne varchar(150) NOT NULL,
@@ -44,7 +44,6 @@ CREATE TABLE article (
 	stock_mini varchar(20) DEFAULT '',
 	controle_dispo int DEFAULT 0,
 	status int DEFAULT 1,
-	qtte_en_stock numeric DEFAULT 0,
 	qtte_reservee numeric DEFAULT 0,
 	qtte_vendue numeric DEFAULT 0,
 	locker varchar(100) DEFAULT '',

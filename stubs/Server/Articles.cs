@@ -259,7 +259,9 @@ namespace Archi_Brabetra_Server
 				art._stock_mini = Str(row, "stock_mini");
 				art._controle_dispo = (int)row["controle_dispo"];
 				art._status = (int)row["status"];
-				art._qtte_en_stock = Convert.ToDouble(row["qtte_en_stock"]);
+				// the stock of the item is kept by the stock moves, by designation, in article_stock
+				if (Scalar("SELECT to_regclass('article_stock')::text") != null)
+					art._qtte_en_stock = Convert.ToDouble(Scalar("SELECT COALESCE(SUM(quantite), 0) FROM article_stock WHERE article_ref = @p0", art._designation));
 				art._qtte_reservee = Convert.ToDouble(row["qtte_reservee"]);
 				art._qtte_vendue = Convert.ToDouble(row["qtte_vendue"]);
 				art._locker = Str(row, "locker");
