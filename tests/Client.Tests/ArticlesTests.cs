@@ -91,6 +91,11 @@ namespace Client.Tests
 				shown = Ui.Answer(() => Ui.Click(art, "EnregClick"), DialogResult.Yes);
 				Assert.Contains("L'article TV-PLAT a été mis a jour", shown);
 				Assert.Equal("Manche bois", Env.Scalar("SELECT comment FROM article WHERE designation = 'TV-PLAT'"));
+
+				// and deleted (Supprimer goes through Add_Article with _valide -1)
+				art = Affiche(pere, "TV-PLAT");
+				Assert.Contains("L'article a été supprimé", Ui.Answer(() => Ui.Click(art, "SupClick"), DialogResult.Yes));
+				Assert.Equal(0, Env.Scalar("SELECT valide FROM article WHERE designation = 'TV-PLAT'"));
 				pere.Close();
 			});
 		}
