@@ -645,7 +645,7 @@ namespace Client
 
 					int num_colonne = cmd_fsseur.dataGridView1.Columns["contrat_ref_interne"].Index ;
 					int num_colonne3 = cmd_fsseur.dataGridView1.Columns["contrat_ref_fournisseur"].Index ;
-					int num_colonne2 = cmd_fsseur.dataGridView1.Columns["Prix_Unitaire"].Index ;
+					int num_colonne2 = cmd_fsseur.dataGridView1.Columns["prix_unitaire"].Index ;
 					int num_colonne4 = cmd_fsseur.dataGridView1.Columns["quantite"].Index ;
 					
 					cmd_fsseur.dataGridView1.Rows[index].Cells[num_colonne].Value = tmp._ref_intern;

@@ -1110,13 +1110,13 @@ namespace Client
 					
 					int ajouter_index = this.cmd_fsseur.dataGridView1.Columns["ajouter"].Index;
 					int supprimer_index = this.cmd_fsseur.dataGridView1.Columns["supprimer"].Index;
-					int detail_index = this.cmd_fsseur.dataGridView1.Columns["Detail"].Index;
-					int article_index = this.cmd_fsseur.dataGridView1.Columns["Article"].Index;
-					int nom_complet_index = this.cmd_fsseur.dataGridView1.Columns["Nom_Complet"].Index;
-					int qtty_index = this.cmd_fsseur.dataGridView1.Columns["Quantite"].Index;
-					int prix_index = this.cmd_fsseur.dataGridView1.Columns["Prix_Unitaire"].Index;
-					int class_val_index = this.cmd_fsseur.dataGridView1.Columns["Classe_de_Valeur"].Index;
-					int unit_mes_index = this.cmd_fsseur.dataGridView1.Columns["Unite_de_Mesure"].Index;					
+					int detail_index = this.cmd_fsseur.dataGridView1.Columns["detail"].Index;
+					int article_index = this.cmd_fsseur.dataGridView1.Columns["article"].Index;
+					int nom_complet_index = this.cmd_fsseur.dataGridView1.Columns["nom_Complet"].Index;
+					int qtty_index = this.cmd_fsseur.dataGridView1.Columns["quantite"].Index;
+					int prix_index = this.cmd_fsseur.dataGridView1.Columns["prix_unitaire"].Index;
+					int class_val_index = this.cmd_fsseur.dataGridView1.Columns["classe_de_valeur"].Index;
+					int unit_mes_index = this.cmd_fsseur.dataGridView1.Columns["unite_de_mesure"].Index;					
 					int ref_index = this.cmd_fsseur.dataGridView1.Columns["contrat_ref_interne"].Index;
 					int position_index = this.cmd_fsseur.dataGridView1.Columns["position"].Index;
 					int art_ticket_index = this.cmd_fsseur.dataGridView1.Columns["art_ticket"].Index;
