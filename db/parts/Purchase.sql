@@ -72,7 +72,7 @@ CREATE TABLE article_commande_fsseur (
 	commande_ref_intern varchar(50) NOT NULL,
 	article_ref varchar(100) NOT NULL,
 	position varchar(50) DEFAULT '',
-	quantite numeric NOT NULL DEFAULT 0,
+	quantite varchar(50) DEFAULT '0', -- text like the quantite of the detail tables, that the printed order merges with it
 	prix_unit numeric NOT NULL DEFAULT 0,
 	contrat_ref_fournisseur varchar(100) DEFAULT '',
 	contrat_ref_interne varchar(50) DEFAULT '',

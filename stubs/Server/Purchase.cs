@@ -129,7 +129,7 @@ namespace Archi_Brabetra_Server
 					if (Convert.ToInt32(Command(conn, "SELECT lance FROM commande_fournisseur WHERE id = @p0", new object[] { cmd_fsseur._id }).ExecuteScalar()) == 1) return -1;
 					cmd_fsseur._lance = 1;
 					string reference = Met_A_Jour_Commande(conn, cmd_fsseur, pile_article);
-					Command(conn, "UPDATE article_contrat_fsseur c SET quantite_utilise = c.quantite_utilise + l.quantite FROM (SELECT contrat_ref_interne, article_ref, sum(quantite) AS quantite " +
+					Command(conn, "UPDATE article_contrat_fsseur c SET quantite_utilise = c.quantite_utilise + l.quantite FROM (SELECT contrat_ref_interne, article_ref, sum(CAST(quantite AS numeric)) AS quantite " +
 						"FROM article_commande_fsseur WHERE commande_ref_intern = @p0 AND valide = 1 GROUP BY 1, 2) l WHERE c.valide = 1 AND c.contrat_ref = l.contrat_ref_interne AND c.article_ref = l.article_ref",
 						new object[] { reference }).ExecuteNonQuery();
 					return 1;
