@@ -108,7 +108,7 @@ namespace Client.Tests
 				"', 'FN_ACME', 'ACH_STD', 'EUR', '" + ticket + "', 1, CURRENT_DATE - 30, CURRENT_DATE + 60, 'Brabetra');" +
 				"INSERT INTO article_contrat_fsseur (contrat_ref, article_ref, position, quantite, prix_unit) VALUES ('" + reference + "', '" + article + "', '01', " + quantite + ", " + prix + ")");
 			Stack pile = new Stack();
-			foreach (string reduction in reductions) pile.Push(reduction + ":0:" + reduction.Split(':')[1] + ":01:");
+			foreach (string reduction in reductions) pile.Push(reduction.Replace(":", ":0:") + ":01:");
 			pere.Service_Achat.Create_Ctrat_Fsseur_Poste(ticket, pere.Client_Param_Gle);
 			pere.Service_Achat.Add_Detail_Poste_Reduction(ticket + "_CTRAT_FSSEUR", pile, pere.Client_Param_Gle, "01");
 			return reference;
