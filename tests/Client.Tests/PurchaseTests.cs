@@ -16,10 +16,30 @@ namespace Client.Tests
 	{
 		static bool seeded;
 
-		// The program's culture (dates typed dd/mm/yyyy), the rows of the other domains that the jobs use, a login
-		static MainForm Debut()
+		// A test on the UI thread in the program's culture (dates typed dd/mm/yyyy), with the rows of the other domains
+		// that the jobs use, after a login; the window closed and the culture given back after it
+		static void Achats(Action<MainForm> test)
 		{
-			Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+			Ui.Run(() =>
+			{
+				CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+				Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+				try
+				{
+					Seed();
+					MainForm pere = Ui.Login();
+					test(pere);
+					pere.Close();
+				}
+				finally
+				{
+					Thread.CurrentThread.CurrentCulture = culture;
+				}
+			});
+		}
+
+		static void Seed()
+		{
 			if (!seeded)
 			{
 				Env.Sql(@"INSERT INTO fournisseur (code_interne, nom, raison_social, role, status, valide) VALUES ('FN_ACME', 'Acme Achats', 'Acme', '2', '0', 1);
@@ -32,7 +52,6 @@ namespace Client.Tests
 					INSERT INTO groupe_transaction (groupe, module, transaction) VALUES ('ADMIN', 'Achats', 'Contrat Fournisseur'), ('ADMIN', 'Achats', 'Commande Fournisseur');");
 				seeded = true;
 			}
-			return Ui.Login();
 		}
 
 		static T Ouvert<T>() where T : Form
@@ -147,9 +166,8 @@ namespace Client.Tests
 		[Fact]
 		public void Supplier_contract_is_saved_found_updated_and_launched()
 		{
-			Ui.Run(() =>
+			Achats(pere =>
 			{
-				MainForm pere = Debut();
 				Menu(pere, "contratFournisseurToolStripMenuItem");
 				Contrat_Fournisseur form = Ouvert<Contrat_Fournisseur>();
 				Fournisseur(form);
@@ -165,6 +183,15 @@ namespace Client.Tests
 				Clic(form, form.dataGridView1, 0, "detail2");
 				Contrat_Detail_Poste detail = Ouvert<Contrat_Detail_Poste>();
 				Reductions(detail, detail.dataGridView1, "Enreg_fnClick", "REMISE:10");
+				// a second line, with its reduction, taken off again
+				Article(form, form.dataGridView1, "ajout", "ECROU-10");
+				string position = form.dataGridView1.Rows[1].Cells["position"].Value.ToString();
+				Clic(form, form.dataGridView1, 1, "detail2");
+				detail = Ouvert<Contrat_Detail_Poste>();
+				Reductions(detail, detail.dataGridView1, "Enreg_fnClick", "REMISE:20");
+				Clic(form, form.dataGridView1, 1, "supprime");
+				Assert.Equal(1, form.dataGridView1.Rows.Count - 1);
+				Assert.Equal("0", Texte("SELECT count(*) FROM \"" + form.ticket + "_CTRAT_FSSEUR\" WHERE position = '" + position + "'"));
 
 				Assert.Contains(Ui.Answer(() => Ui.Click(form, "EnregClick"), DialogResult.Yes), m => m.Contains("correctement ajouté"));
 				string reference = Texte("SELECT ref_intern FROM contrat_fournisseur WHERE ref_client = 'ACME-2026'");
@@ -196,16 +223,14 @@ namespace Client.Tests
 				Assert.Equal("1", Texte("SELECT lance FROM contrat_fournisseur WHERE ref_intern = '" + reference + "'"));
 				Assert.False(form.enreg.Enabled);
 				Assert.True(form.dataGridView1.ReadOnly);
-				pere.Close();
 			});
 		}
 
 		[Fact]
 		public void Purchase_order_takes_the_contract_price_is_saved_found_updated_validated_and_printed()
 		{
-			Ui.Run(() =>
+			Achats(pere =>
 			{
-				MainForm pere = Debut();
 				string contrat = Contrat_Lance(pere, "9101", "VIS-10", "100", "12.5", "REMISE:10");
 				Commande_Fournisseur form = Commande(pere, "VIS-10", "10", contrat);
 				Assert.Equal("EUR", form.devise_v.Text);
@@ -248,7 +273,6 @@ namespace Client.Tests
 				Assert.Contains(reference, xml);
 				Assert.Contains("ESCOMPTE", xml);
 				File.Delete(fichier + ".xml");
-				pere.Close();
 			});
 		}
 
@@ -274,9 +298,8 @@ namespace Client.Tests
 		[Fact]
 		public void Contract_without_supplier_currency_or_order_type_is_refused()
 		{
-			Ui.Run(() =>
+			Achats(pere =>
 			{
-				MainForm pere = Debut();
 				Menu(pere, "contratFournisseurToolStripMenuItem");
 				Contrat_Fournisseur form = Ouvert<Contrat_Fournisseur>();
 				Fournisseur(form);
@@ -284,32 +307,28 @@ namespace Client.Tests
 				form.ref_fournisseur_v.Text = "SANS-TYPE";
 				Assert.Contains("Renseignez les champs obligatoires ", Ui.Answer(() => Ui.Click(form, "EnregClick"), DialogResult.Yes));
 				Assert.Equal("0", Texte("SELECT count(*) FROM contrat_fournisseur WHERE ref_client = 'SANS-TYPE'"));
-				pere.Close();
 			});
 		}
 
 		[Fact]
 		public void Order_quantity_beyond_what_the_contract_has_left_is_refused()
 		{
-			Ui.Run(() =>
+			Achats(pere =>
 			{
-				MainForm pere = Debut();
 				string contrat = Contrat_Lance(pere, "9102", "ECROU-10", "50", "2", "REMISE:5");
 				Env.Sql("UPDATE article_contrat_fsseur SET quantite_utilise = 45 WHERE contrat_ref = 'CTF_9102'");
 				Commande_Fournisseur form = Commande(pere, "ECROU-10", "5", contrat);
 				Assert.Equal("1.9", form.dataGridView1.Rows[0].Cells["prix_unitaire"].Value);
 				Assert.Contains(Quantite(form, "6"), m => m.Contains("dépasse le reste du contrat CTF_9102 : 5"));
 				Assert.Equal("1.9", form.dataGridView1.Rows[0].Cells["prix_unitaire"].Value);
-				pere.Close();
 			});
 		}
 
 		[Fact]
 		public void An_order_launched_counts_on_its_contract_once_and_a_deleted_line_goes_with_its_reductions()
 		{
-			Ui.Run(() =>
+			Achats(pere =>
 			{
-				MainForm pere = Debut();
 				string contrat = Contrat_Lance(pere, "9103", "VIS-10", "0", "3");
 				Commande_Fournisseur form = Commande(pere, "VIS-10", "7", contrat);
 				Article(form, form.dataGridView1, "ajouter", "ECROU-10");
@@ -333,16 +352,14 @@ namespace Client.Tests
 				My_Object.Commande_Fournisseur cmd = (My_Object.Commande_Fournisseur)pere.Service_Achat.Get_Commande_Fournisseur(form.id_cmd_fsseur, "", 0, 0, pere.Client_Param_Gle)._obj_retval;
 				Assert.Equal(-1, pere.Service_Achat.Commande_Fsseur_Lancement(new Stack(), pere.Client_Param_Gle, cmd));
 				Assert.Equal("7", Texte("SELECT quantite_utilise FROM article_contrat_fsseur WHERE contrat_ref = 'CTF_9103'"));
-				pere.Close();
 			});
 		}
 
 		[Fact]
 		public void Updating_a_contract_keeps_what_orders_used_on_its_kept_lines()
 		{
-			Ui.Run(() =>
+			Achats(pere =>
 			{
-				MainForm pere = Debut();
 				Contrat_Lance(pere, "9104", "VIS-10", "100", "3");
 				Env.Sql("UPDATE article_contrat_fsseur SET quantite_utilise = 30 WHERE contrat_ref = 'CTF_9104'");
 				int id = Convert.ToInt32(Env.Scalar("SELECT id FROM contrat_fournisseur WHERE ref_intern = 'CTF_9104'"));
@@ -352,7 +369,6 @@ namespace Client.Tests
 				pile.Push("VIS-10:200:2,5:01:0:");
 				Assert.Equal(1, pere.Service_Achat.Update_Contrat_Fournisseur(ctrat, pile, "", pere.Client_Param_Gle)._int_retval);
 				Assert.Equal("VIS-10 200 2.5 30,ECROU-10 10 1 0", Texte("SELECT string_agg(article_ref || ' ' || quantite || ' ' || prix_unit || ' ' || quantite_utilise, ',' ORDER BY position) FROM article_contrat_fsseur WHERE contrat_ref = 'CTF_9104'"));
-				pere.Close();
 			});
 		}
 	}
