@@ -42,14 +42,13 @@ namespace Client.Tests
 		{
 			if (!seeded)
 			{
-				Env.Sql(@"INSERT INTO fournisseur (code_interne, nom, raison_social, role, status, valide) VALUES ('FN_ACME', 'Acme Achats', 'Acme', '2', '0', 1);
-					INSERT INTO article (designation, nom, unite_mesure, class_valeur, type_article, status, valide) VALUES
-						('VIS-10', 'Vis de 10', 'U', 'CV1', 'STD', '1', 1), ('ECROU-10', 'Ecrou de 10', 'U', 'CV1', 'STD', '1', 1);
+				Env.Sql(@"INSERT INTO fournisseur (code_interne, nom, raison_social, role, status, valide) VALUES ('FN_ACME', 'Acme Achats', 'Acme', 2, 0, 1);
+					INSERT INTO article (code_interne, ticket, designation, nom, unite_mesure, class_valeur, type_article, status, valide) VALUES
+						('ART_VIS10', '701', 'VIS-10', 'Vis de 10', 'U', 'CV1', 'STD', 1, 1), ('ART_ECROU10', '702', 'ECROU-10', 'Ecrou de 10', 'U', 'CV1', 'STD', 1, 1);
 					INSERT INTO type_order (nom_complet, designation, valide) VALUES ('Achat standard', 'ACH_STD', 1);
 					INSERT INTO paiment_method (designation, valide) VALUES ('Virement', 1), ('Cheque', 1);
 					INSERT INTO incoterme (designation, valide) VALUES ('EXW', 1);
-					INSERT INTO bp_purchase_data (bp_code_interne, purchase_office, currency, price_group, discount1, discount2, valide) VALUES ('FN_ACME', 'ACHATS', 'EUR', '', '', '', 1);
-					INSERT INTO groupe_transaction (groupe, module, transaction) VALUES ('ADMIN', 'Achats', 'Contrat Fournisseur'), ('ADMIN', 'Achats', 'Commande Fournisseur');");
+					INSERT INTO bp_purchase_data (bp_code_interne, purchase_office, currency, price_group, discount1, discount2, valide) VALUES ('FN_ACME', 'ACHATS', 'EUR', '', '', '', 1);");
 				seeded = true;
 			}
 		}
