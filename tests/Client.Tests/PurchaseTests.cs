@@ -222,6 +222,15 @@ namespace Client.Tests
 				Assert.Equal("1", Texte("SELECT lance FROM contrat_fournisseur WHERE ref_intern = '" + reference + "'"));
 				Assert.False(form.enreg.Enabled);
 				Assert.True(form.dataGridView1.ReadOnly);
+
+				// shown again launched it stays locked; the form cleared opens again
+				Ui.Click(form, "Recherche_contratClick");
+				Choisit(Ouvert<Recherche_Contrat_Fsseur>(), "Button1Click", "Button2Click", reference);
+				Assert.Equal("Lancé", form.lance.Text);
+				Assert.False(form.enreg.Enabled);
+				Ui.Click(form, "AnnuleClick");
+				Assert.True(form.enreg.Enabled);
+				Assert.Equal("", form.contrat_v.Text);
 			});
 		}
 
