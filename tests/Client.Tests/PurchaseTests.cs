@@ -42,13 +42,13 @@ namespace Client.Tests
 		{
 			if (!seeded)
 			{
-				Env.Sql(@"INSERT INTO fournisseur (code_interne, nom, raison_social, role, status, valide) VALUES ('FN_ACME', 'Acme Achats', 'Acme', 2, 0, 1);
+				Env.Sql(@"INSERT INTO fournisseur (code_interne, nom, raison_social, role, status, valide) VALUES ('FN_ACH_ACME', 'Acme Achats', 'Acme', 2, 0, 1);
 					INSERT INTO article (code_interne, ticket, designation, nom, unite_mesure, class_valeur, type_article, status, valide) VALUES
-						('ART_VIS10', '701', 'VIS-10', 'Vis de 10', 'U', 'CV1', 'STD', 1, 1), ('ART_ECROU10', '702', 'ECROU-10', 'Ecrou de 10', 'U', 'CV1', 'STD', 1, 1);
+						('ACH_ART_VIS10', '701', 'ACH-VIS-10', 'Vis de 10', 'U', 'CV1', 'STD', 1, 1), ('ACH_ART_ECROU10', '702', 'ACH-ECROU-10', 'Ecrou de 10', 'U', 'CV1', 'STD', 1, 1);
 					INSERT INTO type_order (nom_complet, designation, valide) VALUES ('Achat standard', 'ACH_STD', 1);
 					INSERT INTO paiment_method (designation, valide) VALUES ('Virement', 1), ('Cheque', 1);
 					INSERT INTO incoterme (designation, valide) VALUES ('EXW', 1);
-					INSERT INTO bp_purchase_data (bp_code_interne, purchase_office, currency, price_group, discount1, discount2, valide) VALUES ('FN_ACME', 'ACHATS', 'EUR', '', '', '', 1);");
+					INSERT INTO bp_purchase_data (bp_code_interne, purchase_office, currency, price_group, discount1, discount2, valide) VALUES ('FN_ACH_ACME', 'ACHATS', 'EUR', '', '', '', 1);");
 				seeded = true;
 			}
 		}
@@ -84,14 +84,16 @@ namespace Client.Tests
 		{
 			Ui.Click(form, "RechercheClick");
 			Recherche_Fournisseur rech = Ouvert<Recherche_Fournisseur>();
-			Ui.Get<TextBox>(rech, "nom_v").Text = "Acme";
+			Ui.Get<TextBox>(rech, "nom_v").Text = "Acme Achats";
 			Choisit(rech);
 		}
 
 		static void Type_Order(Form form)
 		{
 			Ui.Click(form, "Recherche_type_orderClick");
-			Choisit(Ouvert<Recherche_Type_Order>());
+			Recherche_Type_Order rech = Ouvert<Recherche_Type_Order>();
+			Ui.Get<TextBox>(rech, "Designation_v").Text = "ACH_STD";
+			Choisit(rech);
 		}
 
 		// The "++" of the grid's new row, then the item chosen in Recherche_Article
@@ -123,7 +125,7 @@ namespace Client.Tests
 		{
 			string reference = "CTF_" + ticket;
 			Env.Sql("INSERT INTO contrat_fournisseur (ref_intern, ref_client, fournisseur, type_contrat, devise, ticket, lance, valide_du, valide_au, societe) VALUES ('" + reference + "', 'RC_" + ticket +
-				"', 'FN_ACME', 'ACH_STD', 'EUR', '" + ticket + "', 1, CURRENT_DATE - 30, CURRENT_DATE + 60, 'Brabetra');" +
+				"', 'FN_ACH_ACME', 'ACH_STD', 'EUR', '" + ticket + "', 1, CURRENT_DATE - 30, CURRENT_DATE + 60, 'Brabetra');" +
 				"INSERT INTO article_contrat_fsseur (contrat_ref, article_ref, position, quantite, prix_unit) VALUES ('" + reference + "', '" + article + "', '01', " + quantite + ", " + prix + ")");
 			Stack pile = new Stack();
 			foreach (string reduction in reductions) pile.Push(reduction.Replace(":", ":0:") + ":01:");
@@ -141,6 +143,7 @@ namespace Client.Tests
 			Type_Order(form);
 			form.combo_mode_paiement_v.SelectedItem = "Virement";
 			form.compte_bancaire_v.Text = "FR76 3000 1000";
+			form.ref_fournisseur_v.Text = "CMD-" + contrat;
 			form.livraison_adr_v.Text = "1 quai du Port, Marseille";
 			form.du_v.Value = DateTime.Today.AddDays(-20);
 			form.au_v.Value = DateTime.Today.AddDays(30);
@@ -176,14 +179,14 @@ namespace Client.Tests
 				form.comment_v.Text = "Contrat annuel";
 				form.du_v.Value = DateTime.Today.AddDays(-30);
 				form.au_v.Value = DateTime.Today.AddDays(60);
-				Article(form, form.dataGridView1, "ajout", "VIS-10");
+				Article(form, form.dataGridView1, "ajout", "ACH-VIS-10");
 				form.dataGridView1.Rows[0].Cells["quantite2"].Value = "100";
 				form.dataGridView1.Rows[0].Cells["prix2"].Value = "12,5";
 				Clic(form, form.dataGridView1, 0, "detail2");
 				Contrat_Detail_Poste detail = Ouvert<Contrat_Detail_Poste>();
 				Reductions(detail, detail.dataGridView1, "Enreg_fnClick", "REMISE:10");
 				// a second line, with its reduction, taken off again
-				Article(form, form.dataGridView1, "ajout", "ECROU-10");
+				Article(form, form.dataGridView1, "ajout", "ACH-ECROU-10");
 				string position = form.dataGridView1.Rows[1].Cells["position"].Value.ToString();
 				Clic(form, form.dataGridView1, 1, "detail2");
 				detail = Ouvert<Contrat_Detail_Poste>();
@@ -194,8 +197,8 @@ namespace Client.Tests
 
 				Assert.Contains(Ui.Answer(() => Ui.Click(form, "EnregClick"), DialogResult.Yes), m => m.Contains("correctement ajouté"));
 				string reference = Texte("SELECT ref_intern FROM contrat_fournisseur WHERE ref_client = 'ACME-2026'");
-				Assert.Equal("FN_ACME|ACH_STD|EUR|-1", Texte("SELECT fournisseur || '|' || type_contrat || '|' || devise || '|' || lance FROM contrat_fournisseur WHERE ref_intern = '" + reference + "'"));
-				Assert.Equal("VIS-10 100 12.5", Texte("SELECT article_ref || ' ' || quantite || ' ' || prix_unit FROM article_contrat_fsseur WHERE contrat_ref = '" + reference + "'"));
+				Assert.Equal("FN_ACH_ACME|ACH_STD|EUR|-1", Texte("SELECT fournisseur || '|' || type_contrat || '|' || devise || '|' || lance FROM contrat_fournisseur WHERE ref_intern = '" + reference + "'"));
+				Assert.Equal("ACH-VIS-10 100 12.5", Texte("SELECT article_ref || ' ' || quantite || ' ' || prix_unit FROM article_contrat_fsseur WHERE contrat_ref = '" + reference + "'"));
 
 				// found and shown again, with its line and the line's reduction
 				Ui.Click(form, "Recherche_contratClick");
@@ -203,7 +206,7 @@ namespace Client.Tests
 				Assert.Equal(reference, form.contrat_v.Text);
 				Assert.Equal("Acme Achats", form.fournisseur_v.Text);
 				Assert.Equal("Contrat annuel", form.comment_v.Text);
-				Assert.Equal("VIS-10", form.dataGridView1.Rows[0].Cells["article2"].Value);
+				Assert.Equal("ACH-VIS-10", form.dataGridView1.Rows[0].Cells["article2"].Value);
 				Clic(form, form.dataGridView1, 0, "detail2");
 				detail = Ouvert<Contrat_Detail_Poste>();
 				Assert.Equal("REMISE", detail.dataGridView1.Rows[0].Cells["taxe"].Value);
@@ -239,8 +242,8 @@ namespace Client.Tests
 		{
 			Achats(pere =>
 			{
-				string contrat = Contrat_Lance(pere, "9101", "VIS-10", "100", "12.5", "REMISE:10");
-				Commande_Fournisseur form = Commande(pere, "VIS-10", "10", contrat);
+				string contrat = Contrat_Lance(pere, "9101", "ACH-VIS-10", "100", "12.5", "REMISE:10");
+				Commande_Fournisseur form = Commande(pere, "ACH-VIS-10", "10", contrat);
 				Assert.Equal("EUR", form.devise_v.Text);
 				Assert.Equal("ACHATS", form.purchase_off_v.Text);
 				Assert.Equal(contrat, form.dataGridView1.Rows[0].Cells["contrat_ref_interne"].Value);
@@ -250,9 +253,9 @@ namespace Client.Tests
 				Reductions(detail, detail.dataGridView1, "EnreglClick", "ESCOMPTE:2");
 
 				Assert.Contains(Ui.Answer(() => Ui.Click(form, "EnregClick"), DialogResult.Yes), m => m.Contains("correctement ajoutée"));
-				string reference = Texte("SELECT ref_intern FROM commande_fournisseur WHERE compte_paiement = 'FR76 3000 1000'");
+				string reference = Texte("SELECT ref_intern FROM commande_fournisseur WHERE ref_client = 'CMD-" + contrat + "'");
 				Assert.Contains(reference, pere.sortie.Text);
-				Assert.Equal("VIS-10 10 11.25 " + contrat, Texte("SELECT article_ref || ' ' || quantite || ' ' || prix_unit || ' ' || contrat_ref_interne FROM article_commande_fsseur WHERE commande_ref_intern = '" + reference + "'"));
+				Assert.Equal("ACH-VIS-10 10 11.25 " + contrat, Texte("SELECT article_ref || ' ' || quantite || ' ' || prix_unit || ' ' || contrat_ref_interne FROM article_commande_fsseur WHERE commande_ref_intern = '" + reference + "'"));
 
 				// found and shown again, then updated
 				Ui.Click(form, "Recherche_contratClick");
@@ -261,7 +264,7 @@ namespace Client.Tests
 				Assert.Equal("Acme Achats", form.fournisseur_v.Text);
 				Assert.Equal("Virement", form.combo_mode_paiement_v.SelectedItem);
 				Assert.Equal("FR76 3000 1000", form.compte_bancaire_v.Text);
-				Assert.Equal("VIS-10", form.dataGridView1.Rows[0].Cells["article"].Value);
+				Assert.Equal("ACH-VIS-10", form.dataGridView1.Rows[0].Cells["article"].Value);
 				form.comment_v.Text = "Livrer le matin";
 				Ui.Answer(() => Ui.Click(form, "EnregClick"), DialogResult.Yes);
 				Assert.Equal("Livrer le matin", Texte("SELECT comment FROM commande_fournisseur WHERE ref_intern = '" + reference + "'"));
@@ -323,9 +326,9 @@ namespace Client.Tests
 		{
 			Achats(pere =>
 			{
-				string contrat = Contrat_Lance(pere, "9102", "ECROU-10", "50", "2", "REMISE:5");
+				string contrat = Contrat_Lance(pere, "9102", "ACH-ECROU-10", "50", "2", "REMISE:5");
 				Env.Sql("UPDATE article_contrat_fsseur SET quantite_utilise = 45 WHERE contrat_ref = 'CTF_9102'");
-				Commande_Fournisseur form = Commande(pere, "ECROU-10", "5", contrat);
+				Commande_Fournisseur form = Commande(pere, "ACH-ECROU-10", "5", contrat);
 				Assert.Equal("1.9", form.dataGridView1.Rows[0].Cells["prix_unitaire"].Value);
 				Assert.Contains(Quantite(form, "6"), m => m.Contains("dépasse le reste du contrat CTF_9102 : 5"));
 				Assert.Equal("1.9", form.dataGridView1.Rows[0].Cells["prix_unitaire"].Value);
@@ -337,9 +340,9 @@ namespace Client.Tests
 		{
 			Achats(pere =>
 			{
-				string contrat = Contrat_Lance(pere, "9103", "VIS-10", "0", "3");
-				Commande_Fournisseur form = Commande(pere, "VIS-10", "7", contrat);
-				Article(form, form.dataGridView1, "ajouter", "ECROU-10");
+				string contrat = Contrat_Lance(pere, "9103", "ACH-VIS-10", "0", "3");
+				Commande_Fournisseur form = Commande(pere, "ACH-VIS-10", "7", contrat);
+				Article(form, form.dataGridView1, "ajouter", "ACH-ECROU-10");
 				form.dataGridView1.Rows[1].Cells["quantite"].Value = "4";
 				Clic(form, form.dataGridView1, 1, "detail");
 				Commande_Detail_Poste detail = Ouvert<Commande_Detail_Poste>();
@@ -347,13 +350,13 @@ namespace Client.Tests
 				string table = form.ticket + "_CMD_FSSEUR";
 				string position = form.dataGridView1.Rows[1].Cells["position"].Value.ToString();
 				Ui.Answer(() => Ui.Click(form, "EnregClick"), DialogResult.Yes);
-				string reference = Texte("SELECT max(ref_intern) FROM commande_fournisseur");
+				string reference = Texte("SELECT ref_intern FROM commande_fournisseur WHERE ref_client = 'CMD-" + contrat + "'");
 
 				Ui.Click(form, "Recherche_contratClick");
 				Choisit(Ouvert<Recherche_Cmd_Fournisseur>(), ref_intern: reference);
 				Clic(form, form.dataGridView1, 1, "supprimer");
 				Assert.Equal(1, form.dataGridView1.Rows.Count - 1);
-				Assert.Equal("VIS-10", Texte("SELECT string_agg(article_ref, ',') FROM article_commande_fsseur WHERE commande_ref_intern = '" + reference + "'"));
+				Assert.Equal("ACH-VIS-10", Texte("SELECT string_agg(article_ref, ',') FROM article_commande_fsseur WHERE commande_ref_intern = '" + reference + "'"));
 				Assert.Equal("0", Texte("SELECT count(*) FROM \"" + table + "\" WHERE position = '" + position + "'"));
 
 				Ui.Click(form, "LanceClick");
@@ -368,15 +371,15 @@ namespace Client.Tests
 		{
 			Achats(pere =>
 			{
-				Contrat_Lance(pere, "9104", "VIS-10", "100", "3");
+				Contrat_Lance(pere, "9104", "ACH-VIS-10", "100", "3");
 				Env.Sql("UPDATE article_contrat_fsseur SET quantite_utilise = 30 WHERE contrat_ref = 'CTF_9104'");
 				int id = Convert.ToInt32(Env.Scalar("SELECT id FROM contrat_fournisseur WHERE ref_intern = 'CTF_9104'"));
 				My_Object.Contrat_Fournisseur ctrat = (My_Object.Contrat_Fournisseur)pere.Service_Achat.Get_Contrat_Fournisseur(id, "", 0, 0, pere.Client_Param_Gle)._obj_retval;
 				Stack pile = new Stack();
-				pile.Push("ECROU-10:10:1:02: :");
-				pile.Push("VIS-10:200:2,5:01:0:");
+				pile.Push("ACH-ECROU-10:10:1:02: :");
+				pile.Push("ACH-VIS-10:200:2,5:01:0:");
 				Assert.Equal(1, pere.Service_Achat.Update_Contrat_Fournisseur(ctrat, pile, "", pere.Client_Param_Gle)._int_retval);
-				Assert.Equal("VIS-10 200 2.5 30,ECROU-10 10 1 0", Texte("SELECT string_agg(article_ref || ' ' || quantite || ' ' || prix_unit || ' ' || quantite_utilise, ',' ORDER BY position) FROM article_contrat_fsseur WHERE contrat_ref = 'CTF_9104'"));
+				Assert.Equal("ACH-VIS-10 200 2.5 30,ACH-ECROU-10 10 1 0", Texte("SELECT string_agg(article_ref || ' ' || quantite || ' ' || prix_unit || ' ' || quantite_utilise, ',' ORDER BY position) FROM article_contrat_fsseur WHERE contrat_ref = 'CTF_9104'"));
 			});
 		}
 	}
