@@ -348,14 +348,10 @@ namespace Client
 
 				ds = pere.Service_Admin.check_datagrid(pere.Client_Param_Gle, req);
 				dataGridView1.DataSource = ds.Tables[0];
+				dataGridView1.Columns[0].Visible = false;
 				if (ds.Tables[0].Rows.Count <= 0)
 				{
 					MessageBox.Show("Aucun resultat trouvé ! ", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-				}
-				else
-				{
-					dataGridView1.Columns[0].Width = 0;
-					dataGridView1.Columns[0].Resizable = DataGridViewTriState.False;
 				}
 			}
 			catch (Exception ex)

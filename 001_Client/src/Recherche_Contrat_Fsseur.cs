@@ -566,7 +566,7 @@ namespace Client
 						
 						dataGridView1.Show();
 						
-						dataGridView1.Columns[0].Width=0;
+						dataGridView1.Columns[0].Visible=false;
 						dataGridView1.Columns[0].Resizable = System.Windows.Forms.DataGridViewTriState.False;
 						
 					}
