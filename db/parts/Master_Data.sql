@@ -20,10 +20,42 @@ CREATE TABLE incoterme (
 	valide int DEFAULT 1
 );
 
-CREATE TABLE line_of_business (LIKE incoterme INCLUDING ALL);
-CREATE TABLE paiment_method (LIKE incoterme INCLUDING ALL);
-CREATE TABLE term_of_paiement (LIKE incoterme INCLUDING ALL);
-CREATE TABLE sales_price_grp (LIKE incoterme INCLUDING ALL);
+CREATE TABLE line_of_business (
+	id serial PRIMARY KEY,
+	code_interne varchar(50) DEFAULT '',
+	nom_complet varchar(100) DEFAULT '',
+	designation varchar(100) NOT NULL,
+	description varchar(255) DEFAULT '',
+	valide int DEFAULT 1
+);
+
+CREATE TABLE paiment_method (
+	id serial PRIMARY KEY,
+	code_interne varchar(50) DEFAULT '',
+	nom_complet varchar(100) DEFAULT '',
+	designation varchar(100) NOT NULL,
+	description varchar(255) DEFAULT '',
+	valide int DEFAULT 1
+);
+
+CREATE TABLE term_of_paiement (
+	id serial PRIMARY KEY,
+	code_interne varchar(50) DEFAULT '',
+	nom_complet varchar(100) DEFAULT '',
+	designation varchar(100) NOT NULL,
+	description varchar(255) DEFAULT '',
+	valide int DEFAULT 1
+);
+
+CREATE TABLE sales_price_grp (
+	id serial PRIMARY KEY,
+	code_interne varchar(50) DEFAULT '',
+	nom_complet varchar(100) DEFAULT '',
+	designation varchar(100) NOT NULL,
+	description varchar(255) DEFAULT '',
+	valide int DEFAULT 1
+);
+
 
 -- code_prop: FN (business partner, table fournisseur) or MAG (store); code_interne_prop: the owner's code
 CREATE TABLE adresse (

@@ -149,8 +149,7 @@ namespace Client
 			{
 				ds = pere.Service_Admin.check_datagrid(pere.Client_Param_Gle, req);
 				dataGridView1.DataSource = ds.Tables[0];
-				dataGridView1.Columns["id"].Width = 0;
-				dataGridView1.Columns["id"].Resizable = DataGridViewTriState.False;
+				dataGridView1.Columns["id"].Visible = false;
 			}
 			catch (Exception exp)
 			{

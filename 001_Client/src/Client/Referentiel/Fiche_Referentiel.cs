@@ -38,7 +38,7 @@ namespace Client
 		protected abstract Form Recherche();
 		
 		#region operation bouton
-		void Button1Click(object sender, EventArgs e)
+		protected void Button1Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -75,12 +75,12 @@ namespace Client
 			}
 		}
 		
-		void NouveauClick(object sender, EventArgs e)
+		protected void NouveauClick(object sender, EventArgs e)
 		{
 			Nettoyage_champs();
 		}
 		
-		void RechercheClick(object sender, EventArgs e)
+		protected void RechercheClick(object sender, EventArgs e)
 		{
 			recherche.Enabled = false;
 			Form rech = Recherche();

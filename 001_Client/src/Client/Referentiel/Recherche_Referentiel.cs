@@ -46,7 +46,7 @@ namespace Client
 		}
 		#endregion
 		
-		void Button1Click(object sender, EventArgs e)
+		protected void Button1Click(object sender, EventArgs e)
 		{
 			string req = "SELECT id, " + colonne1 + ", " + colonne2 + autres_colonnes + " FROM " + table + " WHERE valide='1' " + condition;
 			if(critere1_v.Text.Trim() != "")
@@ -64,8 +64,7 @@ namespace Client
 				}
 				else
 				{
-					dataGridView1.Columns[0].Width = 0;
-					dataGridView1.Columns[0].Resizable = DataGridViewTriState.False;
+					dataGridView1.Columns[0].Visible = false;
 				}
 			}
 			catch (Exception exception)
@@ -74,7 +73,7 @@ namespace Client
 			}
 		}
 		
-		void Affiche_OM(object sender, EventArgs e)
+		protected void Affiche_OM(object sender, EventArgs e)
 		{
 			try
 			{
@@ -92,7 +91,7 @@ namespace Client
 			}
 		}
 		
-		void OnClosing(object sender, CancelEventArgs e)
+		protected void OnClosing(object sender, CancelEventArgs e)
 		{
 			if(bouton != null)
 				bouton.Enabled = true;
