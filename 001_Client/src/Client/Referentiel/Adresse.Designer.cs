@@ -361,6 +361,7 @@ namespace Client
 			this.Controls.Add(this.titre);
 			this.Controls.Add(this.tabControl1);
 			this.Name = "Adresse";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Adresses";
 			this.Load += new System.EventHandler(this.AdresseLoad);
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.OnClosing);

@@ -34,6 +34,7 @@ namespace Client
 			// 
 			// calendrier
 			// 
+			this.calendrier.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.calendrier.Location = new System.Drawing.Point(18, 18);
 			this.calendrier.MaxSelectionCount = 1;
 			this.calendrier.Name = "calendrier";

@@ -7,11 +7,14 @@ namespace Client
 	/// <summary>
 	/// Devise : ajout, recherche, mise à jour et suppression (menu "Devise")
 	/// </summary>
-	public partial class Devise : Fiche_Referentiel
+	public class Devise : Fiche_Referentiel
 	{
 		public Devise(MainForm pere) : base(pere, "Devise", "la devise")
 		{
-			InitializeComponent();
+			ratio.Visible = true;
+			ratio_v.Visible = true;
+			supprimer.Visible = true;
+			supprimer.Click += new EventHandler(SupprimerClick);
 		}
 		
 		protected override object Nouvel_Objet()

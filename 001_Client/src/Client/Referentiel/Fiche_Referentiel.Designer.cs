@@ -32,6 +32,9 @@ namespace Client
 			this.tabControl1 = new System.Windows.Forms.TabControl();
 			this.tabPage1 = new System.Windows.Forms.TabPage();
 			this.recherche = new System.Windows.Forms.Button();
+			this.ratio = new System.Windows.Forms.Label();
+			this.ratio_v = new System.Windows.Forms.TextBox();
+			this.supprimer = new System.Windows.Forms.Button();
 			this.nouveau = new System.Windows.Forms.Button();
 			this.button1 = new System.Windows.Forms.Button();
 			this.description_v = new System.Windows.Forms.RichTextBox();
@@ -70,6 +73,9 @@ namespace Client
 			// 
 			this.tabPage1.BackColor = System.Drawing.Color.White;
 			this.tabPage1.Controls.Add(this.recherche);
+			this.tabPage1.Controls.Add(this.ratio);
+			this.tabPage1.Controls.Add(this.ratio_v);
+			this.tabPage1.Controls.Add(this.supprimer);
 			this.tabPage1.Controls.Add(this.nouveau);
 			this.tabPage1.Controls.Add(this.button1);
 			this.tabPage1.Controls.Add(this.description_v);
@@ -96,6 +102,43 @@ namespace Client
 			this.recherche.Text = "?";
 			this.recherche.UseVisualStyleBackColor = true;
 			this.recherche.Click += new System.EventHandler(this.RechercheClick);
+			// 
+			// ratio (the currency's only)
+			// 
+			this.ratio.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.ratio.AutoSize = true;
+			this.ratio.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.ratio.Location = new System.Drawing.Point(400, 83);
+			this.ratio.Name = "ratio";
+			this.ratio.Size = new System.Drawing.Size(40, 16);
+			this.ratio.TabIndex = 24;
+			this.ratio.Text = "Ratio";
+			this.ratio.Visible = false;
+			// 
+			// ratio_v
+			// 
+			this.ratio_v.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.ratio_v.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.ratio_v.Location = new System.Drawing.Point(460, 80);
+			this.ratio_v.MaxLength = 50;
+			this.ratio_v.Name = "ratio_v";
+			this.ratio_v.Size = new System.Drawing.Size(96, 23);
+			this.ratio_v.TabIndex = 25;
+			this.ratio_v.Visible = false;
+			// 
+			// supprimer (the currency's only)
+			// 
+			this.supprimer.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.supprimer.BackColor = System.Drawing.Color.Lavender;
+			this.supprimer.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.supprimer.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.supprimer.Location = new System.Drawing.Point(238, 270);
+			this.supprimer.Name = "supprimer";
+			this.supprimer.Size = new System.Drawing.Size(136, 24);
+			this.supprimer.TabIndex = 55;
+			this.supprimer.Text = "Supprimer";
+			this.supprimer.UseVisualStyleBackColor = false;
+			this.supprimer.Visible = false;
 			// 
 			// nouveau
 			// 
@@ -210,6 +253,9 @@ namespace Client
 		public System.Windows.Forms.TabControl tabControl1;
 		public System.Windows.Forms.TabPage tabPage1;
 		public System.Windows.Forms.Button recherche;
+		public System.Windows.Forms.Label ratio;
+		public System.Windows.Forms.TextBox ratio_v;
+		public System.Windows.Forms.Button supprimer;
 		public System.Windows.Forms.Button nouveau;
 		public System.Windows.Forms.Button button1;
 		public System.Windows.Forms.RichTextBox description_v;
