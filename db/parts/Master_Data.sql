@@ -86,9 +86,3 @@ INSERT INTO term_of_paiement (code_interne, nom_complet, designation) VALUES
 	('TOP0000001', 'Comptant', 'COMPTANT'), ('TOP0000002', '30 jours fin de mois', '30JFM');
 INSERT INTO sales_price_grp (code_interne, nom_complet, designation) VALUES
 	('SPG0000001', 'Prix public', 'PUBLIC'), ('SPG0000002', 'Prix grossiste', 'GROSSISTE');
-
--- The menu items of these forms (MainForm asks User_Transaction_Access with their text)
-INSERT INTO groupe_transaction (groupe, module, transaction) VALUES
-	('ADMIN', 'Administration', 'Devise'), ('ADMIN', 'Administration', 'Incoterme'),
-	('ADMIN', 'Administration', 'Line of Business'), ('ADMIN', 'Administration', 'Sales price Groupe'),
-	('ADMIN', 'Administration', 'Methode paiement'), ('ADMIN', 'Administration', 'Conditions paiement');

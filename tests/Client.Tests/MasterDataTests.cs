@@ -31,15 +31,6 @@ namespace Client.Tests
 			return Env.Scalar(req);
 		}
 
-		// A form of another domain opened from its menu item, with the right of the demo group to use it
-		static T Ouvre<T>(MainForm pere, string item) where T : Form
-		{
-			string transaction = Ui.Get<ToolStripMenuItem>(pere, item).Text;
-			Env.Sql("INSERT INTO groupe_transaction (groupe, module, transaction) SELECT 'ADMIN', '', '" + transaction + "' "
-				+ "WHERE NOT EXISTS (SELECT 1 FROM groupe_transaction WHERE groupe = 'ADMIN' AND transaction = '" + transaction + "')");
-			return Menu<T>(pere, item);
-		}
-
 		[Theory]
 		[InlineData("deviseToolStripMenuItem", "devise")]
 		[InlineData("incotermeToolStripMenuItem", "incoterme")]
@@ -129,7 +120,7 @@ namespace Client.Tests
 			Ui.Run(() =>
 			{
 				MainForm pere = Ui.Login();
-				Contrat_Client contrat = Ouvre<Contrat_Client>(pere, "contratClientToolStripMenuItem1");
+				Contrat_Client contrat = Menu<Contrat_Client>(pere, "contratClientToolStripMenuItem1");
 				Ui.Click(contrat, "Recherche_deviseClick");
 				Assert.False(contrat.recherche_devise.Enabled);
 				Choisit("USD");
@@ -152,7 +143,7 @@ namespace Client.Tests
 			Ui.Run(() =>
 			{
 				MainForm pere = Ui.Login();
-				Commande_Client commande = Ouvre<Commande_Client>(pere, "commandeClientToolStripMenuItem1");
+				Commande_Client commande = Menu<Commande_Client>(pere, "commandeClientToolStripMenuItem1");
 				Ui.Click(commande, "Cherche_incotermeClick");
 				Choisit("FOB");
 				Assert.Equal("FOB", commande.incoterme_v.Text);
@@ -180,7 +171,7 @@ namespace Client.Tests
 					+ "('CLT_BQ', 'Banque du client', 'FR761111', 'FR76', 'BQCLFRPP', 'France', 'EUR', 1), "
 					+ "('AUTRE_BQ', 'Banque d''un autre', 'FR762222', '', '', 'France', 'EUR', 1)");
 				MainForm pere = Ui.Login();
-				Commande_Client commande = Ouvre<Commande_Client>(pere, "commandeClientToolStripMenuItem1");
+				Commande_Client commande = Menu<Commande_Client>(pere, "commandeClientToolStripMenuItem1");
 				commande.client_code_interne = "CLT_BQ";
 				Ui.Click(commande, "Rech_compteClick");
 				Recherche_Compte_Bancaire rech = Application.OpenForms.OfType<Recherche_Compte_Bancaire>().Last();
@@ -200,7 +191,7 @@ namespace Client.Tests
 			Ui.Run(() =>
 			{
 				MainForm pere = Ui.Login();
-				Commande_Client commande = Ouvre<Commande_Client>(pere, "commandeClientToolStripMenuItem1");
+				Commande_Client commande = Menu<Commande_Client>(pere, "commandeClientToolStripMenuItem1");
 				commande.client_code_interne = "CLT_ADR";
 				Ui.Click(commande, "Reche_paiement_adrClick");
 				Adresse adresse = Application.OpenForms.OfType<Adresse>().Last();
@@ -232,7 +223,7 @@ namespace Client.Tests
 			Ui.Run(() =>
 			{
 				MainForm pere = Ui.Login();
-				Contrat_Client contrat = Ouvre<Contrat_Client>(pere, "contratClientToolStripMenuItem1");
+				Contrat_Client contrat = Menu<Contrat_Client>(pere, "contratClientToolStripMenuItem1");
 				contrat.is_Location_Contract = true;
 				contrat.type_order_v.Text = "LOCATION";
 				DataGridViewRow ligne = contrat.dataGridView1.Rows[contrat.dataGridView1.Rows.Add()];
@@ -252,7 +243,7 @@ namespace Client.Tests
 			Ui.Run(() =>
 			{
 				MainForm pere = Ui.Login();
-				Add_Fournisseur fsseur = Ouvre<Add_Fournisseur>(pere, "fournisseurToolStripMenuItem1");
+				Add_Fournisseur fsseur = Menu<Add_Fournisseur>(pere, "fournisseurToolStripMenuItem1");
 				Ui.Click(fsseur, "Rech_deviseClick");
 				Choisit("EUR");
 				Ui.Click(fsseur, "Rech_compt_deviseClick");
@@ -273,7 +264,7 @@ namespace Client.Tests
 			Ui.Run(() =>
 			{
 				MainForm pere = Ui.Login();
-				Add_Fournisseur fsseur = Ouvre<Add_Fournisseur>(pere, "fournisseurToolStripMenuItem1");
+				Add_Fournisseur fsseur = Menu<Add_Fournisseur>(pere, "fournisseurToolStripMenuItem1");
 				Ui.Click(fsseur, "Cherche_incotermeClick");
 				Choisit("EXW");
 				Ui.Click(fsseur, "Recherche_payment_methodClick");
@@ -297,7 +288,7 @@ namespace Client.Tests
 			Ui.Run(() =>
 			{
 				MainForm pere = Ui.Login();
-				Magasin magasin = Ouvre<Magasin>(pere, "magasinToolStripMenuItem1");
+				Magasin magasin = Menu<Magasin>(pere, "magasinToolStripMenuItem1");
 				Ui.Click(magasin, "Add_adrClick");
 				Adresse adresse = Application.OpenForms.OfType<Adresse>().Last();
 				Ui.Pump();
