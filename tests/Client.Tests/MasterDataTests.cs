@@ -26,11 +26,6 @@ namespace Client.Tests
 			Ui.Pump();
 		}
 
-		static object Valeur(string req)
-		{
-			return Env.Scalar(req);
-		}
-
 		[Theory]
 		[InlineData("deviseToolStripMenuItem", "devise")]
 		[InlineData("incotermeToolStripMenuItem", "incoterme")]
@@ -49,8 +44,8 @@ namespace Client.Tests
 				fiche.description_v.Text = "creee";
 				Ui.Answer(() => Ui.Click(fiche, "Button1Click"), DialogResult.Yes);
 				string where = " FROM " + table + " WHERE designation = 'NEW_" + table + "' AND valide = 1";
-				Assert.Equal(fiche.id, Valeur("SELECT id" + where));
-				Assert.Equal(fiche.code_interne, Valeur("SELECT code_interne" + where));
+				Assert.Equal(fiche.id, Env.Scalar("SELECT id" + where));
+				Assert.Equal(fiche.code_interne, Env.Scalar("SELECT code_interne" + where));
 				Assert.NotEqual("", fiche.code_interne);
 
 				Ui.Click(fiche, "NouveauClick");
@@ -64,8 +59,8 @@ namespace Client.Tests
 
 				fiche.description_v.Text = "mise a jour";
 				Ui.Answer(() => Ui.Click(fiche, "Button1Click"), DialogResult.Yes);
-				Assert.Equal("mise a jour", Valeur("SELECT description" + where));
-				Assert.Equal(1L, Valeur("SELECT count(*)" + where));
+				Assert.Equal("mise a jour", Env.Scalar("SELECT description" + where));
+				Assert.Equal(1L, Env.Scalar("SELECT count(*)" + where));
 				pere.Close();
 			});
 		}
@@ -88,7 +83,7 @@ namespace Client.Tests
 				Assert.Equal("0.95", devise.ratio_v.Text);
 
 				Ui.Answer(() => Ui.Click(devise, "SupprimerClick"), DialogResult.Yes);
-				Assert.Equal(0, Valeur("SELECT valide FROM devise WHERE designation = 'CHF'"));
+				Assert.Equal(0, Env.Scalar("SELECT valide FROM devise WHERE designation = 'CHF'"));
 				Assert.Equal(-1, devise.id);
 				Ui.Click(devise, "RechercheClick");
 				Recherche_Referentiel rech = Application.OpenForms.OfType<Recherche_Referentiel>().Last();
@@ -109,7 +104,7 @@ namespace Client.Tests
 				incoterme.nom_complet_v.Text = "Sans designation";
 				Assert.Contains("Renseignez les champs obligatoires ", Ui.Answer(() => Ui.Click(incoterme, "Button1Click"), DialogResult.Yes));
 				Assert.Equal(-1, incoterme.id);
-				Assert.Equal(0L, Valeur("SELECT count(*) FROM incoterme WHERE nom_complet = 'Sans designation'"));
+				Assert.Equal(0L, Env.Scalar("SELECT count(*) FROM incoterme WHERE nom_complet = 'Sans designation'"));
 				pere.Close();
 			});
 		}
@@ -202,7 +197,7 @@ namespace Client.Tests
 				adresse.ville_v.Text = "Paris";
 				adresse.pays_v.Text = "France";
 				Ui.Answer(() => Ui.Click(adresse, "EnregistrerClick"), DialogResult.Yes);
-				Assert.Equal("Paris", Valeur("SELECT ville FROM adresse WHERE code_prop = 'FN' AND code_interne_prop = 'CLT_ADR' AND valide = 1"));
+				Assert.Equal("Paris", Env.Scalar("SELECT ville FROM adresse WHERE code_prop = 'FN' AND code_interne_prop = 'CLT_ADR' AND valide = 1"));
 				Assert.Equal(1, adresse.dataGridView1.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
 				Ui.Click(adresse, "SelectionnerClick");
 				Assert.Equal("1 rue de la Paix\n75002 Paris\nFrance", commande.paiement_adr_v.Text);
@@ -300,7 +295,7 @@ namespace Client.Tests
 				adresse.code_postal_v.Text = "59000";
 				adresse.pays_v.Text = "France";
 				Ui.Answer(() => Ui.Click(adresse, "EnregistrerClick"), DialogResult.Yes);
-				Assert.Equal("MAG", Valeur("SELECT code_prop FROM adresse WHERE ville = 'Lille' AND valide = 1"));
+				Assert.Equal("MAG", Env.Scalar("SELECT code_prop FROM adresse WHERE ville = 'Lille' AND valide = 1"));
 				Ui.Click(adresse, "SelectionnerClick");
 				Assert.Equal(new[] { "5 quai du Port", "59000", "Lille", "France" }, new[] { magasin.adresse_v.Text, magasin.code_postal_v.Text, magasin.ville_v.Text, magasin.pays_v.Text });
 				Assert.True(magasin.add_adr.Enabled);
@@ -311,7 +306,7 @@ namespace Client.Tests
 				Ui.Call(adresse, "Affiche_Adresse", adresse.dataGridView1, new DataGridViewCellEventArgs(1, 0));
 				Assert.Equal("Entrepot", adresse.designation_v.Text);
 				Ui.Answer(() => Ui.Click(adresse, "SupprimerClick"), DialogResult.Yes);
-				Assert.Equal(0, Valeur("SELECT valide FROM adresse WHERE ville = 'Lille'"));
+				Assert.Equal(0, Env.Scalar("SELECT valide FROM adresse WHERE ville = 'Lille'"));
 				Assert.Equal(0, adresse.dataGridView1.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
 				adresse.Close();
 				pere.Close();
