@@ -107,3 +107,39 @@ CREATE TABLE societe_financiere (
 	date_modif timestamp NOT NULL DEFAULT CURRENT_TIMESTAMP,
 	valide int NOT NULL DEFAULT 1
 );
+
+-- The documents of the company, in the order of their flows (Recherche_Doc, Type_Order's transactions)
+INSERT INTO type_document (designation, nom_complet, doc_table, societe, rang) VALUES
+	('FOURNISSEUR', 'Fournisseur', 'fournisseur', 'Brabetra', '00'),
+	('CTRAT_FN', 'Contrat fournisseur', 'contrat_fournisseur', 'Brabetra', '01'),
+	('CMD_FN', 'Commande fournisseur', 'commande_fournisseur', 'Brabetra', '02'),
+	('ENTREE_MDISE', 'Entree marchandise', 'entree_marchandise', 'Brabetra', '03'),
+	('TRANSFERT', 'Transfert magasin', 'transfert_magasin', 'Brabetra', '04'),
+	('CTRAT_CLIENT', 'Contrat client', 'contrat_client', 'Brabetra', '05'),
+	('CMD_CLIENT', 'Commande client', 'commande_client', 'Brabetra', '06'),
+	('SORTIE_MDISE', 'Sortie marchandise', 'sortie_marchandise', 'Brabetra', '07'),
+	('INV', 'Facture client', 'facture', 'Brabetra', '08');
+
+INSERT INTO type_contrat (designation, description) VALUES ('Standard', 'Contrat standard'), ('Cadre', 'Contrat cadre');
+
+-- Order types that the orders and contracts can take
+INSERT INTO type_order (nom_complet, designation, description, module, location, list_transaction) VALUES
+	('Vente standard', 'VENTE_STD', 'Commande, sortie, facture', 'Vente', '0', 'CMD_CLIENT:SORTIE_MDISE:INV'),
+	('Location', 'LOCATION', 'Contrat de location', 'Vente', '1', 'CTRAT_CLIENT:CMD_CLIENT:SORTIE_MDISE:INV'),
+	('Achat standard', 'ACHAT_STD', 'Commande, entree', 'Achat', '0', 'CMD_FN:ENTREE_MDISE');
+INSERT INTO transactions_order_type (order_type_designation, module, transcation_code_interne) VALUES
+	('VENTE_STD', 'Vente', 'CMD_CLIENT'), ('VENTE_STD', 'Vente', 'SORTIE_MDISE'), ('VENTE_STD', 'Vente', 'INV'),
+	('LOCATION', 'Vente', 'CTRAT_CLIENT'), ('LOCATION', 'Vente', 'CMD_CLIENT'), ('LOCATION', 'Vente', 'SORTIE_MDISE'), ('LOCATION', 'Vente', 'INV'),
+	('ACHAT_STD', 'Achat', 'CMD_FN'), ('ACHAT_STD', 'Achat', 'ENTREE_MDISE');
+
+-- The numbering of the orders: CC00000001, CF00000001...
+INSERT INTO series_parameters (nom_doc, type_doc, taille, compteur, debut_serie) VALUES
+	('Commande client', 'CMD_CLIENT', 10, '0', 'CC'),
+	('Commande fournisseur', 'CMD_FN', 10, '0', 'CF');
+
+INSERT INTO structure_commerciale (code_interne, nom, designation, description) VALUES ('STR0001', 'Siege', 'SIEGE', 'Structure principale');
+INSERT INTO service (code_interne, nom, designation, struct_com_code_interne, contact_code_interne, description) VALUES
+	('SRV0001', 'Service ventes', 'VENTES', 'STR0001', 'USR0001', 'Bureau de vente'),
+	('SRV0002', 'Service achats', 'ACHATS', 'STR0001', 'USR0001', 'Bureau d''achat');
+INSERT INTO societe_financiere (nom, designation, description, societe) VALUES ('Banque Brabetra', 'BQ_BRA', 'Societe financiere de demonstration', 'Brabetra');
+INSERT INTO raison (libelle, designation, description, code_doc_prop, societe) VALUES ('Article defectueux', 'DEFECT', 'Retour pour defaut', 'commande_client', 'Brabetra');

@@ -37,14 +37,14 @@ namespace Archi_Brabetra_Server
 		{
 			return Settings_Base.Safe(() => Answer(1, "Service enregistré",
 				Scalar("INSERT INTO service (code_interne, nom, designation, struct_com_code_interne, contact_code_interne, description, comment) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6) RETURNING id",
-				services._code_intern, services._nom, services._designation, services._struct_com_code_intern, services._contact_code_intern, services._description, services._comment)));
+				services._code_intern, services._nom, services._designation, services._struct_com_code_intern, services._contact_code_intern, services._description, services._comment ?? "")));
 		}
 
 		public Obj_Return Update_Service(General_Param Client_Param_Gle, Service services)
 		{
 			return Settings_Base.Safe(() => Settings_Base.Updated("Service",
 				Execute("UPDATE service SET nom = @p1, designation = @p2, struct_com_code_interne = @p3, contact_code_interne = @p4, description = @p5, comment = @p6 WHERE id = @p0 AND valide = 1",
-				services._id, services._nom, services._designation, services._struct_com_code_intern, services._contact_code_intern, services._description, services._comment)));
+				services._id, services._nom, services._designation, services._struct_com_code_intern, services._contact_code_intern, services._description, services._comment ?? "")));
 		}
 
 		public Obj_Return Get_Service(General_Param Client_Param_Gle, int id)

@@ -5,7 +5,8 @@ using System.Windows.Forms;
 namespace Client
 {
 	/// <summary>
-	/// The client's own settings that MainForm reads at its start (appSettings of Client.exe.config)
+	/// The client's own settings that MainForm reads at its start (appSettings of Client.exe.config):
+	/// shown from the file and written back to it, for the next start
 	/// </summary>
 	public partial class Client_Forms_Config : Form
 	{
@@ -29,9 +30,10 @@ namespace Client
 
 		void Client_Forms_ConfigLoad(object sender, EventArgs e)
 		{
+			KeyValueConfigurationCollection settings = Fichier().AppSettings.Settings;
 			dataGridView1.Rows.Clear();
 			foreach (string parametre in Parametres)
-				dataGridView1.Rows.Add(parametre, ConfigurationManager.AppSettings[parametre] ?? "");
+				dataGridView1.Rows.Add(parametre, settings[parametre] == null ? "" : settings[parametre].Value);
 		}
 
 		void Button1Click(object sender, EventArgs e)
@@ -55,9 +57,7 @@ namespace Client
 					else config.AppSettings.Settings[parametre].Value = valeur;
 				}
 				config.Save(ConfigurationSaveMode.Modified);
-				ConfigurationManager.RefreshSection("appSettings");
-				pere.setStringConnect();
-				new Client_Exception(pere, "Configuration client enregistrée, elle vaut pour les prochaines connexions", "i");
+				new Client_Exception(pere, "Configuration client enregistrée, elle vaut au prochain démarrage", "i");
 			}
 			catch (Exception ex)
 			{

@@ -79,7 +79,7 @@ namespace Client
 			return null;
 		}
 
-		void Button1Click(object sender, EventArgs e)
+		protected void Button1Click(object sender, EventArgs e)
 		{
 			if (nom_complet_v.Text.Trim() == "" || Designation_v.Text.Trim() == "")
 			{
@@ -96,12 +96,12 @@ namespace Client
 			}
 		}
 
-		void Button2Click(object sender, EventArgs e)
+		protected void Button2Click(object sender, EventArgs e)
 		{
 			Nettoyage();
 		}
 
-		void RechercheClick(object sender, EventArgs e)
+		protected void RechercheClick(object sender, EventArgs e)
 		{
 			try
 			{
@@ -113,7 +113,7 @@ namespace Client
 			}
 		}
 
-		void Affiche_OM(object sender, EventArgs e)
+		protected void Affiche_OM(object sender, EventArgs e)
 		{
 			DataRow row = pere.my_routine.getCurrentRow(dataGridView1);
 			if (row != null) Affiche(int.Parse(row[0].ToString()));

@@ -62,11 +62,10 @@ namespace Client
 				MessageBox.Show("Aucun resultat trouvé ! ", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
-			grid.Columns[0].Width = 0;
-			grid.Columns[0].Resizable = DataGridViewTriState.False;
+			grid.Columns[0].Visible = false;
 		}
 
-		void Button1Click(object sender, EventArgs e)
+		protected void Button1Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -79,7 +78,7 @@ namespace Client
 			}
 		}
 
-		void Affiche_OM(object sender, EventArgs e)
+		protected void Affiche_OM(object sender, EventArgs e)
 		{
 			DataRow row = pere.my_routine.getCurrentRow(dataGridView1);
 			if (row == null) return;
@@ -93,7 +92,7 @@ namespace Client
 			}
 		}
 
-		void OnClosing(object sender, CancelEventArgs e)
+		protected void OnClosing(object sender, CancelEventArgs e)
 		{
 			Fermeture();
 		}

@@ -16,10 +16,7 @@ namespace Client
 		{
 			InitializeComponent();
 			Init(pere, "Type document");
-		}
-
-		void Type_DocumentLoad(object sender, EventArgs e)
-		{
+			dataGridView1.Visible = true;
 			Recherche();
 		}
 
