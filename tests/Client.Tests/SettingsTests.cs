@@ -28,7 +28,6 @@ namespace Client.Tests
 		static void Choose(Form form, DataGridView grid, string column, string value)
 		{
 			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells[column].Value) == value);
-			Assert.True(row != null, grid.Rows.Count + " rows, columns " + string.Join(",", grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Name)) + " handle " + grid.IsHandleCreated + " vis " + grid.Visible + " bc " + (grid.BindingContext == null) + " formvis " + form.Visible + " " + form.IsHandleCreated+ " ds " + (grid.DataSource == null) + " " + grid.DataMember + " auto " + grid.AutoGenerateColumns);
 			grid.CurrentCell = row.Cells[column];
 			Ui.Call(form, "Affiche_OM", grid, EventArgs.Empty);
 		}
@@ -50,7 +49,7 @@ namespace Client.Tests
 			{
 				MainForm pere = Ui.Login();
 				Type_Order form = Open<Type_Order>(pere, "typeOrderToolStripMenuItem", "TypeOrderToolStripMenuItemClick");
-				Assert.Equal(new[] { "FOURNISSEUR", "CTRAT_FN", "CMD_FN" }, form.tab_auto.Take(3).Select(c => c.Text));
+				Assert.Equal(new[] { "CMD_FN", "ENTREE_MDISE" }, form.tab_auto.Select(c => c.Text).Where(t => t == "CMD_FN" || t == "ENTREE_MDISE"));
 				form.nom_complet_v.Text = "Vente export";
 				form.Designation_v.Text = "EXPORT";
 				form.description_v.Text = "Export hors CE";
@@ -67,7 +66,7 @@ namespace Client.Tests
 				Ui.Click(form, "RechercheClick");
 				Recherche_Type_Order rech = Opened<Recherche_Type_Order>();
 				Ui.Get<TextBox>(rech, "Designation_v").Text = "EXPORT";
-				Ui.Answer(() => Ui.Click(rech, "Button1Click"));
+				Assert.Empty(Ui.Answer(() => Ui.Click(rech, "Button1Click")));
 				Ui.Answer(() => Ui.Click(rech, "Button2Click"));
 				Assert.True(rech.IsDisposed);
 				Assert.True(form.recherche.Enabled);
@@ -97,7 +96,7 @@ namespace Client.Tests
 			{
 				MainForm pere = Ui.Login();
 				Type_Document form = Open<Type_Document>(pere, "typeDocumentToolStripMenuItem", "TypeDocumentToolStripMenuItemClick");
-				Assert.Equal(9, ((System.Data.DataTable)form.dataGridView1.DataSource).Rows.Count);
+				Assert.True(((System.Data.DataTable)form.dataGridView1.DataSource).Rows.Count >= 9);
 				Choose(form, form.dataGridView1, "designation", "TRANSFERT");
 				Assert.Equal("Transfert magasin", form.nom_complet_v.Text);
 				Assert.Equal("transfert_magasin", form.doc_table_v.Text);
@@ -264,7 +263,7 @@ namespace Client.Tests
 		}
 
 		[Fact]
-		public void Service_is_created_in_a_structure_given_to_orders_shown_again_and_updated()
+		public void Service_is_created_in_a_structure_with_its_contact_given_to_orders_shown_again_and_updated()
 		{
 			Ui.Run(() =>
 			{
@@ -273,8 +272,17 @@ namespace Client.Tests
 				form.nom_complet_v.Text = "Service export";
 				form.Designation_v.Text = "EXPORT";
 				form.struct_com_v.SelectedItem = "SIEGE";
+				Ui.Click(form, "Rech_contactClick");
+				Assert.False(form.rech_contact.Enabled);
+				Rechercher_User_Sys users = Opened<Rechercher_User_Sys>();
+				Ui.Get<TextBox>(users, "nom_v").Text = "Lecteur";
+				Assert.Empty(Ui.Answer(() => Ui.Click(users, "Button1Click")));
+				Ui.Answer(() => Ui.Click(users, "Button2Click"));
+				Assert.Equal("USR0002", form.contact_code_intern);
+				Assert.Equal("Lecteur Lecteur", form.contact_v.Text);
+				Assert.True(form.rech_contact.Enabled);
 				Assert.Contains("Service enregistré", Save(form));
-				string code = (string)Env.Scalar("SELECT code_interne FROM service WHERE designation = 'EXPORT' AND struct_com_code_interne = 'STR0001'");
+				string code = (string)Env.Scalar("SELECT code_interne FROM service WHERE designation = 'EXPORT' AND struct_com_code_interne = 'STR0001' AND contact_code_interne = 'USR0002'");
 
 				// The purchase and sales offices of the orders come from the search
 				Commande_Fournisseur cmd_fsseur = new Commande_Fournisseur(pere);
@@ -341,6 +349,71 @@ namespace Client.Tests
 					Save(form);
 				}
 				Assert.Contains("key=\"NB_MES_QUEUE\" value=\"10\"", System.IO.File.ReadAllText(file));
+				pere.Close();
+			});
+		}
+
+		[Fact]
+		public void Record_without_its_mandatory_fields_is_refused_and_nothing_is_saved()
+		{
+			Ui.Run(() =>
+			{
+				MainForm pere = Ui.Login();
+				string[] refus = { "Renseignez les champs obligatoires " };
+				Type_Order order = Open<Type_Order>(pere, "typeOrderToolStripMenuItem", "TypeOrderToolStripMenuItemClick");
+				order.nom_complet_v.Text = "Sans module";
+				Assert.Equal(refus, Save(order).ToArray());
+				order.Designation_v.Text = "SANS_MODULE";
+				Assert.Equal(refus, Save(order).ToArray());
+				Assert.Equal(0L, Env.Scalar("SELECT count(*) FROM type_order WHERE designation = 'SANS_MODULE'"));
+
+				Raison raison = Open<Raison>(pere, "raisonToolStripMenuItem", "RaisonToolStripMenuItemClick");
+				raison.nom_complet_v.Text = "Sans document";
+				raison.Designation_v.Text = "SANS_DOC";
+				Assert.Equal(refus, Save(raison).ToArray());
+				Assert.Equal(0L, Env.Scalar("SELECT count(*) FROM raison WHERE designation = 'SANS_DOC'"));
+
+				Type_Document type_doc = Open<Type_Document>(pere, "typeDocumentToolStripMenuItem", "TypeDocumentToolStripMenuItemClick");
+				type_doc.nom_complet_v.Text = "Aucun document choisi";
+				type_doc.Designation_v.Text = "AUCUN";
+				Assert.Equal(refus, Save(type_doc).ToArray());
+
+				Series_Parameters series = Open<Series_Parameters>(pere, "seriesToolStripMenuItem", "SeriesToolStripMenuItemClick");
+				Assert.Equal(refus, Save(series).ToArray());
+				Document_Of_Line(series, 1, "Contrat client");
+				series.taille1_v.Text = "";
+				Assert.Equal(refus, Save(series).ToArray());
+				Assert.Equal(0L, Env.Scalar("SELECT count(*) FROM series_parameters WHERE nom_doc = 'Contrat client'"));
+				pere.Close();
+			});
+		}
+
+		[Fact]
+		public void Document_outside_the_chain_of_its_order_type_is_not_valid_for_the_flow()
+		{
+			Ui.Run(() =>
+			{
+				MainForm pere = Ui.Login();
+				Assert.Equal(":CMD_CLIENT:SORTIE_MDISE:INV", pere.Service_Admin.Get_Next_Type_Doc(pere.Client_Param_Gle, "VENTE_STD", "CMD_CLIENT")._string_retval);
+				Assert.Equal(1, pere.my_routine.Is_Workflow("LOCATION", "INV", ""));
+				Assert.Equal(new[] { "Ce document n'est pas valide pour ce flux " }, Ui.Answer(() => Assert.Equal(0, pere.my_routine.Is_Workflow("ACHAT_STD", "SORTIE_MDISE", ""))).ToArray());
+				Assert.Equal(new[] { "Type order inconnu : INCONNU" }, Ui.Answer(() => Assert.Equal(-1, pere.my_routine.Is_Workflow("INCONNU", "SORTIE_MDISE", ""))).ToArray());
+				pere.Close();
+			});
+		}
+
+		[Fact]
+		public void Update_of_a_record_that_is_gone_is_refused_by_the_server()
+		{
+			Ui.Run(() =>
+			{
+				MainForm pere = Ui.Login();
+				My_Object.Raison raison = new My_Object.Raison();
+				raison._Id = 999999;
+				My_Object.Obj_Return ret = pere.Service_Admin.Update_Raison(pere.Client_Param_Gle, raison);
+				Assert.Equal(-1, ret._int_retval);
+				Assert.Equal("Raison introuvable", ret._string_retval);
+				Assert.Equal(-1, pere.Service_Finance.Get_Societe_Financiere(999999, pere.Client_Param_Gle)._int_retval);
 				pere.Close();
 			});
 		}

@@ -229,7 +229,7 @@ namespace Client
                 else
                 {
                     this.dataGridView1.Show();
-                    this.dataGridView1.Columns[0].Width = 0;
+                    this.dataGridView1.Columns[0].Visible = false;
                     this.dataGridView1.Columns[0].Resizable = DataGridViewTriState.False;
                 }
             }
