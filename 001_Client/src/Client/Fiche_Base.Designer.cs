@@ -158,6 +158,7 @@ namespace Client
 			// recherche
 			// 
 			this.recherche.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+			this.recherche.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			this.recherche.Location = new System.Drawing.Point(376, 22);
 			this.recherche.Name = "recherche";
 			this.recherche.Size = new System.Drawing.Size(38, 23);
@@ -183,6 +184,7 @@ namespace Client
 			// 
 			this.button1.BackColor = System.Drawing.Color.Lavender;
 			this.button1.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			this.button1.Location = new System.Drawing.Point(30, 405);
 			this.button1.Name = "button1";
 			this.button1.Size = new System.Drawing.Size(136, 24);
@@ -195,6 +197,7 @@ namespace Client
 			// 
 			this.button2.BackColor = System.Drawing.Color.Lavender;
 			this.button2.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.button2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			this.button2.Location = new System.Drawing.Point(644, 405);
 			this.button2.Name = "button2";
 			this.button2.Size = new System.Drawing.Size(136, 24);
@@ -205,8 +208,7 @@ namespace Client
 			// 
 			// Fiche_Base
 			// 
-			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
 			this.BackColor = System.Drawing.Color.Lavender;
 			this.ClientSize = new System.Drawing.Size(900, 560);
 			this.Controls.Add(this.titre);

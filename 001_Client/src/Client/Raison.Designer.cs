@@ -50,6 +50,7 @@ namespace Client
 			// recherche_type_doc
 			// 
 			this.recherche_type_doc.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+			this.recherche_type_doc.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			this.recherche_type_doc.Location = new System.Drawing.Point(746, 22);
 			this.recherche_type_doc.Name = "recherche_type_doc";
 			this.recherche_type_doc.Size = new System.Drawing.Size(38, 23);

@@ -68,6 +68,7 @@ namespace Client
 			// rech_contact
 			// 
 			this.rech_contact.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+			this.rech_contact.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			this.rech_contact.Location = new System.Drawing.Point(746, 59);
 			this.rech_contact.Name = "rech_contact";
 			this.rech_contact.Size = new System.Drawing.Size(38, 23);

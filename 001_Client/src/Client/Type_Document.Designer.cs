@@ -90,6 +90,7 @@ namespace Client
 			// 
 			this.button2.Visible = false;
 			this.Name = "Type_Document";
+			this.Load += new System.EventHandler(this.Type_DocumentLoad);
 			this.tabPage1.ResumeLayout(false);
 			this.tabPage1.PerformLayout();
 			this.ResumeLayout(false);

@@ -17,6 +17,10 @@ namespace Client
 			InitializeComponent();
 			Init(pere, "Type document");
 			dataGridView1.Visible = true;
+		}
+
+		void Type_DocumentLoad(object sender, EventArgs e)
+		{
 			Recherche();
 		}
 
