@@ -167,7 +167,7 @@ namespace Client.Tests
 				Assert.False(form.recherche_type_doc.Enabled);
 				Recherche_Doc doc = Opened<Recherche_Doc>();
 				Ui.Answer(() => doc.combo_type_doc.SelectedItem = "Commande client");
-				Ui.Answer(() => Ui.Click(doc, "Button2Click"));
+				Assert.Empty(Ui.Answer(() => Ui.Click(doc, "Button2Click")));
 				Assert.Equal("commande_client", form.Type_doc_v.Text);
 				Assert.True(form.recherche_type_doc.Enabled);
 				form.nom_complet_v.Text = "Erreur de livraison";
