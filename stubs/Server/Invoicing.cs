@@ -37,7 +37,7 @@ namespace Archi_Brabetra_Server
 						+ "@p4, @p5, @p6, @p7, @p8, @p9, @p10) RETURNING id", sortie_mdise._designation ?? "", ref_cmd_ou_transfert, cmd ? "CMD_CLIENT" : "TRFT",
 						sortie_mdise._date_sortie ?? "", sortie_mdise._comment ?? "", sortie_mdise._ticket, Societe(Client_Param_Gle), Struct_Com(Client_Param_Gle),
 						sortie_mdise._user_security ?? "", sortie_mdise._user_group_security ?? "", Type_order ?? ""));
-					string ref_sortie = Make_Ref(tx, "sortie_marchandise", "SM", id);
+					string ref_sortie = Make_Ref(tx, "sortie_marchandise", "SORTIE_MDISE", "SM", id);
 					int lines = 0;
 					foreach (object line in pile_article_recu ?? new Stack())
 					{
@@ -158,7 +158,7 @@ namespace Archi_Brabetra_Server
 						facture._payment_condition ?? "", facture._payment_method ?? "", facture._adress_facturation ?? "", facture._compte_facturation ?? "",
 						facture._sales_office ?? "", facture._sales_price_grp ?? "", facture._client_reduction1 ?? "", facture._client_reduction2 ?? "",
 						facture._soc_finance ?? "", facture._workflow_order ?? "", Societe(Client_Param_Gle), Struct_Com(Client_Param_Gle)));
-					string ref_facture = Make_Ref(tx, "facture_client", "FC", id);
+					string ref_facture = Make_Ref(tx, "facture_client", "INV", "FC", id);
 					double total = 0;
 					foreach (DataRow r in lines.Rows)
 					{

@@ -36,7 +36,7 @@ namespace Archi_Brabetra_Server
 					object[] vals = Valeurs_Commande(cmd_fsseur);
 					int id = Convert.ToInt32(Command(conn, "INSERT INTO commande_fournisseur (" + Colonnes_Commande + ", societe, struct_commerciale, date_creation) VALUES (" + Parametres(18) + ", @p18::date, @p19::date, @p20, @p21, CAST(now() AS date)) RETURNING id",
 						Ajoute(vals, Client_Param_Gle._Actual_User._societe, Client_Param_Gle._Actual_User._struct_com)).ExecuteScalar());
-					string reference = routine.make_ref_intern("CMF", id.ToString(), "", 10);
+					string reference = Settings_Base.Next_Ref_Intern("CMD_FN") ?? routine.make_ref_intern("CMF", id.ToString(), "", 10);
 					Command(conn, "UPDATE commande_fournisseur SET ref_intern = @p0 WHERE id = @p1", new object[] { reference, id }).ExecuteNonQuery();
 					Enregistre_Lignes(conn, "article_commande_fsseur", "commande_ref_intern", reference, pile_article, Colonnes_Cmd);
 					return reference;
@@ -172,7 +172,7 @@ namespace Archi_Brabetra_Server
 				{
 					int id = Convert.ToInt32(Command(conn, "INSERT INTO contrat_fournisseur (" + Colonnes_Contrat + ", societe, struct_commerciale) VALUES (" + Parametres(12) + ", @p12::date, @p13::date, @p14, @p15) RETURNING id",
 						Ajoute(Valeurs_Contrat(contrat_fn), Client_Param_Gle._Actual_User._societe, Client_Param_Gle._Actual_User._struct_com)).ExecuteScalar());
-					string reference = routine.make_ref_intern("CTF", id.ToString(), "", 10);
+					string reference = Settings_Base.Next_Ref_Intern("CTRAT_FN") ?? routine.make_ref_intern("CTF", id.ToString(), "", 10);
 					Command(conn, "UPDATE contrat_fournisseur SET ref_intern = @p0 WHERE id = @p1", new object[] { reference, id }).ExecuteNonQuery();
 					Enregistre_Lignes(conn, "article_contrat_fsseur", "contrat_ref", reference, pile_article, Colonnes_Ctrat);
 					return reference;

@@ -83,9 +83,10 @@ namespace Archi_Brabetra_Server
 		}
 
 		// The reference of a new document: its prefix and its id
-		protected string Make_Ref(Tx tx, string table, string prefix, int id)
+		// The next number of the document's series, else the prefix and the id
+		protected string Make_Ref(Tx tx, string table, string type_doc, string prefix, int id)
 		{
-			string ref_intern = routine.make_ref_intern(prefix, id.ToString(), "", 10);
+			string ref_intern = Settings_Base.Next_Ref_Intern(type_doc) ?? routine.make_ref_intern(prefix, id.ToString(), "", 10);
 			tx.Execute("UPDATE " + table + " SET ref_intern = @p0 WHERE id = @p1", ref_intern, id);
 			return ref_intern;
 		}
@@ -200,7 +201,7 @@ namespace Archi_Brabetra_Server
 					object[] val = Commande_Values(cmd_client);
 					val[val.Length - 1] = id;
 					tx.Execute("UPDATE commande_client SET " + Commande_Columns + " WHERE id = @p21", val);
-					string ref_cmd = Make_Ref(tx, "commande_client", "CC", id);
+					string ref_cmd = Make_Ref(tx, "commande_client", "CMD_CLIENT", "CC", id);
 					Save_Lines_Commande(tx, ref_cmd, pile_article ?? new Stack(), (cmd_client._commande_initiale ?? "").Trim());
 					tx.Commit();
 					Obj_Return ret = Answer(1, "La commande client " + ref_cmd + " a été ajoutée", ref_cmd);
@@ -330,7 +331,7 @@ namespace Archi_Brabetra_Server
 					object[] val = Contrat_Values(contrat_client);
 					val[val.Length - 1] = id;
 					tx.Execute("UPDATE contrat_client SET " + Contrat_Columns + " WHERE id = @p9", val);
-					string ref_contrat = Make_Ref(tx, "contrat_client", "CTC", id);
+					string ref_contrat = Make_Ref(tx, "contrat_client", "CTRAT_CLIENT", "CTC", id);
 					Save_Lines_Contrat(tx, ref_contrat, pile_article ?? new Stack());
 					tx.Commit();
 					Obj_Return ret = Answer(1, "Le contrat client " + ref_contrat + " a été ajouté", ref_contrat);

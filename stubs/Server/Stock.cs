@@ -297,7 +297,7 @@ namespace Archi_Brabetra_Server
 				int id = Stock_Base.Insert(conn, "entree_marchandise", "designation, commande, origine_order, type_order, receipt_office, ref_magasin, comment, workflow_order, struct_commerciale, utilisateur, ticket",
 					entre_mardise._designation, ref_cmd_ou_transfert, transfert ? "TRFT" : "CMD_FN", type_order, entre_mardise._receipt_office, entre_mardise._ref_magasin, entre_mardise._comment,
 					entre_mardise._workflow_order, Client_Param_Gle._Actual_User._struct_com, Client_Param_Gle._Actual_User._login, entre_mardise._ticket);
-				string ref_intern = routine.make_ref_intern("EM", id.ToString(), "", 10);
+				string ref_intern = Settings_Base.Next_Ref_Intern("ENTREE_MDISE") ?? routine.make_ref_intern("EM", id.ToString(), "", 10);
 				Stock_Base.Exe(conn, "UPDATE entree_marchandise SET ref_intern = @p0, code_interne = @p0 WHERE id = @p1", ref_intern, id);
 
 				foreach (object ligne in pile_article_recu)
@@ -396,7 +396,7 @@ namespace Archi_Brabetra_Server
 			return Stock_Base.Transaction(conn =>
 			{
 				int id = Stock_Base.Insert(conn, "transfert_magasin", TRANSFERT, Valeurs(transfert, Client_Param_Gle));
-				string code_interne = routine.make_ref_intern("TR", id.ToString(), "", 10);
+				string code_interne = Settings_Base.Next_Ref_Intern("TRANSFERT") ?? routine.make_ref_intern("TR", id.ToString(), "", 10);
 				Stock_Base.Exe(conn, "UPDATE transfert_magasin SET code_interne = @p0 WHERE id = @p1", code_interne, id);
 				Lignes_Transfert(conn, code_interne, pile_article);
 				return Answer(1, "Le transfert " + code_interne + " a été enregistré", code_interne);

@@ -118,6 +118,30 @@ namespace Client.Tests
 			});
 		}
 
+		[Theory]
+		[InlineData("rechercherToolStripMenuItem1", "RechercherToolStripMenuItem1Click", "Rechercher_User_Sys")]
+		[InlineData("rechercherToolStripMenuItem", "RechercherToolStripMenuItemClick", "Recherche_User_Grpe")]
+		[InlineData("chercherToolStripMenuItem", "ChercherToolStripMenuItemClick", "Rechercher_Type_Article")]
+		[InlineData("rechercherToolStripMenuItem4", "RechercherToolStripMenuItem4Click", "Recherche_Taxe")]
+		public void Search_menu_items_open_their_search(string item, string handler, string form)
+		{
+			Ui.Run(() =>
+			{
+				MainForm pere = Ui.Login();
+				ToolStripMenuItem menu = Ui.Get<ToolStripMenuItem>(pere, item);
+				Assert.NotNull(menu.OwnerItem);
+				Ui.Answer(() => Ui.Call(pere, handler, menu, EventArgs.Empty));
+				Assert.Equal(form, pere.User_Form_Actif.GetType().Name);
+				Assert.True(pere.User_Form_Actif.Visible);
+				if (form == "Recherche_User_Grpe")
+				{
+					Ui.Answer(() => Ui.Click(pere.User_Form_Actif, "Button1Click"));
+					Assert.Contains(Ui.Get<DataGridView>(pere.User_Form_Actif, "dataGridView1").Rows.Cast<DataGridViewRow>(), r => "LECTURE".Equals(r.Cells[2].Value));
+				}
+				pere.Close();
+			});
+		}
+
 		[Fact]
 		public void Logout_confirmed_closes_windows_and_a_second_login_works()
 		{

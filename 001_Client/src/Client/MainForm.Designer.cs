@@ -68,6 +68,10 @@ namespace Client
 			this.userToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.userSystemeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.userGroupeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.rechercherToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+			this.rechercherToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.chercherToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.rechercherToolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
 			this.typeDocumentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.societeFinanciereToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.raisonToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -126,6 +130,7 @@ namespace Client
 									this.articleToolStripMenuItem1,
 									this.classeValeurToolStripMenuItem,
 									this.typeArticleToolStripMenuItem,
+									this.chercherToolStripMenuItem,
 									this.transfertToolStripMenuItem});
 			this.articleToolStripMenuItem.Name = "articleToolStripMenuItem";
 			this.articleToolStripMenuItem.Size = new System.Drawing.Size(49, 20);
@@ -151,6 +156,9 @@ namespace Client
 			this.typeArticleToolStripMenuItem.Size = new System.Drawing.Size(189, 22);
 			this.typeArticleToolStripMenuItem.Text = "Type article";
 			this.typeArticleToolStripMenuItem.Click += new System.EventHandler(this.TypeArticleToolStripMenuItemClick);
+			this.chercherToolStripMenuItem.Name = "chercherToolStripMenuItem";
+			this.chercherToolStripMenuItem.Text = "Chercher";
+			this.chercherToolStripMenuItem.Click += new System.EventHandler(this.ChercherToolStripMenuItemClick);
 			// 
 			// transfertToolStripMenuItem
 			// 
@@ -259,6 +267,7 @@ namespace Client
 			this.outilsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 									this.journalToolStripMenuItem,
 									this.taxeToolStripMenuItem,
+									this.rechercherToolStripMenuItem4,
 									this.assignationToolStripMenuItem,
 									this.docTrackerToolStripMenuItem,
 									this.incotermeToolStripMenuItem,
@@ -298,6 +307,9 @@ namespace Client
 			this.taxeToolStripMenuItem.Size = new System.Drawing.Size(182, 22);
 			this.taxeToolStripMenuItem.Text = "Taxe";
 			this.taxeToolStripMenuItem.Click += new System.EventHandler(this.TaxeToolStripMenuItemClick);
+			this.rechercherToolStripMenuItem4.Name = "rechercherToolStripMenuItem4";
+			this.rechercherToolStripMenuItem4.Text = "Rechercher";
+			this.rechercherToolStripMenuItem4.Click += new System.EventHandler(this.RechercherToolStripMenuItem4Click);
 			// 
 			// assignationToolStripMenuItem
 			// 
@@ -452,7 +464,9 @@ namespace Client
 			// 
 			this.userToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 									this.userSystemeToolStripMenuItem,
-									this.userGroupeToolStripMenuItem});
+									this.rechercherToolStripMenuItem1,
+									this.userGroupeToolStripMenuItem,
+									this.rechercherToolStripMenuItem});
 			this.userToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("userToolStripMenuItem.Image")));
 			this.userToolStripMenuItem.Name = "userToolStripMenuItem";
 			this.userToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
@@ -465,6 +479,9 @@ namespace Client
 			this.userSystemeToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
 			this.userSystemeToolStripMenuItem.Text = "User Systeme";
 			this.userSystemeToolStripMenuItem.Click += new System.EventHandler(this.UserSystemeToolStripMenuItemClick);
+			this.rechercherToolStripMenuItem1.Name = "rechercherToolStripMenuItem1";
+			this.rechercherToolStripMenuItem1.Text = "Rechercher";
+			this.rechercherToolStripMenuItem1.Click += new System.EventHandler(this.RechercherToolStripMenuItem1Click);
 			// 
 			// userGroupeToolStripMenuItem
 			// 
@@ -473,6 +490,9 @@ namespace Client
 			this.userGroupeToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
 			this.userGroupeToolStripMenuItem.Text = "User Groupe";
 			this.userGroupeToolStripMenuItem.Click += new System.EventHandler(this.UserGroupeToolStripMenuItemClick);
+			this.rechercherToolStripMenuItem.Name = "rechercherToolStripMenuItem";
+			this.rechercherToolStripMenuItem.Text = "Rechercher";
+			this.rechercherToolStripMenuItem.Click += new System.EventHandler(this.RechercherToolStripMenuItemClick);
 			// 
 			// typeDocumentToolStripMenuItem
 			// 
@@ -704,6 +724,10 @@ namespace Client
 		private System.Windows.Forms.ToolStripMenuItem fournisseurToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem articleToolStripMenuItem;
 		public System.Windows.Forms.MenuStrip menuStrip1;
+		private System.Windows.Forms.ToolStripMenuItem rechercherToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem rechercherToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem chercherToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem rechercherToolStripMenuItem4;
 	
 		public Npgsql.NpgsqlConnection Connexion = null;
 		public Npgsql.NpgsqlTransaction transaction=null;
@@ -1148,6 +1172,7 @@ namespace Client
 			else {
 				this.reche_user_grp = new Recherche_User_Grpe(this);
 				reche_user_grp.MdiParent = this;
+				this.User_Form_Actif = reche_user_grp;
 				reche_user_grp.Show();
 				reche_user_grp.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 				this.Heritage();

@@ -243,8 +243,8 @@ namespace Client
 		{
             try
             {
-                string varCheck1 = user_grp_form.pere.traite_chaine(nom_complet_v.Text);
-                string varCheck2 = user_grp_form.pere.traite_chaine(Designation_v.Text);
+                string varCheck1 = pere.traite_chaine(nom_complet_v.Text);
+                string varCheck2 = pere.traite_chaine(Designation_v.Text);
                 string LocSQL = "";
 
                 LocSQL = "SELECT  id, nom_complet, designation  FROM groupe_user WHERE valide='1' ";
@@ -265,7 +265,7 @@ namespace Client
                 LocSQL += " ORDER BY  nom_complet,designation ";
 
                 ds = new DataSet();
-                ds = user_grp_form.pere.Service_Admin.check_datagrid(pere.Client_Param_Gle, LocSQL);
+                ds = pere.Service_Admin.check_datagrid(pere.Client_Param_Gle, LocSQL);
 
 
                 try
