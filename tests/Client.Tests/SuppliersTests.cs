@@ -8,14 +8,16 @@ namespace Client.Tests
 {
 	public class SuppliersTests
 	{
-		// The commercial structure that Recherche_Structure_Commerciale would hand to the supplier window
+		// The commercial structure chosen through the search of the supplier window (the first one found)
 		static void Structure(Add_Fournisseur f)
 		{
-			Env.Sql("CREATE TABLE IF NOT EXISTS structure_commerciale (code_interne varchar(100), designation varchar(100), valide integer DEFAULT 1);"
-				+ " INSERT INTO structure_commerciale (code_interne, designation) SELECT 'STRCOM_NORD', 'Direction Nord'"
-				+ " WHERE NOT EXISTS (SELECT 1 FROM structure_commerciale WHERE code_interne = 'STRCOM_NORD')");
-			f.struct_com_v.Text = "Direction Nord";
-			f.struct_com_code_interne = "STRCOM_NORD";
+			Ui.Click(f, "Recherche_struct_comClick");
+			Assert.False(f.recherche_struct_com.Enabled);
+			Form r = Application.OpenForms.OfType<Recherche_Structure_Commerciale>().Last();
+			Assert.Empty(Ui.Answer(() => Ui.Click(r, "Button1Click")));
+			Assert.Empty(Ui.Answer(() => Ui.Click(r, "Affiche_OM")));
+			Assert.True(f.recherche_struct_com.Enabled);
+			Assert.NotEqual("", f.struct_com_code_interne);
 		}
 
 		// Tiers > Tiers: the supplier window, opened without any message
@@ -76,7 +78,8 @@ namespace Client.Tests
 				f.ville_v.Text = "Lens";
 				Assert.Contains("Le fournisseur a été correctement ajouté ", Ui.Answer(() => Ui.Click(f, "Enreg_fnClick"), DialogResult.Yes));
 				Assert.Equal(1L, Env.Scalar("SELECT count(*) FROM fournisseur WHERE nom = 'Forges Martin' AND raison_social = 'SARL' AND role = 1"
-					+ " AND status = 0 AND structure_com = 'STRCOM_NORD' AND code_interne = '" + f.code_interne + "'"));
+					+ " AND status = 0 AND structure_com = '" + f.struct_com_code_interne + "' AND code_interne = '" + f.code_interne + "'"));
+				string structure = f.struct_com_v.Text;
 				Assert.False(f.enreg_fn.Enabled);
 				Assert.True(f.nom_v.ReadOnly);
 				f.Close();
@@ -85,7 +88,7 @@ namespace Client.Tests
 				Assert.Equal("Forges Martin", g.nom_v.Text);
 				Assert.Equal("Lens", g.ville_v.Text);
 				Assert.Equal("SARL", g.combo_raison_social_v.Text);
-				Assert.Equal("Direction Nord", g.struct_com_v.Text);
+				Assert.Equal(structure, g.struct_com_v.Text);
 				Assert.Equal("Business partner : Forges Martin ", g.titre.Text);
 				Assert.False(g.nom_v.ReadOnly);
 				g.ville_v.Text = "Arras";
