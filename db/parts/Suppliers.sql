@@ -147,6 +147,3 @@ INSERT INTO bp_financial_data (bp_code_interne, currency, payment_method, term_o
 VALUES ('FSSEUR_ACME', 'EUR', '', '', ''), ('CLIENT_DUPONT', 'EUR', '', '', '');
 INSERT INTO bp_sales_data (bp_code_interne, sales_office, currency, price_group, discount1, discount2)
 VALUES ('CLIENT_DUPONT', 'Ventes Sud', 'EUR', '', '0', '0');
-
--- The supplier search of the menu strip (Tiers > Rechercher) for the group that may use every item
-INSERT INTO groupe_transaction (groupe, module, transaction) VALUES ('ADMIN', 'Menu', 'Rechercher');
