@@ -316,11 +316,11 @@ namespace Client.Tests
 			});
 		}
 
-		// Each form that opens the search from its button gets the chosen partner back (name, code, its button enabled again).
-		// The orders are created as their menu creates them (their windows are the purchase and sales domains')
+		// Each form that opens the search from its button gets the chosen partner back (name, code, its button enabled again)
 		[Theory]
-		[InlineData("Commande_Fournisseur", null, "RechercheClick", "recherche", "ACME Fournitures", "fournisseur_v", "fsseur_code_intern", "FSSEUR_ACME")]
-		[InlineData("Commande_Client", null, "RechercheClick", "recherche", "Dupont Distribution", "client_v", "client_code_interne", "CLIENT_DUPONT")]
+		[InlineData("commandeFournisseurToolStripMenuItem", "CommandeFournisseurToolStripMenuItemClick", "RechercheClick", "recherche", "ACME Fournitures", "fournisseur_v", "fsseur_code_intern", "FSSEUR_ACME")]
+		[InlineData("commandeClientToolStripMenuItem1", "CommandeClientToolStripMenuItem1Click", "RechercheClick", "recherche", "Dupont Distribution", "client_v", "client_code_interne", "CLIENT_DUPONT")]
+		[InlineData("contratFournisseurToolStripMenuItem", "ContratFournisseurToolStripMenuItemClick", "RechercheClick", "recherche", "ACME Fournitures", "fournisseur_v", "fsseur_code_intern", "FSSEUR_ACME")]
 		[InlineData("contratClientToolStripMenuItem1", "ContratClientToolStripMenuItem1Click", "RechercheClick", "recherche", "Dupont Distribution", "client_v", "client_code_interne", "CLIENT_DUPONT")]
 		[InlineData("readyToBeInvoicedToolStripMenuItem", "ReadyToBeInvoicedToolStripMenuItemClick", "Recherche_clientClick", "recherche_client", "Dupont Distribution", "client_v", null, null)]
 		public void Search_hands_the_chosen_partner_to_the_form_that_opened_it(string item, string menu, string handler, string button, string nom, string champ, string code, string code_interne)
@@ -328,14 +328,8 @@ namespace Client.Tests
 			Ui.Run(() =>
 			{
 				MainForm pere = Ui.Login();
-				Form form;
-				if (menu == null)
-					form = (Form)Activator.CreateInstance(typeof(MainForm).Assembly.GetType("Client." + item), pere);
-				else
-				{
-					Ui.Answer(() => Ui.Call(pere, menu, Ui.Get<ToolStripMenuItem>(pere, item), EventArgs.Empty));
-					form = pere.User_Form_Actif;
-				}
+				Ui.Answer(() => Ui.Call(pere, menu, Ui.Get<ToolStripMenuItem>(pere, item), EventArgs.Empty));
+				Form form = pere.User_Form_Actif;
 				Ui.Answer(() => Ui.Click(form, handler));
 				Recherche_Fournisseur r = Application.OpenForms.OfType<Recherche_Fournisseur>().Last();
 				Assert.Same(pere, r.pere);
