@@ -39,10 +39,7 @@ namespace Client.Tests
 					new NpgsqlCommand("CREATE DATABASE " + db, conn).ExecuteNonQuery();
 				}
 				string root = Root();
-				List<string> files = new List<string> { Path.Combine(root, "db", "schema.sql") };
-				if (Directory.Exists(Path.Combine(root, "db", "parts")))
-					files.AddRange(Directory.GetFiles(Path.Combine(root, "db", "parts"), "*.sql").OrderBy(f => f, StringComparer.Ordinal));
-				foreach (string file in files) Sql(File.ReadAllText(file));
+				Sql(File.ReadAllText(Path.Combine(root, "db", "schema.sql")));
 				Archi_Brabetra_Server.Program.Start(int.Parse(ConfigurationManager.AppSettings["PORT"]), Connect_String);
 				started = true;
 			}
