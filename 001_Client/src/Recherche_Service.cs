@@ -8,7 +8,7 @@ namespace Client
 	/// <summary>
 	/// Search of the services: the purchase or sales office of an order, or a service to show again
 	/// </summary>
-	public class Recherche_Service : Recherche_Base
+	public class Recherche_Service : Recherche_Referentiel
 	{
 		public Commande_Fournisseur cmd_fsseur_form = null;
 		public Commande_Client cmd_client_form = null;

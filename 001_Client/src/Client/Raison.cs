@@ -7,10 +7,8 @@ namespace Client
 	/// <summary>
 	/// A reason given on a type of document (e.g. the return of a client order)
 	/// </summary>
-	public partial class Raison : Fiche_Base
+	public partial class Raison : Fiche_Referentiel
 	{
-		public int id = -1;
-
 		public Raison(MainForm pere)
 		{
 			InitializeComponent();
@@ -25,12 +23,9 @@ namespace Client
 			rech.Show();
 		}
 
-		protected override void Recherche()
+		protected override Form Recherche()
 		{
-			recherche.Enabled = false;
-			Recherche_Raison rech = new Recherche_Raison(this);
-			rech.StartPosition = FormStartPosition.CenterScreen;
-			rech.Show();
+			return new Recherche_Raison(this);
 		}
 
 		public override void Affiche(int id)
@@ -63,10 +58,9 @@ namespace Client
 			id = Sauve(id, () => pere.Service_Admin.Add_Raison(pere.Client_Param_Gle, raison), () => pere.Service_Admin.Update_Raison(pere.Client_Param_Gle, raison));
 		}
 
-		protected override void Nettoyage()
+		public override void Nettoyage_champs()
 		{
-			base.Nettoyage();
-			id = -1;
+			base.Nettoyage_champs();
 			Type_doc_v.Text = "";
 		}
 	}

@@ -9,10 +9,8 @@ namespace Client
 	/// <summary>
 	/// A service of a commercial structure, and its contact (a user of the system)
 	/// </summary>
-	public partial class Service : Fiche_Base
+	public partial class Service : Fiche_Referentiel
 	{
-		public int id = -1;
-		public string code_interne = "";
 		public string contact_code_intern = "";
 		List<string> codes_structure = new List<string>();
 
@@ -35,12 +33,9 @@ namespace Client
 			rech.Show();
 		}
 
-		protected override void Recherche()
+		protected override Form Recherche()
 		{
-			recherche.Enabled = false;
-			Recherche_Service rech = new Recherche_Service(this);
-			rech.StartPosition = FormStartPosition.CenterScreen;
-			rech.Show();
+			return new Recherche_Service(this);
 		}
 
 		public override void Affiche(int id)
@@ -72,11 +67,9 @@ namespace Client
 			id = Sauve(id, () => pere.Service_Admin.Add_Service(pere.Client_Param_Gle, service), () => pere.Service_Admin.Update_Service(pere.Client_Param_Gle, service));
 		}
 
-		protected override void Nettoyage()
+		public override void Nettoyage_champs()
 		{
-			base.Nettoyage();
-			id = -1;
-			code_interne = "";
+			base.Nettoyage_champs();
 			contact_code_intern = "";
 			contact_v.Text = "";
 			struct_com_v.SelectedIndex = 0;

@@ -8,21 +8,20 @@ namespace Client
 	/// <summary>
 	/// The financial companies, through the finance service: searched by the name and designation typed
 	/// </summary>
-	public class Societe_Financiere : Fiche_Base
+	public class Societe_Financiere : Fiche_Referentiel
 	{
-		public int id = -1;
-
 		public Societe_Financiere(MainForm pere)
 		{
 			Init(pere, "Societe financiere");
 			dataGridView1.Visible = true;
 		}
 
-		protected override void Recherche()
+		protected override Form Recherche()
 		{
 			string condition = " societe = '" + pere.Client_Param_Gle._Actual_User._societe.Replace("'", "''") + "' AND nom LIKE '%" + nom_complet_v.Text.Trim().Replace("'", "''") + "%' AND designation LIKE '%" + Designation_v.Text.Trim().Replace("'", "''") + "%' AND ";
 			Obj_Return ret = pere.Service_Finance.Recherche_Societe_Financiere(pere.Client_Param_Gle, condition);
-			if (Lit(ret) != null) Recherche_Base.Affiche_Liste(dataGridView1, (DataSet)ret._obj_retval);
+			if (Lit(ret) != null) Recherche_Referentiel.Affiche_Liste(dataGridView1, (DataSet)ret._obj_retval);
+			return null;
 		}
 
 		public override void Affiche(int id)
@@ -45,12 +44,6 @@ namespace Client
 			soc._Societe = pere.Client_Param_Gle._Actual_User._societe;
 			soc._Utilisateur_actuel = pere.Client_Param_Gle._Actual_User._code_interne;
 			id = Sauve(id, () => pere.Service_Finance.Add_Societe_Financiere(soc, pere.Client_Param_Gle), () => pere.Service_Finance.Update_Societe_Financiere(soc, pere.Client_Param_Gle));
-		}
-
-		protected override void Nettoyage()
-		{
-			base.Nettoyage();
-			id = -1;
 		}
 	}
 }

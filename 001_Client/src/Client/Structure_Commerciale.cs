@@ -9,11 +9,8 @@ namespace Client
 	/// <summary>
 	/// A commercial structure and the structure above it
 	/// </summary>
-	public partial class Structure_Commerciale : Fiche_Base
+	public partial class Structure_Commerciale : Fiche_Referentiel
 	{
-		public int id = -1;
-		public string code_interne = "";
-
 		public Structure_Commerciale(MainForm pere)
 		{
 			InitializeComponent();
@@ -40,12 +37,9 @@ namespace Client
 			Charge_Structures(pere, str_mere_v);
 		}
 
-		protected override void Recherche()
+		protected override Form Recherche()
 		{
-			recherche.Enabled = false;
-			Recherche_Structure_Commerciale rech = new Recherche_Structure_Commerciale(this);
-			rech.StartPosition = FormStartPosition.CenterScreen;
-			rech.Show();
+			return new Recherche_Structure_Commerciale(this);
 		}
 
 		public override void Affiche(int id)
@@ -75,11 +69,9 @@ namespace Client
 			id = Sauve(id, () => pere.Service_Admin.Add_Structure_Commerciale(pere.Client_Param_Gle, struct_com), () => pere.Service_Admin.Update_Structure_Commerciale(pere.Client_Param_Gle, struct_com));
 		}
 
-		protected override void Nettoyage()
+		public override void Nettoyage_champs()
 		{
-			base.Nettoyage();
-			id = -1;
-			code_interne = "";
+			base.Nettoyage_champs();
 			comment_v.Text = "";
 			Charge_Structures(pere, str_mere_v);
 		}

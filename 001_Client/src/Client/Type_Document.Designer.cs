@@ -88,7 +88,7 @@ namespace Client
 			// 
 			// Type_Document
 			// 
-			this.button2.Visible = false;
+			this.nouveau.Visible = false;
 			this.Name = "Type_Document";
 			this.Load += new System.EventHandler(this.Type_DocumentLoad);
 			this.tabPage1.ResumeLayout(false);

@@ -8,7 +8,7 @@ namespace Client
 	/// <summary>
 	/// The document types of the company: the list, one shown and updated
 	/// </summary>
-	public partial class Type_Document : Fiche_Base
+	public partial class Type_Document : Fiche_Referentiel
 	{
 		public My_Object.Type_Document type_doc = null;
 
@@ -24,9 +24,10 @@ namespace Client
 			Recherche();
 		}
 
-		protected override void Recherche()
+		protected override Form Recherche()
 		{
-			Recherche_Base.Affiche_Liste(dataGridView1, pere.Service_Admin.check_datagrid(pere.Client_Param_Gle, "SELECT id, designation, nom_complet, doc_table, rang FROM type_document WHERE valide = 1 AND societe = '" + pere.Client_Param_Gle._Actual_User._societe.Replace("'", "''") + "' ORDER BY rang, designation"));
+			Recherche_Referentiel.Affiche_Liste(dataGridView1, pere.Service_Admin.check_datagrid(pere.Client_Param_Gle, "SELECT id, designation, nom_complet, doc_table, rang FROM type_document WHERE valide = 1 AND societe = '" + pere.Client_Param_Gle._Actual_User._societe.Replace("'", "''") + "' ORDER BY rang, designation"));
+			return null;
 		}
 
 		public override void Affiche(int id)

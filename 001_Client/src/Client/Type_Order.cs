@@ -10,7 +10,7 @@ namespace Client
 	/// Type order: its module, designation, description, location and the chain of the documents
 	/// (transactions) that follow one another for it.
 	/// </summary>
-	public partial class Type_Order : Fiche_Base
+	public partial class Type_Order : Fiche_Referentiel
 	{
 		public int id_type_order = -1;
 		// The documents of the chain, in their order: "CMD_CLIENT:SORTIE_MDISE:INV"
@@ -52,12 +52,9 @@ namespace Client
 			Coche_Transactions();
 		}
 
-		protected override void Recherche()
+		protected override Form Recherche()
 		{
-			recherche.Enabled = false;
-			Recherche_Type_Order rch = new Recherche_Type_Order(this);
-			rch.StartPosition = FormStartPosition.CenterScreen;
-			rch.Show();
+			return new Recherche_Type_Order(this);
 		}
 
 		protected override void Enregistre()
@@ -95,9 +92,9 @@ namespace Client
 			return ret_trans._int_retval == -1 ? ret_trans : ret;
 		}
 
-		protected override void Nettoyage()
+		public override void Nettoyage_champs()
 		{
-			base.Nettoyage();
+			base.Nettoyage_champs();
 			id_type_order = -1;
 			chaine_transaction = "";
 			location_v.Checked = false;

@@ -8,7 +8,7 @@ namespace Client
 	/// <summary>
 	/// Search of the reasons: the return reason of a client order, or a reason to show again
 	/// </summary>
-	public class Recherche_Raison : Recherche_Base
+	public class Recherche_Raison : Recherche_Referentiel
 	{
 		public Commande_Client cmd_client_form = null;
 		public Raison raison_form = null;

@@ -8,7 +8,7 @@ namespace Client
 	/// <summary>
 	/// Search of the commercial structures: the structure of a supplier or of a shop, or one to show again
 	/// </summary>
-	public class Recherche_Structure_Commerciale : Recherche_Base
+	public class Recherche_Structure_Commerciale : Recherche_Referentiel
 	{
 		public Add_Fournisseur fsseur_form = null;
 		public Magasin magasin_form = null;
