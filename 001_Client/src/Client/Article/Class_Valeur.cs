@@ -8,232 +8,26 @@ namespace Client
 	/// <summary>
 	/// Classe de valeur : ajout, affichage et mise a jour (add_class_valeur, Get_Class_valeur).
 	/// </summary>
-	public class Class_Valeur : Form
+	public class Class_Valeur : Fiche_Designation
 	{
-		private System.Windows.Forms.Label titre;
-		private System.Windows.Forms.TabControl tabPrincipal;
-		private System.Windows.Forms.TabPage tabPage1;
-		private System.Windows.Forms.Label designation;
-		public System.Windows.Forms.TextBox designation_v;
-		private System.Windows.Forms.Label Nom;
-		public System.Windows.Forms.TextBox nom_v;
-		private System.Windows.Forms.Label label1;
-		public System.Windows.Forms.RichTextBox description_v;
-		public System.Windows.Forms.Button enreg;
-		public System.Windows.Forms.Button annule;
-		public MainForm pere = null;
-		public int id = -1;
-		private System.ComponentModel.IContainer components = null;
-
-		public Class_Valeur(MainForm pere)
+		public Class_Valeur(MainForm pere) : base(pere, "Classe valeur", "de la classe de valeur", "la classe de valeur", "enregistrée")
 		{
-			InitializeComponent();
-			this.pere = pere;
-			this.MdiParent = pere;
-			this.BackColor = pere.BackColor;
 		}
 
 		public Class_Valeur(MainForm pere, My_Object.Class_valeur class_val) : this(pere)
 		{
-			id = class_val._id;
-			designation_v.Text = class_val._designation;
-			nom_v.Text = class_val._nom;
-			description_v.Text = class_val._description;
+			Affiche(class_val._id, class_val._designation, class_val._nom, class_val._description);
 		}
 
-		void EnregClick(object sender, EventArgs e)
+		protected override int Enregistre()
 		{
-			try
-			{
-				if (designation_v.Text.Trim() == "")
-				{
-					new Client_Exception(pere, "", "co");
-					return;
-				}
-				string question = id < 0 ? "Confirmez l'ajout de la classe de valeur ! " : "Confirmez la mise à jour de la classe de valeur ! ";
-				if (MessageBox.Show(question, "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
-					return;
-				My_Object.Class_valeur class_val = new My_Object.Class_valeur();
-				class_val._id = id;
-				class_val._valide = 1;
-				class_val._designation = pere.traite_chaine(designation_v.Text);
-				class_val._nom = pere.traite_chaine(nom_v.Text);
-				class_val._description = pere.traite_chaine(description_v.Text);
-				int retour = pere.Service_Admin.add_class_valeur(pere.Client_Param_Gle, class_val);
-				if (retour == -1)
-				{
-					new Client_Exception(pere, "Impossible d'enregistrer la classe de valeur " + designation_v.Text + " ", "mi");
-					pere.sortie.ForeColor = Color.Red;
-					return;
-				}
-				new Client_Exception(pere, "La classe de valeur " + designation_v.Text + " a été enregistrée ", "i");
-				if (id < 0)
-					AnnuleClick(sender, e);
-			}
-			catch (Exception exp)
-			{
-				new Client_Exception(pere, exp.Message + "\n" + exp.StackTrace);
-			}
-		}
-
-		void AnnuleClick(object sender, EventArgs e)
-		{
-			id = -1;
-			designation_v.Text = "";
-			nom_v.Text = "";
-			description_v.Text = "";
-		}
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && components != null)
-				components.Dispose();
-			base.Dispose(disposing);
-		}
-
-		private void InitializeComponent()
-		{
-			this.titre = new System.Windows.Forms.Label();
-			this.tabPrincipal = new System.Windows.Forms.TabControl();
-			this.tabPage1 = new System.Windows.Forms.TabPage();
-			this.designation = new System.Windows.Forms.Label();
-			this.designation_v = new System.Windows.Forms.TextBox();
-			this.Nom = new System.Windows.Forms.Label();
-			this.nom_v = new System.Windows.Forms.TextBox();
-			this.label1 = new System.Windows.Forms.Label();
-			this.description_v = new System.Windows.Forms.RichTextBox();
-			this.enreg = new System.Windows.Forms.Button();
-			this.annule = new System.Windows.Forms.Button();
-			this.tabPrincipal.SuspendLayout();
-			this.tabPage1.SuspendLayout();
-			this.SuspendLayout();
-			// 
-			// titre
-			// 
-			this.titre.BackColor = System.Drawing.Color.Silver;
-			this.titre.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.titre.Location = new System.Drawing.Point(40, 20);
-			this.titre.Name = "titre";
-			this.titre.Size = new System.Drawing.Size(520, 23);
-			this.titre.TabIndex = 0;
-			this.titre.Text = "Classe valeur";
-			this.titre.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			// 
-			// tabPrincipal
-			// 
-			this.tabPrincipal.Controls.Add(this.tabPage1);
-			this.tabPrincipal.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.tabPrincipal.Location = new System.Drawing.Point(40, 60);
-			this.tabPrincipal.Name = "tabPrincipal";
-			this.tabPrincipal.SelectedIndex = 0;
-			this.tabPrincipal.Size = new System.Drawing.Size(520, 300);
-			this.tabPrincipal.TabIndex = 1;
-			// 
-			// tabPage1
-			// 
-			this.tabPage1.BackColor = System.Drawing.Color.White;
-			this.tabPage1.Controls.Add(this.designation);
-			this.tabPage1.Controls.Add(this.designation_v);
-			this.tabPage1.Controls.Add(this.Nom);
-			this.tabPage1.Controls.Add(this.nom_v);
-			this.tabPage1.Controls.Add(this.label1);
-			this.tabPage1.Controls.Add(this.description_v);
-			this.tabPage1.Controls.Add(this.enreg);
-			this.tabPage1.Controls.Add(this.annule);
-			this.tabPage1.Location = new System.Drawing.Point(4, 25);
-			this.tabPage1.Name = "tabPage1";
-			this.tabPage1.Size = new System.Drawing.Size(512, 271);
-			this.tabPage1.TabIndex = 0;
-			this.tabPage1.Text = "Classe valeur";
-			// 
-			// designation
-			// 
-			this.designation.AutoSize = true;
-			this.designation.Location = new System.Drawing.Point(30, 25);
-			this.designation.Name = "designation";
-			this.designation.Size = new System.Drawing.Size(84, 16);
-			this.designation.TabIndex = 0;
-			this.designation.Text = "Designation";
-			// 
-			// designation_v
-			// 
-			this.designation_v.BackColor = System.Drawing.Color.Cornsilk;
-			this.designation_v.Location = new System.Drawing.Point(150, 22);
-			this.designation_v.Name = "designation_v";
-			this.designation_v.Size = new System.Drawing.Size(320, 23);
-			this.designation_v.TabIndex = 10;
-			// 
-			// Nom
-			// 
-			this.Nom.AutoSize = true;
-			this.Nom.Location = new System.Drawing.Point(30, 65);
-			this.Nom.Name = "Nom";
-			this.Nom.Size = new System.Drawing.Size(90, 16);
-			this.Nom.TabIndex = 0;
-			this.Nom.Text = "Nom complet";
-			// 
-			// nom_v
-			// 
-			this.nom_v.Location = new System.Drawing.Point(150, 62);
-			this.nom_v.Name = "nom_v";
-			this.nom_v.Size = new System.Drawing.Size(320, 23);
-			this.nom_v.TabIndex = 20;
-			// 
-			// label1
-			// 
-			this.label1.AutoSize = true;
-			this.label1.Location = new System.Drawing.Point(30, 105);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(80, 16);
-			this.label1.TabIndex = 0;
-			this.label1.Text = "Description";
-			// 
-			// description_v
-			// 
-			this.description_v.Location = new System.Drawing.Point(150, 102);
-			this.description_v.Name = "description_v";
-			this.description_v.Size = new System.Drawing.Size(320, 90);
-			this.description_v.TabIndex = 30;
-			this.description_v.Text = "";
-			// 
-			// enreg
-			// 
-			this.enreg.BackColor = System.Drawing.Color.Lavender;
-			this.enreg.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.enreg.Location = new System.Drawing.Point(30, 220);
-			this.enreg.Name = "enreg";
-			this.enreg.Size = new System.Drawing.Size(136, 24);
-			this.enreg.TabIndex = 40;
-			this.enreg.Text = "Enregistrer";
-			this.enreg.UseVisualStyleBackColor = false;
-			this.enreg.Click += new System.EventHandler(this.EnregClick);
-			// 
-			// annule
-			// 
-			this.annule.BackColor = System.Drawing.Color.Lavender;
-			this.annule.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.annule.Location = new System.Drawing.Point(334, 220);
-			this.annule.Name = "annule";
-			this.annule.Size = new System.Drawing.Size(136, 24);
-			this.annule.TabIndex = 50;
-			this.annule.Text = "Annuler";
-			this.annule.UseVisualStyleBackColor = false;
-			this.annule.Click += new System.EventHandler(this.AnnuleClick);
-			// 
-			// Class_Valeur
-			// 
-			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.BackColor = System.Drawing.Color.Lavender;
-			this.ClientSize = new System.Drawing.Size(600, 390);
-			this.Controls.Add(this.titre);
-			this.Controls.Add(this.tabPrincipal);
-			this.Name = "Class_Valeur";
-			this.Text = "Classe valeur";
-			this.tabPrincipal.ResumeLayout(false);
-			this.tabPage1.ResumeLayout(false);
-			this.tabPage1.PerformLayout();
-			this.ResumeLayout(false);
+			My_Object.Class_valeur class_val = new My_Object.Class_valeur();
+			class_val._id = id;
+			class_val._valide = 1;
+			class_val._designation = pere.traite_chaine(designation_v.Text);
+			class_val._nom = pere.traite_chaine(nom_v.Text);
+			class_val._description = pere.traite_chaine(description_v.Text);
+			return pere.Service_Admin.add_class_valeur(pere.Client_Param_Gle, class_val);
 		}
 	}
 }
