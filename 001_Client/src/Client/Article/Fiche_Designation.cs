@@ -65,22 +65,35 @@ namespace Client
 					return;
 				}
 				string question = id < 0 ? "Confirmez l'ajout " + de_objet + " ! " : "Confirmez la mise à jour " + de_objet + " ! ";
-				if (MessageBox.Show(question, "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+				if (!Confirme(question))
 					return;
-				if (Enregistre() == -1)
-				{
-					new Client_Exception(pere, "Impossible d'enregistrer " + le_objet + " " + designation_v.Text + " ", "mi");
-					pere.sortie.ForeColor = Color.Red;
-					return;
-				}
-				new Client_Exception(pere, char.ToUpper(le_objet[0]) + le_objet.Substring(1) + " " + designation_v.Text + " a été " + enregistre + " ", "i");
-				if (id < 0)
+				if (Rapport(pere, Enregistre(), "Impossible d'enregistrer " + le_objet + " " + designation_v.Text + " ",
+					char.ToUpper(le_objet[0]) + le_objet.Substring(1) + " " + designation_v.Text + " a été " + enregistre + " ") && id < 0)
 					AnnuleClick(sender, e);
 			}
 			catch (Exception exp)
 			{
 				new Client_Exception(pere, exp.Message + "\n" + exp.StackTrace);
 			}
+		}
+
+		// La question de confirmation; vrai si l'utilisateur repond Oui
+		public static bool Confirme(string question)
+		{
+			return MessageBox.Show(question, "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+		}
+
+		// Le message de l'echec (retour -1) ou du succes d'un enregistrement; vrai si reussi
+		public static bool Rapport(MainForm pere, int retour, string echec, string succes)
+		{
+			if (retour == -1)
+			{
+				new Client_Exception(pere, echec, "mi");
+				pere.sortie.ForeColor = Color.Red;
+				return false;
+			}
+			new Client_Exception(pere, succes, "i");
+			return true;
 		}
 
 		protected void AnnuleClick(object sender, EventArgs e)

@@ -9,16 +9,10 @@ namespace Client
 	/// <summary>
 	/// Recherche d'une classe de valeur : l'affiche (menu) ou la rend au formulaire Article.
 	/// </summary>
-	public class Rechercher_Classe_valeur : Recherche_Critere
+	public class Rechercher_Classe_valeur : Recherche_Nom
 	{
-		private System.Windows.Forms.Label Nom;
-		public System.Windows.Forms.TextBox nom_v;
-		public Article article_form = null;
-
-		public Rechercher_Classe_valeur(MainForm pere) : base(pere, "Recherche classe valeur", "Classe valeur")
+		public Rechercher_Classe_valeur(MainForm pere) : base(pere, "Recherche classe valeur", "Classe valeur", "id, designation, nom, code_interne, description FROM class_valeur")
 		{
-			Critere(this.Nom = new System.Windows.Forms.Label(), "Nom", "Nom", 36, this.nom_v = new System.Windows.Forms.TextBox(), "nom_v");
-			this.Closing += new System.ComponentModel.CancelEventHandler(this.OnClosing);
 		}
 
 		public Rechercher_Classe_valeur(Article article_form) : this(article_form.pere)
@@ -26,17 +20,9 @@ namespace Client
 			this.article_form = article_form;
 		}
 
-		void OnClosing(object sender, CancelEventArgs e)
+		protected override Button Bouton_article()
 		{
-			if (article_form != null)
-				article_form.rech_class_val.Enabled = true;
-		}
-
-		protected override string Requete()
-		{
-			return "SELECT id, designation, nom, code_interne, description FROM class_valeur WHERE valide = 1 "
-				+ Recherche_Grille.Filtre("designation", designation_v.Text) + Recherche_Grille.Filtre("nom", nom_v.Text)
-				+ " ORDER BY designation";
+			return article_form.rech_class_val;
 		}
 
 		protected override bool Rend(DataRow row)

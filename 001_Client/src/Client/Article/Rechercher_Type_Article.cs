@@ -9,16 +9,10 @@ namespace Client
 	/// <summary>
 	/// Recherche d'un type d'article : l'affiche (menu) ou le rend au formulaire Article.
 	/// </summary>
-	public class Rechercher_Type_Article : Recherche_Critere
+	public class Rechercher_Type_Article : Recherche_Nom
 	{
-		private System.Windows.Forms.Label Nom;
-		public System.Windows.Forms.TextBox nom_v;
-		public Article article_form = null;
-
-		public Rechercher_Type_Article(MainForm pere) : base(pere, "Recherche type article", "Type article")
+		public Rechercher_Type_Article(MainForm pere) : base(pere, "Recherche type article", "Type article", "id, designation, nom, description FROM type_article")
 		{
-			Critere(this.Nom = new System.Windows.Forms.Label(), "Nom", "Nom", 36, this.nom_v = new System.Windows.Forms.TextBox(), "nom_v");
-			this.Closing += new System.ComponentModel.CancelEventHandler(this.OnClosing);
 		}
 
 		public Rechercher_Type_Article(Article article_form) : this(article_form.pere)
@@ -26,17 +20,9 @@ namespace Client
 			this.article_form = article_form;
 		}
 
-		void OnClosing(object sender, CancelEventArgs e)
+		protected override Button Bouton_article()
 		{
-			if (article_form != null)
-				article_form.rech_type_article.Enabled = true;
-		}
-
-		protected override string Requete()
-		{
-			return "SELECT id, designation, nom, description FROM type_article WHERE valide = 1 "
-				+ Recherche_Grille.Filtre("designation", designation_v.Text) + Recherche_Grille.Filtre("nom", nom_v.Text)
-				+ " ORDER BY designation";
+			return article_form.rech_type_article;
 		}
 
 		protected override bool Rend(DataRow row)

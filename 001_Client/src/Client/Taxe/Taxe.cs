@@ -88,8 +88,7 @@ namespace Client
 					new Client_Exception(pere, "", "co");
 					return;
 				}
-				string question = id < 0 ? "Confirmez l'ajout de la taxe ! " : "Confirmez la mise à jour de la taxe ! ";
-				if (MessageBox.Show(question, "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+				if (!Fiche_Designation.Confirme(id < 0 ? "Confirmez l'ajout de la taxe ! " : "Confirmez la mise à jour de la taxe ! "))
 					return;
 				string type = combo_type_v.Text;
 				My_Object.Taxe taxe = new My_Object.Taxe();
@@ -106,14 +105,7 @@ namespace Client
 					retour = pere.Service_Admin.Add_taxe(pere.Client_Param_Gle, taxe);
 				else
 					retour = pere.Service_Admin.Add_Schema_prix(pere.Client_Param_Gle, taxe, type);
-				if (retour == -1)
-				{
-					new Client_Exception(pere, "Impossible d'enregistrer la taxe " + designation_v.Text + " ", "mi");
-					pere.sortie.ForeColor = Color.Red;
-					return;
-				}
-				new Client_Exception(pere, "La taxe " + designation_v.Text + " a été enregistrée ", "i");
-				if (id < 0)
+				if (Fiche_Designation.Rapport(pere, retour, "Impossible d'enregistrer la taxe " + designation_v.Text + " ", "La taxe " + designation_v.Text + " a été enregistrée ") && id < 0)
 					AnnuleClick(sender, e);
 			}
 			catch (Exception exp)
@@ -126,21 +118,15 @@ namespace Client
 		{
 			try
 			{
-				if (id < 0 || MessageBox.Show("Confirmez la suppression de la taxe ! ", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+				if (id < 0 || !Fiche_Designation.Confirme("Confirmez la suppression de la taxe ! "))
 					return;
 				int retour;
 				if (combo_type_v.Text == "Taxe")
 					retour = pere.Service_Admin.Supp_Taxe(pere.Client_Param_Gle, id);
 				else
 					retour = pere.Service_Admin.Supp_element_Schema_prix(pere.Client_Param_Gle, id);
-				if (retour == -1)
-				{
-					new Client_Exception(pere, "Impossible de supprimer la taxe " + designation_v.Text + " ", "mi");
-					pere.sortie.ForeColor = Color.Red;
-					return;
-				}
-				new Client_Exception(pere, "La taxe " + designation_v.Text + " a été supprimée ", "i");
-				AnnuleClick(sender, e);
+				if (Fiche_Designation.Rapport(pere, retour, "Impossible de supprimer la taxe " + designation_v.Text + " ", "La taxe " + designation_v.Text + " a été supprimée "))
+					AnnuleClick(sender, e);
 			}
 			catch (Exception exp)
 			{
