@@ -35,10 +35,12 @@ namespace Client
 			this.BackColor = pere.BackColor;
 		}
 
+		// Cree le second critere et le place par Place_Critere (appele par InitializeComponent)
+		protected abstract void Critere();
+
 		// Place le second critere (libelle et champ) a droite de la designation
-		protected void Critere(Label libelle, string nom_libelle, string texte, int largeur, Control champ, string nom_champ)
+		protected void Place_Critere(Label libelle, string nom_libelle, string texte, int largeur, Control champ, string nom_champ)
 		{
-			this.tabPage1.SuspendLayout();
 			libelle.AutoSize = true;
 			libelle.Location = new System.Drawing.Point(350, 25);
 			libelle.Name = nom_libelle;
@@ -51,10 +53,6 @@ namespace Client
 			champ.TabIndex = 20;
 			this.tabPage1.Controls.Add(libelle);
 			this.tabPage1.Controls.Add(champ);
-			this.tabPage1.Controls.SetChildIndex(libelle, 2);
-			this.tabPage1.Controls.SetChildIndex(champ, 3);
-			this.tabPage1.ResumeLayout(false);
-			this.tabPage1.PerformLayout();
 		}
 
 		// La requete de la recherche, criteres compris
@@ -144,6 +142,7 @@ namespace Client
 			this.tabPage1.BackColor = System.Drawing.Color.White;
 			this.tabPage1.Controls.Add(this.designation);
 			this.tabPage1.Controls.Add(this.designation_v);
+			Critere();
 			this.tabPage1.Controls.Add(this.dataGridView1);
 			this.tabPage1.Controls.Add(this.button1);
 			this.tabPage1.Controls.Add(this.button2);

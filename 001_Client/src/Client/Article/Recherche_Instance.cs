@@ -17,9 +17,13 @@ namespace Client
 
 		public Recherche_Instance(Article article_form) : base(article_form.pere, "Recherche instance", "Instance article")
 		{
-			Critere(this.label1 = new System.Windows.Forms.Label(), "label1", "Code barre", 80, this.code_barre_v = new System.Windows.Forms.TextBox(), "code_barre_v");
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.OnClosing);
 			this.article_form = article_form;
+		}
+
+		protected override void Critere()
+		{
+			Place_Critere(this.label1 = new System.Windows.Forms.Label(), "label1", "Code barre", 80, this.code_barre_v = new System.Windows.Forms.TextBox(), "code_barre_v");
 		}
 
 		void OnClosing(object sender, CancelEventArgs e)

@@ -21,8 +21,12 @@ namespace Client
 		protected Recherche_Nom(MainForm pere, string texte, string onglet, string source) : base(pere, texte, onglet)
 		{
 			this.source = source;
-			Critere(this.Nom = new System.Windows.Forms.Label(), "Nom", "Nom", 36, this.nom_v = new System.Windows.Forms.TextBox(), "nom_v");
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.OnClosing);
+		}
+
+		protected override void Critere()
+		{
+			Place_Critere(this.Nom = new System.Windows.Forms.Label(), "Nom", "Nom", 36, this.nom_v = new System.Windows.Forms.TextBox(), "nom_v");
 		}
 
 		// Le bouton du formulaire Article qui a ouvert la recherche

@@ -22,6 +22,11 @@ namespace Client
 
 		public Recherche_Taxe(MainForm pere) : base(pere, "Recherche taxe", "Taxe / Schema de prix")
 		{
+			combo_type_v.SelectedIndex = 0;
+		}
+
+		protected override void Critere()
+		{
 			this.combo_type_v = new System.Windows.Forms.ComboBox();
 			this.combo_type_v.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.combo_type_v.Items.AddRange(new object[] {
@@ -29,9 +34,8 @@ namespace Client
 									"Taxe",
 									"Reduction",
 									"Majoration"});
-			Critere(this.label1 = new System.Windows.Forms.Label(), "label1", "Type", 36, this.combo_type_v, "combo_type_v");
+			Place_Critere(this.label1 = new System.Windows.Forms.Label(), "label1", "Type", 36, this.combo_type_v, "combo_type_v");
 			this.combo_type_v.Size = new System.Drawing.Size(180, 24);
-			combo_type_v.SelectedIndex = 0;
 		}
 
 		public Recherche_Taxe(Commande_Detail_Poste cmd_detail_form, int ligne) : this(cmd_detail_form.pere)
