@@ -16,11 +16,6 @@ namespace Archi_Brabetra_Server
 			return (val ?? "").Replace("\\'", "'").Trim();
 		}
 
-		static string Str(DataRow row, string col)
-		{
-			return row[col] == DBNull.Value ? "" : row[col].ToString();
-		}
-
 		static Obj_Return Failure(Exception ex)
 		{
 			return Answer(-1, "Erreur : " + ex.Message, null);

@@ -104,6 +104,13 @@ namespace Archi_Brabetra_Server
 			}
 		}
 
+		// A column of a row as the client reads it ("" when missing, dates as yyyy-mm-dd)
+		public static string Str(DataRow row, string col)
+		{
+			if (!row.Table.Columns.Contains(col) || row[col] == DBNull.Value) return "";
+			return row[col] is DateTime ? ((DateTime)row[col]).ToString("yyyy-MM-dd") : row[col].ToString();
+		}
+
 		protected static Obj_Return Answer(int int_retval, string string_retval, object obj_retval)
 		{
 			Obj_Return ret = new Obj_Return();

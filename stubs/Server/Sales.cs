@@ -77,11 +77,6 @@ namespace Archi_Brabetra_Server
 			return val;
 		}
 
-		protected static string Str(DataRow row, string col)
-		{
-			return row[col] == DBNull.Value ? "" : row[col].ToString();
-		}
-
 		// The reference of a new document: its prefix and its id
 		// The next number of the document's series, else the prefix and the id
 		protected string Make_Ref(Tx tx, string table, string type_doc, string prefix, int id)

@@ -69,13 +69,6 @@ namespace Archi_Brabetra_Server
 			return Exe(conn, "UPDATE " + table + " SET " + valeurs + " WHERE " + condition, args);
 		}
 
-		// A column of a row as the client reads it ("" when missing, dates as yyyy-mm-dd)
-		public static string Str(DataRow row, string col)
-		{
-			if (!row.Table.Columns.Contains(col) || row[col] == DBNull.Value) return "";
-			return row[col] is DateTime ? ((DateTime)row[col]).ToString("yyyy-MM-dd") : row[col].ToString();
-		}
-
 		public static int Int(DataRow row, string col)
 		{
 			int val;

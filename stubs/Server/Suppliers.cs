@@ -13,12 +13,6 @@ namespace Archi_Brabetra_Server
 		// Time after which the lock of a supplier that a user displays falls
 		const string LOCK_TIME_FOURNISSEUR = "15 minutes";
 
-		// Text of a column of a row ("" for NULL)
-		static string S(DataRow r, string col)
-		{
-			return r[col] == DBNull.Value ? "" : r[col].ToString();
-		}
-
 		// The valid row of a table by id, or null
 		DataRow Row(string table, int id)
 		{
@@ -110,14 +104,14 @@ namespace Archi_Brabetra_Server
 			DataRow r = Row("banque", id);
 			if (r == null) return bq;
 			bq._id = id;
-			bq._nom_banque = S(r, "nom_banque");
-			bq.num_compte = S(r, "num_compte");
-			bq._pays = S(r, "pays");
-			bq._iban = S(r, "iban");
-			bq._swift = S(r, "swift");
-			bq._devise = S(r, "devise");
-			bq._nom_prop = S(r, "nom_prop");
-			bq._code_prop = S(r, "code_prop");
+			bq._nom_banque = Str(r, "nom_banque");
+			bq.num_compte = Str(r, "num_compte");
+			bq._pays = Str(r, "pays");
+			bq._iban = Str(r, "iban");
+			bq._swift = Str(r, "swift");
+			bq._devise = Str(r, "devise");
+			bq._nom_prop = Str(r, "nom_prop");
+			bq._code_prop = Str(r, "code_prop");
 			bq._valide = 1;
 			return bq;
 		}
@@ -182,22 +176,22 @@ namespace Archi_Brabetra_Server
 				if (r == null) return Answer(-1, "Le tiers n'existe pas", null);
 				Fournisseur fn = new Fournisseur();
 				fn.id = id;
-				fn._code_interne = S(r, "code_interne");
-				fn._raison_sociale = S(r, "raison_social");
-				fn._nom = S(r, "nom");
-				fn._adresse = S(r, "adresse");
-				fn._ville = S(r, "ville");
-				fn._codePostal = S(r, "code_postal");
-				fn._pays = S(r, "pays");
-				fn._tel1 = S(r, "tel1");
-				fn._tel2 = S(r, "tel2");
-				fn._fax = S(r, "fax");
-				fn._email = S(r, "email");
-				fn._site = S(r, "site");
-				fn._ident_national = S(r, "identifiant_national");
-				fn._comment = S(r, "comment");
-				fn._langue = S(r, "langue");
-				fn._structure_com = S(r, "structure_com");
+				fn._code_interne = Str(r, "code_interne");
+				fn._raison_sociale = Str(r, "raison_social");
+				fn._nom = Str(r, "nom");
+				fn._adresse = Str(r, "adresse");
+				fn._ville = Str(r, "ville");
+				fn._codePostal = Str(r, "code_postal");
+				fn._pays = Str(r, "pays");
+				fn._tel1 = Str(r, "tel1");
+				fn._tel2 = Str(r, "tel2");
+				fn._fax = Str(r, "fax");
+				fn._email = Str(r, "email");
+				fn._site = Str(r, "site");
+				fn._ident_national = Str(r, "identifiant_national");
+				fn._comment = Str(r, "comment");
+				fn._langue = Str(r, "langue");
+				fn._structure_com = Str(r, "structure_com");
 				fn._role = Convert.ToInt32(r["role"]);
 				fn._status = Convert.ToInt32(r["status"]);
 				return Answer(1, Lock_Fournisseur(Client_Param_Gle, id, user) ?? "", fn);
@@ -214,19 +208,19 @@ namespace Archi_Brabetra_Server
 			DataRow r = Row("filiale", id);
 			if (r == null) return f;
 			f.id = id;
-			f._nom = S(r, "nom");
-			f._type = S(r, "type");
-			f._adresse = S(r, "adresse");
-			f._codePostal = S(r, "code_postal");
-			f._ville = S(r, "ville");
-			f._pays = S(r, "pays");
-			f._tel = S(r, "tel");
-			f._fax = S(r, "fax");
-			f._email = S(r, "email");
-			f._site = S(r, "site");
-			f._ident_national = S(r, "identifiant_national");
-			f._nom_prop = S(r, "nom_prop");
-			f._code_prop = S(r, "code_prop");
+			f._nom = Str(r, "nom");
+			f._type = Str(r, "type");
+			f._adresse = Str(r, "adresse");
+			f._codePostal = Str(r, "code_postal");
+			f._ville = Str(r, "ville");
+			f._pays = Str(r, "pays");
+			f._tel = Str(r, "tel");
+			f._fax = Str(r, "fax");
+			f._email = Str(r, "email");
+			f._site = Str(r, "site");
+			f._ident_national = Str(r, "identifiant_national");
+			f._nom_prop = Str(r, "nom_prop");
+			f._code_prop = Str(r, "code_prop");
 			return f;
 		}
 
@@ -252,21 +246,21 @@ namespace Archi_Brabetra_Server
 			DataRow r = Row("personne", id);
 			if (r == null) return p;
 			p.id = id;
-			p._civilite = S(r, "civilite");
-			p._nom = S(r, "nom");
-			p._prenom = S(r, "prenom");
-			p._adresse = S(r, "adresse");
-			p._codePostal = S(r, "code_postal");
-			p._ville = S(r, "ville");
-			p._pays = S(r, "pays");
-			p._tel_bureau = S(r, "tel_buro");
-			p._tel_port = S(r, "tel_port");
-			p._email = S(r, "email");
-			p._fax = S(r, "fax");
-			p._service = S(r, "service");
-			p._fonction = S(r, "fonction");
-			p._nom_prop = S(r, "nom_prop");
-			p._code_prop = S(r, "code_prop");
+			p._civilite = Str(r, "civilite");
+			p._nom = Str(r, "nom");
+			p._prenom = Str(r, "prenom");
+			p._adresse = Str(r, "adresse");
+			p._codePostal = Str(r, "code_postal");
+			p._ville = Str(r, "ville");
+			p._pays = Str(r, "pays");
+			p._tel_bureau = Str(r, "tel_buro");
+			p._tel_port = Str(r, "tel_port");
+			p._email = Str(r, "email");
+			p._fax = Str(r, "fax");
+			p._service = Str(r, "service");
+			p._fonction = Str(r, "fonction");
+			p._nom_prop = Str(r, "nom_prop");
+			p._code_prop = Str(r, "code_prop");
 			return p;
 		}
 
@@ -297,13 +291,13 @@ namespace Archi_Brabetra_Server
 			d._Bp_code_interne = bp_code_interne;
 			return Get_BP("bp_financial_data", bp_code_interne, d, r => {
 				d._Id = Convert.ToInt32(r["id"]);
-				d._Controler_code_intern = S(r, "controler_code_intern");
-				d._Credit_limit = S(r, "credit_limit");
-				d._Currency = S(r, "currency");
-				d._Payment_method = S(r, "payment_method");
-				d._Term_of_payement = S(r, "term_of_payement");
-				d._Line_Of_Business = S(r, "line_of_business");
-				d._Incoterme = S(r, "incoterme");
+				d._Controler_code_intern = Str(r, "controler_code_intern");
+				d._Credit_limit = Str(r, "credit_limit");
+				d._Currency = Str(r, "currency");
+				d._Payment_method = Str(r, "payment_method");
+				d._Term_of_payement = Str(r, "term_of_payement");
+				d._Line_Of_Business = Str(r, "line_of_business");
+				d._Incoterme = Str(r, "incoterme");
 			});
 		}
 
@@ -321,11 +315,11 @@ namespace Archi_Brabetra_Server
 			d._Bp_code_interne = bp_code_interne;
 			return Get_BP("bp_sales_data", bp_code_interne, d, r => {
 				d._Id = Convert.ToInt32(r["id"]);
-				d._Sales_office = S(r, "sales_office");
-				d._Price_group = S(r, "price_group");
-				d._Currency = S(r, "currency");
-				d._Discount1 = S(r, "discount1");
-				d._Discount2 = S(r, "discount2");
+				d._Sales_office = Str(r, "sales_office");
+				d._Price_group = Str(r, "price_group");
+				d._Currency = Str(r, "currency");
+				d._Discount1 = Str(r, "discount1");
+				d._Discount2 = Str(r, "discount2");
 			});
 		}
 
@@ -343,11 +337,11 @@ namespace Archi_Brabetra_Server
 			d._Bp_code_interne = bp_code_interne;
 			return Get_BP("bp_purchase_data", bp_code_interne, d, r => {
 				d._Id = Convert.ToInt32(r["id"]);
-				d._Purchase_office = S(r, "purchase_office");
-				d._Price_group = S(r, "price_group");
-				d._Currency = S(r, "currency");
-				d._Discount1 = S(r, "discount1");
-				d._Discount2 = S(r, "discount2");
+				d._Purchase_office = Str(r, "purchase_office");
+				d._Price_group = Str(r, "price_group");
+				d._Currency = Str(r, "currency");
+				d._Discount1 = Str(r, "discount1");
+				d._Discount2 = Str(r, "discount2");
 			});
 		}
 
