@@ -140,6 +140,14 @@ namespace Client.Tests
 			catch (TargetInvocationException e) { throw e.InnerException; }
 		}
 
+		// A double-click on the grid's current row as Mono runs a real one: the grid's own OnDoubleClick
+		public static void Double_Click(DataGridView grid)
+		{
+			try { typeof(DataGridView).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty }); }
+			catch (TargetInvocationException e) { throw e.InnerException; }
+			Pump();
+		}
+
 		public static void Click(object form, string handler)
 		{
 			Call(form, handler, form, EventArgs.Empty);

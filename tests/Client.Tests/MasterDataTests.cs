@@ -22,8 +22,7 @@ namespace Client.Tests
 			rech.critere2_v.Text = valeur;
 			Assert.Empty(Ui.Answer(() => Ui.Click(rech, "Button1Click")));
 			Ui.Pump();
-			Ui.Click(rech, "Affiche_OM");
-			Ui.Pump();
+			Ui.Double_Click(rech.dataGridView1);
 		}
 
 		[Theory]
@@ -206,7 +205,7 @@ namespace Client.Tests
 				Ui.Click(commande, "Reche_livraison_adrClick");
 				adresse = Application.OpenForms.OfType<Adresse>().Last();
 				Ui.Pump();
-				Ui.Click(adresse, "Choix_Adresse");
+				Ui.Double_Click(adresse.dataGridView1);
 				Assert.Equal("1 rue de la Paix\n75002 Paris\nFrance", commande.livraison_adr_v.Text);
 				pere.Close();
 			});

@@ -29,7 +29,7 @@ namespace Client.Tests
 		{
 			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells[column].Value) == value);
 			grid.CurrentCell = row.Cells[column];
-			Ui.Call(form, "Affiche_OM", grid, EventArgs.Empty);
+			Ui.Double_Click(grid);
 		}
 
 		static System.Collections.Generic.List<string> Save(Form form)

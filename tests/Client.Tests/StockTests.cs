@@ -40,7 +40,7 @@ namespace Client.Tests
 			DataGridView grid = Ui.Get<DataGridView>(rech, "dataGridView1");
 			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => (c.Value ?? "").ToString() == text));
 			grid.CurrentCell = row.Cells[1];
-			Ui.Answer(() => Ui.Call(rech, "Affiche_OM", grid, EventArgs.Empty));
+			Ui.Answer(() => Ui.Double_Click(grid));
 		}
 
 		// The program reads and writes its dates as a French desktop does (dd/MM/yyyy): the jobs run in fr-FR,

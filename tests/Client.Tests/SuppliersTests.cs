@@ -50,7 +50,7 @@ namespace Client.Tests
 		{
 			Ui.Get<TextBox>(r, "nom_v").Text = nom;
 			Assert.Empty(Ui.Answer(() => Ui.Click(r, "Button1Click")));
-			Assert.Empty(Ui.Answer(() => Ui.Click(r, "Affiche_OM")));
+			Assert.Empty(Ui.Answer(() => Ui.Double_Click(Ui.Get<DataGridView>(r, "dataGridView1"))));
 			Assert.True(r.IsDisposed);
 		}
 

@@ -169,7 +169,7 @@ namespace Client
 			this.dataGridView1.Name = "dataGridView1";
 			this.dataGridView1.Size = new System.Drawing.Size(600, 173);
 			this.dataGridView1.TabIndex = 38;
-			this.dataGridView1.DoubleClick += new System.EventHandler(this.Affiche_OM);
+			this.dataGridView1.DoubleClick += (s, e) => BeginInvoke(new System.EventHandler(this.Affiche_OM), s, e);
 			// 
 			// pays_v
 			// 

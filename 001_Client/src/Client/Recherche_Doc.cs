@@ -636,7 +636,7 @@ namespace Client
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.Size = new System.Drawing.Size(605, 153);
             this.dataGridView1.TabIndex = 49;
-            this.dataGridView1.DoubleClick += new System.EventHandler(this.Affiche_OM);
+            this.dataGridView1.DoubleClick += (s, e) => BeginInvoke(new System.EventHandler(this.Affiche_OM), s, e);
             // 
             // button2
             // 

@@ -211,7 +211,7 @@ namespace Client
 		 	this.dataGridView1.ReadOnly = true;
 		 	this.dataGridView1.Size = new System.Drawing.Size(614, 262);
 		 	this.dataGridView1.TabIndex = 43;
-		 	this.dataGridView1.DoubleClick += new System.EventHandler(this.Affiche_OM);
+		 	this.dataGridView1.DoubleClick += (s, e) => BeginInvoke(new System.EventHandler(this.Affiche_OM), s, e);
 		 	// 
 		 	// label1
 		 	// 

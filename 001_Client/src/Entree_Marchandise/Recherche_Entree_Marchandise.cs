@@ -507,7 +507,7 @@ namespace Client
 			this.dataGridView1.Name = "dataGridView1";
 			this.dataGridView1.Size = new System.Drawing.Size(600, 185);
 			this.dataGridView1.TabIndex = 60;
-			this.dataGridView1.DoubleClick += new System.EventHandler(this.Affiche_OM);
+			this.dataGridView1.DoubleClick += (s, e) => BeginInvoke(new System.EventHandler(this.Affiche_OM), s, e);
 
 			this.ref_intern_v.Anchor = System.Windows.Forms.AnchorStyles.None;
 			this.ref_intern_v.BackColor = System.Drawing.Color.White;

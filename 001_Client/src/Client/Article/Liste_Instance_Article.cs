@@ -330,7 +330,7 @@ namespace Client
 			this.dataGridView1.ReadOnly = true;
 			this.dataGridView1.Size = new System.Drawing.Size(711, 304);
 			this.dataGridView1.TabIndex = 90;
-			this.dataGridView1.DoubleClick += new System.EventHandler(this.Affiche_OM);
+			this.dataGridView1.DoubleClick += (s, e) => BeginInvoke(new System.EventHandler(this.Affiche_OM), s, e);
 			// 
 			// Liste_Instance_Article
 			// 

@@ -179,7 +179,7 @@ namespace Client
 			this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			this.dataGridView1.Size = new System.Drawing.Size(600, 220);
 			this.dataGridView1.TabIndex = 30;
-			this.dataGridView1.DoubleClick += new System.EventHandler(this.Affiche_OM);
+			this.dataGridView1.DoubleClick += (s, e) => BeginInvoke(new System.EventHandler(this.Affiche_OM), s, e);
 			// 
 			// button1
 			// 

@@ -121,7 +121,7 @@ namespace Client
 			this.dataGridView1.Name = "dataGridView1";
 			this.dataGridView1.Size = new System.Drawing.Size(566, 150);
 			this.dataGridView1.TabIndex = 38;
-			this.dataGridView1.DoubleClick += new System.EventHandler(this.Affiche_OM);
+			this.dataGridView1.DoubleClick += (s, e) => BeginInvoke(new System.EventHandler(this.Affiche_OM), s, e);
 			// 
 			// Designation_v
 			// 

@@ -124,7 +124,7 @@ namespace Client
 			this.dataGridView1.Size = new System.Drawing.Size(630, 150);
 			this.dataGridView1.TabIndex = 5;
 			this.dataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.Affiche_Adresse);
-			this.dataGridView1.DoubleClick += new System.EventHandler(this.Choix_Adresse);
+			this.dataGridView1.DoubleClick += (s, e) => BeginInvoke(new System.EventHandler(this.Choix_Adresse), s, e);
 			// 
 			// label_designation
 			// 

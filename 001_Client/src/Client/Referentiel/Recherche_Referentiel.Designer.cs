@@ -93,7 +93,7 @@ namespace Client
 			this.dataGridView1.ReadOnly = true;
 			this.dataGridView1.Size = new System.Drawing.Size(600, 200);
 			this.dataGridView1.TabIndex = 30;
-			this.dataGridView1.DoubleClick += new System.EventHandler(this.Affiche_OM);
+			this.dataGridView1.DoubleClick += (s, e) => BeginInvoke(new System.EventHandler(this.Affiche_OM), s, e);
 			// 
 			// critere2_v
 			// 

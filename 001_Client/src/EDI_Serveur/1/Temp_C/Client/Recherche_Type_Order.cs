@@ -341,7 +341,7 @@ namespace Client
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.Size = new Size(600, 150);
             this.dataGridView1.TabIndex = 30;
-            this.dataGridView1.DoubleClick += new EventHandler(this.Affiche_OM);
+            this.dataGridView1.DoubleClick += (s, e) => BeginInvoke(new EventHandler(this.Affiche_OM), s, e);
             this.Designation_v.Anchor = AnchorStyles.None;
             this.Designation_v.Font = new Font("Tahoma", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.Designation_v.Location = new Point(0x100, 80);
