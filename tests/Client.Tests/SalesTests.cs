@@ -577,5 +577,44 @@ namespace Client.Tests
 				pere.Close();
 			});
 		}
+
+		[Fact]
+		public void Composed_article_chosen_for_a_contract_or_an_order_brings_its_components_and_closes_the_search()
+		{
+			Ui.Run(() =>
+			{
+				Seed();
+				Env.Sql("INSERT INTO article (code_interne, designation, nom, nature) VALUES ('KIT_VENTE', 'KIT-VENTE', 'Kit vendu', 'Composé');"
+					+ "INSERT INTO article_compo (code_interne_art_pere, code_interne_art_fils, quantite) VALUES ('KIT_VENTE', 'ART_VENTE', '2');"
+					+ "INSERT INTO article_instance (code_interne_article, code_barre, inst_pere_code_barre) VALUES ('KIT_VENTE', 'KIT-1', ''), ('ART_VENTE', 'ART-1', 'KIT-1')");
+				MainForm pere = Ui.Login();
+				// the "++" of the new line, then the kit chosen in Recherche_Article
+				Action<Form, DataGridView, string, string> kit = (form, grid, ajout, article) =>
+				{
+					grid.CurrentCell = grid.Rows[0].Cells[ajout];
+					Ui.Call(form, "DataGridView1CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns[ajout].Index, 0));
+					Recherche_Article rech = Last<Recherche_Article>();
+					Ui.Get<TextBox>(rech, "designation_v").Text = "KIT-VENTE";
+					Ui.Answer(() => Ui.Click(rech, "Button1Click"));
+					Ui.Answer(() => Ui.Click(rech, "Button2Click"));
+					Assert.True(rech.IsDisposed);
+					Assert.Equal("ART-VENTE", grid.Rows[1].Cells[article].Value);
+				};
+				Contrat_Client contrat = Open<Contrat_Client>(pere, "ContratClientToolStripMenuItem1Click", "contratClientToolStripMenuItem1");
+				kit(contrat, contrat.dataGridView1, "ajout", "article2");
+				Ui.Click(contrat, "Recherche_type_orderClick");
+				Recherche_Type_Order type = Last<Recherche_Type_Order>();
+				Ui.Get<TextBox>(type, "Designation_v").Text = "LOCATION";
+				Ui.Answer(() => Ui.Click(type, "Button1Click"));
+				Ui.Click(type, "Button2Click");
+				Assert.True(contrat.is_Location_Contract);
+				kit(contrat, contrat.dataGridView1, "ajout", "article2");
+				Commande_Client cmd = Open<Commande_Client>(pere, "CommandeClientToolStripMenuItem1Click", "commandeClientToolStripMenuItem1");
+				cmd.client_v.Text = "Client Vente";
+				kit(cmd, cmd.dataGridView1, "ajouter", "article");
+				Assert.DoesNotContain("Stack empty", pere.sortie.Text);
+				pere.Close();
+			});
+		}
 	}
 }

@@ -981,6 +981,7 @@ namespace Client
 							prev_nature = article_tmp._nature;
 							prev_nature = prev_nature.Substring(0,3);	
 							this.contrat_client.dataGridView1.Rows[index].Cells[nature_index].Value= prev_nature;
+							number --;
 						}
 					} else if(prev_nature.Trim() == "Com" && this.contrat_client.is_Location_Contract) {
 						composition = this.contrat_client.pere.Service_Admin.Get_Item_instance_Composition(pere.Client_Param_Gle,article_instance._inst_code_barre_Instance);
@@ -1083,6 +1084,7 @@ namespace Client
 							prev_nature = str_tmp[8].ToString().Trim();
 							prev_nature = prev_nature.Substring(0,3);	
 							this.contrat_client.dataGridView1.Rows[index].Cells[nature_index].Value= prev_nature;
+							number --;
 						}
 					}					
 					Close();
@@ -1499,6 +1501,7 @@ namespace Client
 								this.cmd_client_form.dataGridView1.Rows[index].Cells[prix_index].Value= article_tmp._prix_vente;
 							else
 								this.cmd_client_form.dataGridView1.Rows[index].Cells[prix_index].Value= "0";
+							number --;
 						}
 					}
 					Close();
