@@ -616,5 +616,31 @@ namespace Client.Tests
 				pere.Close();
 			});
 		}
+
+		[Fact]
+		public void Location_contract_line_dates_are_compared_as_dates_and_widen_the_contract()
+		{
+			Ui.Run(() => Fr(() =>
+			{
+				MainForm pere = Ui.Login();
+				Contrat_Client form = Open<Contrat_Client>(pere, "ContratClientToolStripMenuItem1Click", "contratClientToolStripMenuItem1");
+				Ui.Click(form, "Recherche_type_orderClick");
+				Recherche_Type_Order type = Last<Recherche_Type_Order>();
+				Ui.Get<TextBox>(type, "Designation_v").Text = "LOCATION";
+				Ui.Answer(() => Ui.Click(type, "Button1Click"));
+				Ui.Click(type, "Button2Click");
+				form.du_v.Value = new DateTime(2026, 10, 1);
+				form.au_v.Value = new DateTime(2026, 10, 30);
+				Cells(form.dataGridView1, 0, "date_debut", "15/09/2026", "date_fin", "01/11/2026");
+				form.dataGridView1.CurrentCell = form.dataGridView1.Rows[0].Cells["b_date_fin"];
+				Assert.Empty(Ui.Answer(() => Ui.Call(form, "Control_Line_Dates", form.dataGridView1, EventArgs.Empty)));
+				form.dataGridView1.CurrentCell = form.dataGridView1.Rows[0].Cells["b_date_deb"];
+				Ui.Call(form, "Control_Line_Dates", form.dataGridView1, EventArgs.Empty);
+				Assert.Equal("01/11/2026", form.dataGridView1.Rows[0].Cells["date_fin"].Value);
+				Assert.Equal(new DateTime(2026, 11, 1), form.au_v.Value.Date);
+				Assert.Equal(new DateTime(2026, 9, 15), form.du_v.Value.Date);
+				pere.Close();
+			}));
+		}
 	}
 }

@@ -661,7 +661,7 @@ namespace Client
 
                     if (dataGridView1.Rows[value].Cells[date_fin].Value.ToString().Trim() != ""
                         && dataGridView1.Rows[value].Cells[date_deb].Value.ToString().Trim() != ""
-                        && dataGridView1.Rows[value].Cells[date_fin].Value.ToString().CompareTo(dataGridView1.Rows[value].Cells[date_deb].Value.ToString()) < 0)
+                        && DateTime.ParseExact(dataGridView1.Rows[value].Cells[date_fin].Value.ToString(), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) < DateTime.ParseExact(dataGridView1.Rows[value].Cells[date_deb].Value.ToString(), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture))
                     {
                         string mask = " La date début est supérieur à la date de fin ";
                         new Client_Exception(pere, mask, "mi");
@@ -677,7 +677,7 @@ namespace Client
                         int dayf = int.Parse(auj[0]);
                         int monthf = int.Parse(auj[1]);
                         int yearf = int.Parse(auj[2]);
-                        if (auf.CompareTo(ligf) < 0)
+                        if (au_v.Value.Date < new DateTime(yearf, monthf, dayf))
                         {
                             DateTime df = new DateTime(yearf, monthf, dayf);
                             au_v.Value = df;
@@ -697,7 +697,7 @@ namespace Client
                         int day = int.Parse(du[0]);
                         int month = int.Parse(du[1]);
                         int year = int.Parse(du[2]);
-                        if (dud.CompareTo(lig) > 0)
+                        if (du_v.Value.Date > new DateTime(year, month, day))
                         {
                             DateTime d = new DateTime(year, month, day);
                             du_v.Value = d;
