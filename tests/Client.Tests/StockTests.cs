@@ -270,6 +270,28 @@ namespace Client.Tests
 		}
 
 		[Fact]
+		public void Transfer_shown_after_an_adjustment_keeps_its_origin_and_comment()
+		{
+			Ui.Run(() =>
+			{
+				Env.Sql("INSERT INTO transfert_magasin (code_interne, type, magasin_orig, location_orig, magasin_dest, location_dest, comment) VALUES "
+					+ "('TRAJ_VU', 'ADJ', 'N/A', 'N/A', 'Depot VB', 'Q', 'ajuste'), ('TRFT_VU', 'TRFT', 'Depot VA', 'Q', 'Depot VB', 'Q', 'urgent')");
+				MainForm pere = Login();
+				Transfert_Article tr = Menu<Transfert_Article>(pere, "transfertToolStripMenuItem", "TransfertToolStripMenuItemClick");
+				foreach (string code in new[] { "TRAJ_VU", "TRFT_VU" })
+				{
+					Ui.Click(tr, "Recherche_transfertClick");
+					Cherche(Fenetre<Recherche_Transfert>(), code);
+				}
+				Assert.Equal("TRFT_VU", tr.transfert_v.Text);
+				Assert.Equal("Depot VA", tr.mag_orig_v.Text);
+				Assert.Equal("Q", tr.location_orig_v.Text);
+				Assert.Equal("urgent", tr.comment_v.Text);
+				pere.Close();
+			});
+		}
+
+		[Fact]
 		public void Launched_adjustment_is_received_into_its_destination()
 		{
 			Ui.Run(() =>

@@ -191,11 +191,8 @@ namespace Client
 					transfert_form.transfert_v.Text = trans._code_interne;
 				
 					transfert_form.loc_des_v.Text = trans._location_dest;
-					transfert_form.location_orig_v.Text = trans._location_orig;
 					transfert_form.mag_dest_v.Text = trans._magasin_dest;
-					transfert_form.mag_orig_v.Text = trans._magasin_orig;
 					
-					transfert_form.comment_v.Text = trans._comment;
 					
 					transfert_form.code_interne = trans._code_interne;
 
@@ -242,6 +239,9 @@ namespace Client
 								transfert_form.Combo_ajust_trans.Enabled=false;
 
 							}
+					transfert_form.location_orig_v.Text = trans._location_orig;
+					transfert_form.mag_orig_v.Text = trans._magasin_orig;
+					transfert_form.comment_v.Text = trans._comment;
 				
 				
 				
