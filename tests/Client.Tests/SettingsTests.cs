@@ -90,6 +90,26 @@ namespace Client.Tests
 		}
 
 		[Fact]
+		public void Type_order_without_location_shown_after_one_with_location_is_not_ticked_location()
+		{
+			Ui.Run(() =>
+			{
+				MainForm pere = Ui.Login();
+				Type_Order form = Open<Type_Order>(pere, "typeOrderToolStripMenuItem", "TypeOrderToolStripMenuItemClick");
+				foreach (string designation in new[] { "LOCATION", "VENTE_STD" })
+				{
+					Ui.Click(form, "RechercheClick");
+					Recherche_Type_Order rech = Opened<Recherche_Type_Order>();
+					Ui.Get<TextBox>(rech, "Designation_v").Text = designation;
+					Ui.Answer(() => Ui.Click(rech, "Button1Click"));
+					Ui.Click(rech, "Button2Click");
+					Assert.Equal(designation == "LOCATION", form.location_v.Checked);
+				}
+				pere.Close();
+			});
+		}
+
+		[Fact]
 		public void Type_document_is_shown_from_the_list_and_updated()
 		{
 			Ui.Run(() =>

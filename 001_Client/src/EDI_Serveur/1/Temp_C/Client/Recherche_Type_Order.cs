@@ -173,6 +173,7 @@ namespace Client
                     this.type_order_form.description_v.Text = objet_retour._Description;
                     this.type_order_form.id_type_order = objet_retour._Id;
                     this.module_metier = objet_retour._Module_metier.Trim();
+                    this.type_order_form.location_v.Checked = false;
                     if (objet_retour._Location.Trim() == "1")
                     {
                         this.type_order_form.location_v.Checked = true;
