@@ -139,6 +139,30 @@ namespace Client.Tests
 			});
 		}
 
+		[Fact]
+		public void Store_with_a_contact_is_shown_again_after_Nouveau()
+		{
+			Ui.Run(() =>
+			{
+				Magasin_Seed("Depot Contact");
+				Env.Sql("INSERT INTO personne (nom_prop, nom, prenom) VALUES ('Depot Contact', 'Martin', 'Luc');");
+				MainForm pere = Login();
+				Magasin mag = Menu<Magasin>(pere, "magasinToolStripMenuItem1", "MagasinToolStripMenuItem1Click");
+				Ui.Click(mag, "RechercheClick");
+				Cherche(Fenetre<Recherche_Magasin>(), "Depot Contact");
+				Ui.Click(mag, "NouveauClick");
+				Ui.Click(mag, "NouveauClick");
+				Ui.Click(mag, "RechercheClick");
+				Recherche_Magasin rech = Fenetre<Recherche_Magasin>();
+				Assert.Empty(Ui.Answer(() => Ui.Click(rech, "Button1Click")));
+				DataGridView grid = Ui.Get<DataGridView>(rech, "dataGridView1");
+				grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => "Depot Contact".Equals(r.Cells[1].Value)).Cells[1];
+				Assert.Empty(Ui.Answer(() => Ui.Call(rech, "Affiche_OM", grid, EventArgs.Empty)));
+				Assert.Equal("Martin", mag.contact_dataGrid.Rows[0].Cells["nom"].Value);
+				pere.Close();
+			});
+		}
+
 		// A launched purchase order of two articles from a supplier
 		static void Commande_Seed(string ref_cmd, int lance)
 		{

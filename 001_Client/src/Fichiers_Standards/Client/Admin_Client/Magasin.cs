@@ -751,7 +751,7 @@ namespace Client
 			id_contact=-1 ;
 			bloque_v.Checked=false ;
 
-			pere.my_routine.Clear_Datagrid(contact_dataGrid) ;
+			contact_dataGrid.DataSource=null ;
 			pere.my_routine.Clear_Datagrid(dataGridView1);
 			pere.my_routine.Clear_Datagrid(dataGridView2);
 
