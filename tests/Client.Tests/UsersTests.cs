@@ -180,6 +180,25 @@ namespace Client.Tests
 		}
 
 		[Fact]
+		public void User_Groupe_saves_a_shown_group_with_its_new_full_name_and_description()
+		{
+			Ui.Run(() =>
+			{
+				Env.Sql("INSERT INTO groupe_user (code_interne, designation, nom_complet, description) VALUES ('GRP_MAJ', 'MAJ', 'Ancien nom', 'Ancienne description')");
+				MainForm pere = Ui.Login();
+				Menu(pere, "userGroupeToolStripMenuItem", "UserGroupeToolStripMenuItemClick");
+				User_Groupe form = pere.user_grp;
+				Ui.Click(form, "RechercheClick");
+				Choisit_Groupe("MAJ");
+				form.nom_complet_v.Text = "Nouveau nom";
+				form.description_v.Text = "L'autre description";
+				Assert.Contains("Groupe MAJ enregistre", Clique(form, "Button1Click"));
+				Assert.Equal(1L, Convert.ToInt64(Env.Scalar("SELECT count(*) FROM groupe_user WHERE designation = 'MAJ' AND nom_complet = 'Nouveau nom' AND description = 'L''autre description'")));
+				pere.Close();
+			});
+		}
+
+		[Fact]
 		public void Rights_saved_by_User_Groupe_open_or_refuse_the_menu_item_at_the_next_login()
 		{
 			Ui.Run(() =>

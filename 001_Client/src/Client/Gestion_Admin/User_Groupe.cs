@@ -120,7 +120,7 @@ namespace Client
 				else
 				{
 					// Droits du groupe affiche : son niveau et la barre de menu
-					Obj_Return maj = pere.Service_Admin.charge_query("UPDATE groupe_user SET niveau = " + niveau + ", is_menu = " + is_menu + " WHERE id = " + id, pere.Client_Param_Gle);
+					Obj_Return maj = pere.Service_Admin.charge_query("UPDATE groupe_user SET nom_complet = '" + nom_complet_v.Text.Trim().Replace("'", "''") + "', description = '" + description_v.Text.Replace("'", "''") + "', niveau = " + niveau + ", is_menu = " + is_menu + " WHERE id = " + id, pere.Client_Param_Gle);
 					if (maj._int_retval == -1)
 					{
 						new Client_Exception(pere, maj._string_retval, "mi");
