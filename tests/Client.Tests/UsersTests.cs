@@ -199,6 +199,22 @@ namespace Client.Tests
 		}
 
 		[Fact]
+		public void Group_search_opened_from_the_menu_lets_a_row_be_chosen_without_error()
+		{
+			Ui.Run(() =>
+			{
+				MainForm pere = Ui.Login();
+				Menu(pere, "rechercherToolStripMenuItem", "RechercherToolStripMenuItemClick");
+				Recherche_User_Grpe rech = Ouverte<Recherche_User_Grpe>();
+				Clique(rech, "Button1Click");
+				string journal = pere.sortie.Text;
+				Assert.Empty(Clique(rech, "Button2Click"));
+				Assert.Equal(journal, pere.sortie.Text);
+				pere.Close();
+			});
+		}
+
+		[Fact]
 		public void Rights_saved_by_User_Groupe_open_or_refuse_the_menu_item_at_the_next_login()
 		{
 			Ui.Run(() =>

@@ -308,7 +308,7 @@ namespace Client
                 My_Object.User_groupe objet_localisation = null;
                 // on recupere la ligne courante
                 DataRow rows_dataGridView1 = pere.my_routine.getCurrentRow(dataGridView1);
-                if (rows_dataGridView1 == null) return;
+                if (rows_dataGridView1 == null || user_grp_form == null) return;
 
                 // on recupere l'id de la ligne
                 int id_localisation = int.Parse(rows_dataGridView1.ItemArray[0].ToString());
