@@ -153,11 +153,7 @@ namespace Client.Tests
 				Ui.Click(mag, "NouveauClick");
 				Ui.Click(mag, "NouveauClick");
 				Ui.Click(mag, "RechercheClick");
-				Recherche_Magasin rech = Fenetre<Recherche_Magasin>();
-				Assert.Empty(Ui.Answer(() => Ui.Click(rech, "Button1Click")));
-				DataGridView grid = Ui.Get<DataGridView>(rech, "dataGridView1");
-				grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => "Depot Contact".Equals(r.Cells[1].Value)).Cells[1];
-				Assert.Empty(Ui.Answer(() => Ui.Call(rech, "Affiche_OM", grid, EventArgs.Empty)));
+				Assert.Empty(Ui.Answer(() => Cherche(Fenetre<Recherche_Magasin>(), "Depot Contact")));
 				Assert.Equal("Martin", mag.contact_dataGrid.Rows[0].Cells["nom"].Value);
 				pere.Close();
 			});
