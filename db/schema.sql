@@ -1,6 +1,9 @@
 -- Archi Brabetra database: the tables and columns that the client's SQL and the services use,
 -- and the least seed that lets a person work (company, group, user demo_user, menu, rights).
 
+-- The client escapes ' as \' (MainForm.traite_chaine), as a database with standard_conforming_strings off reads it
+DO $$ BEGIN EXECUTE format('ALTER DATABASE %I SET standard_conforming_strings = off', current_database()); END $$;
+
 -- Tickets that share the access to the database (Routine.Get_Ticket)
 CREATE SEQUENCE sequence_partage_id_inc;
 

@@ -40,6 +40,7 @@ namespace Client.Tests
 				}
 				string root = Root();
 				Sql(File.ReadAllText(Path.Combine(root, "db", "schema.sql")));
+				NpgsqlConnection.ClearAllPools(); // the database's settings (standard_conforming_strings) hold from the next connections
 				Archi_Brabetra_Server.Program.Start(int.Parse(ConfigurationManager.AppSettings["PORT"]), Connect_String);
 				started = true;
 			}

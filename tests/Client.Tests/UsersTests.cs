@@ -145,6 +145,21 @@ namespace Client.Tests
 		}
 
 		[Fact]
+		public void Rechercher_User_finds_a_name_with_an_apostrophe()
+		{
+			Ui.Run(() =>
+			{
+				Env.Sql("INSERT INTO systeme_user (login, nom, prenom) VALUES ('andiaye', 'N''Diaye', 'Awa')");
+				MainForm pere = Ui.Login();
+				Menu(pere, "rechercherToolStripMenuItem1", "RechercherToolStripMenuItem1Click");
+				Ui.Get<TextBox>(pere.rech_user_sys, "nom_v").Text = "N'Diaye";
+				Assert.Equal("", Clique(pere.rech_user_sys, "Button1Click"));
+				Assert.Equal("Awa", Ui.Get<DataGridView>(pere.rech_user_sys, "dataGridView1").Rows[0].Cells["prenom"].Value);
+				pere.Close();
+			});
+		}
+
+		[Fact]
 		public void User_Groupe_creates_a_group_with_a_sub_group_and_shows_it_again()
 		{
 			Ui.Run(() =>
