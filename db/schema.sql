@@ -1088,6 +1088,9 @@ INSERT INTO transaction_module (module, transaction) VALUES
 	('Société', 'Magasin'), ('Société', 'User Systeme'), ('Société', 'User Groupe'), ('Société', 'Type document'),
 	('Société', 'Societe financiere'), ('Société', 'Raison'),
 	('Magasin', 'Entrée Marchandise'), ('Magasin', 'Sortie Marchandise'), ('Magasin', 'Detail Stock');
+-- the search items, invoicing and order profiles, in the modules whose menus hold them
+INSERT INTO transaction_module (module, transaction) VALUES
+	('Article', 'Chercher'), ('Tiers', 'Rechercher'), ('Tiers', 'Facture'), ('Tiers', 'Commande profil'), ('Outils', 'Rechercher'), ('Société', 'Rechercher');
 
 -- The tasks (TODO, Affiche_TODO): one row per task; destinataire and copie hold the addressees' logins, separated by ';'
 CREATE TABLE todo (

@@ -225,6 +225,22 @@ namespace Client.Tests
 		}
 
 		[Fact]
+		public void User_Groupe_offers_the_search_invoicing_and_order_profile_rights_in_their_modules()
+		{
+			Ui.Run(() =>
+			{
+				MainForm pere = Ui.Login();
+				User_Groupe form = Groupe_Droits(pere, "LECTURE", "Article");
+				foreach (string droit in new[] { "Article:Chercher", "Tiers:Rechercher", "Tiers:Facture", "Tiers:Commande profil", "Outils:Rechercher", "Société:Rechercher" })
+				{
+					form.combo_module_v.SelectedItem = droit.Split(':')[0];
+					Assert.Contains(droit.Split(':')[1], form.transactions_v.Items.Cast<string>());
+				}
+				pere.Close();
+			});
+		}
+
+		[Fact]
 		public void Menu_manager_adds_an_entry_that_the_tree_shows_once_the_group_may_use_it()
 		{
 			Ui.Run(() =>
