@@ -356,9 +356,11 @@ namespace Archi_Brabetra_Server
 			if ((decimal)row["quantite"] > 0 && Nombre(qtty) > reste)
 				return Answer(-1, "La quantité dépasse le reste du contrat " + contrat + " : " + reste.ToString(CultureInfo.InvariantCulture), null);
 			decimal pourcent = (decimal)row["pourcent"];
-			foreach (DataRow reduction in Query("SELECT pourcent FROM " + Table_Poste(row["ticket"].ToString(), "_CTRAT_FSSEUR") + " WHERE position = @p0 AND designation <> ''", row["position"].ToString()).Rows)
+			foreach (DataRow reduction in Query("SELECT pourcent FROM " + Table_Poste(row["ticket"].ToString(), "_CTRAT_FSSEUR") + " WHERE position = @p0 AND designation IN (SELECT designation FROM schema_prix WHERE type = 'Reduction')", row["position"].ToString()).Rows)
 				pourcent += Nombre(reduction[0].ToString());
-			decimal prix = Math.Round((decimal)row["prix_unit"] * (100 - pourcent) / 100, 4);
+			decimal prix_unit = (decimal)row["prix_unit"];
+			if (prix_unit == 0) prix_unit = Nombre(Convert.ToString(Scalar("SELECT p.purchase_price FROM article a JOIN article_purchase_data p ON p.article_ticket = a.ticket AND p.valide = 1 WHERE a.designation = @p0 AND a.valide = 1", item)));
+			decimal prix = Math.Round(prix_unit * (100 - pourcent) / 100, 4);
 			return Answer(1, prix.ToString("0.####", CultureInfo.InvariantCulture), null);
 		}
 

@@ -242,7 +242,7 @@ namespace Client.Tests
 		{
 			Achats(pere =>
 			{
-				string contrat = Contrat_Lance(pere, "9101", "ACH-VIS-10", "100", "12.5", "REMISE:10");
+				string contrat = Contrat_Lance(pere, "9101", "ACH-VIS-10", "100", "12.5", "REMISE5:10");
 				Commande_Fournisseur form = Commande(pere, "ACH-VIS-10", "10", contrat);
 				Assert.Equal("EUR", form.devise_v.Text);
 				Assert.Equal("ACHATS", form.purchase_off_v.Text);
@@ -326,12 +326,34 @@ namespace Client.Tests
 		{
 			Achats(pere =>
 			{
-				string contrat = Contrat_Lance(pere, "9102", "ACH-ECROU-10", "50", "2", "REMISE:5");
+				string contrat = Contrat_Lance(pere, "9102", "ACH-ECROU-10", "50", "2", "REMISE5:5");
 				Env.Sql("UPDATE article_contrat_fsseur SET quantite_utilise = 45 WHERE contrat_ref = 'CTF_9102'");
 				Commande_Fournisseur form = Commande(pere, "ACH-ECROU-10", "5", contrat);
 				Assert.Equal("1.9", form.dataGridView1.Rows[0].Cells["prix_unitaire"].Value);
 				Assert.Contains(Quantite(form, "6"), m => m.Contains("dépasse le reste du contrat CTF_9102 : 5"));
 				Assert.Equal("1.9", form.dataGridView1.Rows[0].Cells["prix_unitaire"].Value);
+			});
+		}
+
+		[Fact]
+		public void A_tax_in_the_detail_of_a_contract_line_is_not_taken_off_the_order_price()
+		{
+			Achats(pere =>
+			{
+				string contrat = Contrat_Lance(pere, "9105", "ACH-VIS-10", "0", "0.08", "TVA20:20");
+				Assert.Equal("0.08", Commande(pere, "ACH-VIS-10", "5", contrat).dataGridView1.Rows[0].Cells["prix_unitaire"].Value);
+			});
+		}
+
+		[Fact]
+		public void A_contract_line_given_as_a_percentage_takes_it_off_the_purchase_price()
+		{
+			Achats(pere =>
+			{
+				Env.Sql("INSERT INTO article_purchase_data (article_ticket, purchase_multiple, purchase_price) VALUES ('702', '1', '1.20')");
+				string contrat = Contrat_Lance(pere, "9106", "ACH-ECROU-10", "0", "0");
+				Env.Sql("UPDATE article_contrat_fsseur SET pourcent = 10 WHERE contrat_ref = 'CTF_9106'");
+				Assert.Equal("1.08", Commande(pere, "ACH-ECROU-10", "5", contrat).dataGridView1.Rows[0].Cells["prix_unitaire"].Value);
 			});
 		}
 
