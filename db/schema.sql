@@ -1,6 +1,9 @@
 -- Archi Brabetra database: the tables and columns that the client's SQL and the services use,
 -- and the least seed that lets a person work (company, group, user demo_user, menu, rights).
 
+-- The client escapes ' as \' (MainForm.traite_chaine), as a database with standard_conforming_strings off reads it
+DO $$ BEGIN EXECUTE format('ALTER DATABASE %I SET standard_conforming_strings = off', current_database()); END $$;
+
 -- Tickets that share the access to the database (Routine.Get_Ticket)
 CREATE SEQUENCE sequence_partage_id_inc;
 
@@ -1085,6 +1088,9 @@ INSERT INTO transaction_module (module, transaction) VALUES
 	('Société', 'Magasin'), ('Société', 'User Systeme'), ('Société', 'User Groupe'), ('Société', 'Type document'),
 	('Société', 'Societe financiere'), ('Société', 'Raison'),
 	('Magasin', 'Entrée Marchandise'), ('Magasin', 'Sortie Marchandise'), ('Magasin', 'Detail Stock');
+-- the search items, invoicing and order profiles, in the modules whose menus hold them
+INSERT INTO transaction_module (module, transaction) VALUES
+	('Article', 'Chercher'), ('Tiers', 'Rechercher'), ('Tiers', 'Facture'), ('Tiers', 'Commande profil'), ('Outils', 'Rechercher'), ('Société', 'Rechercher');
 
 -- The tasks (TODO, Affiche_TODO): one row per task; destinataire and copie hold the addressees' logins, separated by ';'
 CREATE TABLE todo (

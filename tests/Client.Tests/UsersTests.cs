@@ -145,6 +145,21 @@ namespace Client.Tests
 		}
 
 		[Fact]
+		public void Rechercher_User_finds_a_name_with_an_apostrophe()
+		{
+			Ui.Run(() =>
+			{
+				Env.Sql("INSERT INTO systeme_user (login, nom, prenom) VALUES ('andiaye', 'N''Diaye', 'Awa')");
+				MainForm pere = Ui.Login();
+				Menu(pere, "rechercherToolStripMenuItem1", "RechercherToolStripMenuItem1Click");
+				Ui.Get<TextBox>(pere.rech_user_sys, "nom_v").Text = "N'Diaye";
+				Assert.Equal("", Clique(pere.rech_user_sys, "Button1Click"));
+				Assert.Equal("Awa", Ui.Get<DataGridView>(pere.rech_user_sys, "dataGridView1").Rows[0].Cells["prenom"].Value);
+				pere.Close();
+			});
+		}
+
+		[Fact]
 		public void User_Groupe_creates_a_group_with_a_sub_group_and_shows_it_again()
 		{
 			Ui.Run(() =>
@@ -241,6 +256,22 @@ namespace Client.Tests
 				Assert.Null(lecteur.user);
 				Assert.Contains("User Systeme", lecteur.sortie.Text);
 				lecteur.Close();
+			});
+		}
+
+		[Fact]
+		public void User_Groupe_offers_the_search_invoicing_and_order_profile_rights_in_their_modules()
+		{
+			Ui.Run(() =>
+			{
+				MainForm pere = Ui.Login();
+				User_Groupe form = Groupe_Droits(pere, "LECTURE", "Article");
+				foreach (string droit in new[] { "Article:Chercher", "Tiers:Rechercher", "Tiers:Facture", "Tiers:Commande profil", "Outils:Rechercher", "Société:Rechercher" })
+				{
+					form.combo_module_v.SelectedItem = droit.Split(':')[0];
+					Assert.Contains(droit.Split(':')[1], form.transactions_v.Items.Cast<string>());
+				}
+				pere.Close();
 			});
 		}
 
