@@ -669,7 +669,6 @@ namespace Client
                     }
                     if (dataGridView1.Rows[value].Cells[date_fin].Value.ToString().Trim() != "")
                     {
-                        string auf = au_v.Value.ToShortDateString();
                         string ligf = dataGridView1.Rows[value].Cells[date_fin].Value.ToString();
                         char[] blank = { '/' };
                         string[] auj = ligf.Split(blank);
@@ -690,7 +689,6 @@ namespace Client
 
                     if (dataGridView1.Rows[value].Cells[date_deb].Value.ToString().Trim() != "")
                     {
-                        string dud = du_v.Value.ToShortDateString();
                         string lig = dataGridView1.Rows[value].Cells[date_deb].Value.ToString();
                         char[] blank = { '/' };
                         string[] du = lig.Split(blank);
