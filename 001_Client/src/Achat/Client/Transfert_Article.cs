@@ -244,12 +244,12 @@ namespace Client
     		  		{
     		  		chaine=   dataGridView1.Rows[indexmax].Cells[col_article_index].Value.ToString() +  ":" ;
     		  		
-    		  		if (dataGridView1.Rows[indexmax].Cells[col_quantite_index].Value!="")
+    		  		if (Convert.ToString(dataGridView1.Rows[indexmax].Cells[col_quantite_index].Value)!="")
     		  			chaine=chaine +   dataGridView1.Rows[indexmax].Cells[col_quantite_index].Value.ToString() +  ":" ;
     		  		 else
     		  		 	chaine+=" :";
     		  		
-    		  		if (dataGridView1.Rows[indexmax].Cells[col_prix_unitaire_index].Value!="")
+    		  		if (Convert.ToString(dataGridView1.Rows[indexmax].Cells[col_prix_unitaire_index].Value)!="")
     		  			chaine=chaine +   dataGridView1.Rows[indexmax].Cells[col_prix_unitaire_index].Value.ToString() +  ":" ;
     		  		else
     		  			chaine+=" :";
@@ -268,6 +268,7 @@ namespace Client
     		}catch(Exception e)
     		{
     			new Client_Exception(pere,e.Message+"\n"+e.StackTrace);
+    			throw;
     		}
     	}
     
@@ -544,7 +545,7 @@ namespace Client
             code_interne = "";
             ref_transfert = "";
             lance_value = -1;
-            ticket = -1;
+            ticket = pere.Service_Admin.Get_Ticket(pere.Client_Param_Gle);
             pere.my_routine.Clear_Datagrid(dataGridView1);
             cherch_loc_des.Enabled = true;
             cherch_loc_orig.Enabled = true;
