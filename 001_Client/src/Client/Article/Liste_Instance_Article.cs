@@ -218,11 +218,7 @@ namespace Client
 					
 					article_form.inst_au_v.Value = a;
 					
-					if(om._inst_status == 1 )
-					{
-
-						article_form.inst_bloque_v.Checked = true;
-					}
+					article_form.inst_bloque_v.Checked = (om._inst_status == 1 );
 					
 					this.Close();	
 				}	
