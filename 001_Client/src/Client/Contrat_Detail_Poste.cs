@@ -131,8 +131,8 @@ namespace Client
                 int ligne = dataGridView1.CurrentRow.Index;
                 int col_taxe = dataGridView1.Columns["taxe"].Index;
                 int col_pourcent = dataGridView1.Columns["pourcent"].Index;
-                string designation = dataGridView1.Rows[ligne].Cells[col_taxe].Value.ToString();
-                string value = dataGridView1.Rows[ligne].Cells[col_pourcent].Value.ToString();
+                string designation = Convert.ToString(dataGridView1.Rows[ligne].Cells[col_taxe].Value);
+                string value = Convert.ToString(dataGridView1.Rows[ligne].Cells[col_pourcent].Value);
                 object cell = dataGridView1.Rows[ligne].Cells[col_pourcent];
                 routine_cl.DataGridCell_Controle_Saisie_Double(cell);
             }
@@ -241,6 +241,7 @@ namespace Client
             catch (Exception e2)
             {
                 MessageBox.Show(@"Error : EmpileArticle " + e2.Message);
+                throw;
             }
         }
 
@@ -280,10 +281,10 @@ namespace Client
                     {
                         var rw = new DataGridViewRow();
                         rw.Resizable = DataGridViewTriState.True;
-                        dataGridView1.Rows.AddRange(rw);
-                        dataGridView1.Rows[i].Cells[col_taxe].Value = dataset.Tables[0].Rows[i][1].ToString();
-                        dataGridView1.Rows[i].Cells[col_qte].Value = dataset.Tables[0].Rows[i][2].ToString();
-                        dataGridView1.Rows[i].Cells[col_pourcent].Value = dataset.Tables[0].Rows[i][3].ToString();
+                        int idx = dataGridView1.Rows.Add(rw);
+                        dataGridView1.Rows[idx].Cells[col_taxe].Value = dataset.Tables[0].Rows[i][1].ToString();
+                        dataGridView1.Rows[idx].Cells[col_qte].Value = dataset.Tables[0].Rows[i][2].ToString();
+                        dataGridView1.Rows[idx].Cells[col_pourcent].Value = dataset.Tables[0].Rows[i][3].ToString();
                     }
                 }
             }
