@@ -99,8 +99,7 @@ namespace Client
 				{
 					if(MessageBox.Show("Confirmez l'ajout de l'emplacement  !  ", "Confirmation", MessageBoxButtons.YesNo,MessageBoxIcon.Question)== DialogResult.Yes)
 					{
-						code_interne = pere.traite_chaine(pere.my_routine.Make_Code_Interne(this.Designation_v.Text));
-						emplacement._code_interne = code_interne;
+						emplacement._code_interne = pere.traite_chaine(pere.my_routine.Make_Code_Interne(this.Designation_v.Text));
 						retour = pere.Service_Admin.Add_Emplacement(emplacement,pere.Client_Param_Gle);
 						if(retour._int_retval == -1)
 						{
@@ -111,6 +110,7 @@ namespace Client
 						else
 						{
 							new Client_Exception(pere,retour._string_retval,"i");
+							code_interne = emplacement._code_interne;
 							
 							if(option == 1)
 							{
