@@ -428,7 +428,7 @@ namespace Client
                         string varNom_groupe = LocalRecordset.Tables[0].Rows[i][0].ToString();
                         string varRang = LocalRecordset.Tables[0].Rows[i][4].ToString();
 
-                        MessageBox.Show(" Rang = " + varRang);
+                        System.Diagnostics.Debug.WriteLine(" Rang = " + varRang);
                         // Récupération index de colonne 
                         int id_col_ajouter = user_grp_form.dataGridView1.Columns["ajouter"].Index;
                         int id_col_supprimer = user_grp_form.dataGridView1.Columns["supprimer"].Index;
