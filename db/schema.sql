@@ -100,7 +100,7 @@ INSERT INTO menu (code_interne, designation, pere) VALUES
 -- ADMIN may use every menu item (the texts that User_Transaction_Access receives) and every item of the tree;
 -- LECTURE only a few
 INSERT INTO groupe_transaction (groupe, module, transaction)
-	SELECT 'ADMIN', 'Menu', t FROM unnest(ARRAY['Article', 'Change company', 'Classe valeur', 'Commande Client', 'Commande Fournisseur', 'Conditions paiement', 'Configuration Client', 'Consultation TODO', 'Contrat Client', 'Contrat Fournisseur', 'Création TODO', 'Detail Stock', 'Devise', 'Entrée Marchandise', 'Incoterme', 'Line of Business', 'Magasin', 'Menu', 'Methode paiement', 'Raison', 'Sales price Groupe', 'Series', 'Service', 'Societe financiere', 'Sortie Marchandise', 'Structure commerciale', 'Taxe', 'Tiers', 'Transfert/Ajustement', 'Type Order', 'Type article', 'Type document', 'User Groupe', 'User Systeme', 'Classe Valeur', 'Fournisseur', 'Rechercher', 'Chercher']) AS t;
+	SELECT 'ADMIN', 'Menu', t FROM unnest(ARRAY['Article', 'Change company', 'Classe valeur', 'Commande Client', 'Commande Fournisseur', 'Conditions paiement', 'Configuration Client', 'Consultation TODO', 'Contrat Client', 'Contrat Fournisseur', 'Création TODO', 'Detail Stock', 'Devise', 'Entrée Marchandise', 'Incoterme', 'Line of Business', 'Magasin', 'Menu', 'Methode paiement', 'Raison', 'Sales price Groupe', 'Series', 'Service', 'Societe financiere', 'Sortie Marchandise', 'Structure commerciale', 'Taxe', 'Tiers', 'Transfert/Ajustement', 'Type Order', 'Type article', 'Type document', 'User Groupe', 'User Systeme', 'Classe Valeur', 'Fournisseur', 'Rechercher', 'Chercher', 'Ready to be invoiced']) AS t;
 INSERT INTO groupe_transaction (groupe, module, transaction) VALUES
 	('LECTURE', 'Menu', 'Article'), ('LECTURE', 'Menu', 'Devise'), ('LECTURE', 'Menu', 'Detail Stock');
 
@@ -1080,7 +1080,7 @@ CREATE TABLE transaction_module (
 INSERT INTO transaction_module (module, transaction) VALUES
 	('Article', 'Article'), ('Article', 'Classe valeur'), ('Article', 'Type article'), ('Article', 'Transfert/Ajustement'),
 	('Tiers', 'Tiers'), ('Tiers', 'Line of Business'), ('Tiers', 'Sales price Groupe'), ('Tiers', 'Contrat Fournisseur'),
-	('Tiers', 'Commande Fournisseur'), ('Tiers', 'Contrat Client'), ('Tiers', 'Commande Client'),
+	('Tiers', 'Commande Fournisseur'), ('Tiers', 'Contrat Client'), ('Tiers', 'Commande Client'), ('Tiers', 'Ready to be invoiced'),
 	('Outils', 'Taxe'), ('Outils', 'Consultation TODO'), ('Outils', 'Création TODO'), ('Outils', 'Incoterme'),
 	('Outils', 'Methode paiement'), ('Outils', 'Conditions paiement'),
 	('Société', 'Menu'), ('Société', 'Type Order'), ('Société', 'Configuration Client'), ('Société', 'Change company'),

@@ -1991,6 +1991,15 @@ namespace Client
 		{
 			My_Object.Obj_Return retour = new My_Object.Obj_Return();
 			Ready_To_Invoice ready_form=null;
+			retour = this.Service_Admin.User_Transaction_Access(sender.ToString(),Client_Param_Gle);
+			if(retour._int_retval!=1) {
+				new Client_Exception(this,retour._string_retval,"i");
+				sortie.Text=sortie.Text+retour._string_retval+"\n";
+				sortie.ForeColor = System.Drawing.Color.Red;
+				sortie.Show();
+			}
+			else		
+			{
 				ready_form = new Ready_To_Invoice(this);
 				ready_form.MdiParent = this;
 				this.User_Form_Actif = ready_form;
@@ -1998,6 +2007,7 @@ namespace Client
 				this.Heritage();
 				this.contextMenuStrip1 = ready_form.contextMenuStrip1;
 				ready_form.Show();
+			}
 				
 		}
 		
@@ -2435,6 +2445,15 @@ namespace Client
 		void FactureToolStripMenuItemClick(object sender, System.EventArgs e)
 		{
 			My_Object.Obj_Return retour = new My_Object.Obj_Return();
+			retour = this.Service_Admin.User_Transaction_Access(sender.ToString(),Client_Param_Gle);
+			if(retour._int_retval!=1) {
+				new Client_Exception(this,retour._string_retval,"i");
+				sortie.Text=sortie.Text+retour._string_retval+"\n";
+				sortie.ForeColor = System.Drawing.Color.Red;
+				sortie.Show();
+			}
+			else		
+			{
 				Facture_Client fact_c=null;
 				fact_c = new Facture_Client(this);
 				fact_c.MdiParent = this;
@@ -2442,6 +2461,7 @@ namespace Client
 				fact_c.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 				this.Heritage();
 				fact_c.Show();
+			}
 		}
 		
 		void SocieteFinanciereToolStripMenuItemClick(object sender, System.EventArgs e)
