@@ -218,7 +218,7 @@ namespace Client
 				}
 				if (client != "" && sales_price_groupe.Trim () != "")
 				{
-					sql_query +=" AND ( fournisseur.nom LIKE '%"+ client +"%' OR contrat_client.sales_price_groupe = '"+ sales_price_groupe +"' )";
+					sql_query +=" AND ( fournisseur.nom LIKE '%"+ client +"%' OR contrat_client.sales_price_groupe = '"+ pere.traite_chaine (sales_price_groupe) +"' )";
 				}
 
 				query +=" ORDER BY  contrat_client.ref_intern, ref_client, contrat_client.client " ;
@@ -231,7 +231,7 @@ namespace Client
 						" valide_au AS \"Valide au\"  FROM contrat_client, article_contrat_client, fournisseur  WHERE article_contrat_client.valide='1' " +
 						" AND fournisseur.valide='1' AND contrat_client.valide='1'  AND contrat_client.ref_intern = article_contrat_client.contrat_ref " +
 						" AND contrat_client.client = fournisseur.code_interne ";
-					sql_query+=" AND article_contrat_client.article_ref = '"+ cmd_article.ToString() +"'  AND contrat_client.lance = '1' " +
+					sql_query+=" AND article_contrat_client.article_ref = '"+ pere.traite_chaine (cmd_article.ToString()) +"'  AND contrat_client.lance = '1' " +
 						"AND contrat_client.societe = '"+ pere.Client_Param_Gle._Actual_User._societe +"' ";
 					if (! this.date_desact.Checked)
 					{
@@ -266,7 +266,7 @@ namespace Client
 					}
 					if (client != "" && sales_price_groupe.Trim () != "")
 					{
-						sql_query +=" AND ( fournisseur.nom LIKE '%"+ client +"%' OR contrat_client.sales_price_groupe = '"+ sales_price_groupe +"' )";
+						sql_query +=" AND ( fournisseur.nom LIKE '%"+ client +"%' OR contrat_client.sales_price_groupe = '"+ pere.traite_chaine (sales_price_groupe) +"' )";
 					}
 
 					if ( index != -1)
@@ -432,7 +432,7 @@ namespace Client
 								string designation = ds.Tables[0].Rows[i][0].ToString();
 								string nom = ds.Tables[0].Rows[i][1].ToString();
 
-								string Prix_Unitaire = "0";
+								string Prix_Unitaire = ds.Tables[0].Rows[i][2].ToString();
 								string _quantite = "0";
 
 								if (designation == cmd_article)
