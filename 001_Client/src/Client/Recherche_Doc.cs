@@ -282,6 +282,7 @@ namespace Client
         {
             if (combo_type_doc.SelectedIndex <= 0)
             {
+                dataGridView1.DataSource = null;
                 dataGridView1.Rows.Clear();
                 return;
             }
@@ -496,6 +497,7 @@ namespace Client
   
         private void TrackerClick(object sender, System.EventArgs e)
         {
+            if (dataGridView1.CurrentRow == null) return;
             tracker.Enabled = false;
             MessageBox.Show(" la table =" + doc_table);
             int ligne = dataGridView1.CurrentRow.Index;
