@@ -578,15 +578,12 @@ namespace Client
         {
             try
             {
-                Obj_Return rt = new Obj_Return();
-                rt = pere.Service_Vente.Get_Commande_Client(sortie_mdise._ref_commande, pere.code_interne, Int32.Parse(pere.user_security), Int32.Parse(pere.user_group_security), pere.Client_Param_Gle);
-                if (rt._int_retval == -1)
+                string requete_trft = "SELECT code_interne FROM transfert_magasin WHERE code_interne = '" + Echappe(sortie_mdise._ref_commande) + "' ";
+                DataSet ds_trft = pere.Service_Admin.check_datagrid(pere.Client_Param_Gle, requete_trft);
+                if (ds_trft == null || ds_trft.Tables.Count <= 0 || ds_trft.Tables[0].Rows.Count <= 0)
                 {
                     return -1;
                 }
-
-                // chargement du formulaire
-                My_Object.Commande_Client entetecmd = (My_Object.Commande_Client)rt._obj_retval;
 
                 // remplir le formulaire
                 sortie_mdise_form.commande_v.Text = sortie_mdise._ref_commande;
