@@ -1001,7 +1001,7 @@ namespace Client
 						stk_tmp = (Stack)composition._obj_retval;
 						int number = stk_tmp.Count;
 
-						string father_position = (index*10).ToString() + (this.contrat_client.dataGridView1.Rows.Count - 1 ).ToString();
+						string father_position = index.ToString() + (this.contrat_client.dataGridView1.Rows.Count - 1 ).ToString();
 						System.Windows.Forms.MessageBox.Show(" Position du pere = "+father_position);
 						
 						while(number > 0)
@@ -1400,7 +1400,7 @@ namespace Client
 						
 						int number = stk_tmp.Count;
 						
-						int father_position = index * 10;
+						string father_position = position;
 						
 						while(number > 0)
 						{
