@@ -364,7 +364,7 @@ namespace Client
 		
 
 			int index = combo_bloque_v.SelectedIndex;
-			string bloque = pere.traite_chaine ( combo_bloque_v.Items[index].ToString() );
+			string bloque = pere.traite_chaine ( index >= 0 ? combo_bloque_v.Items[index].ToString() : combo_bloque_v.Text );
 
 
 			if(bloque == "Actif")
