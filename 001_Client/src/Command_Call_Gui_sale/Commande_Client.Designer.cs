@@ -1869,6 +1869,8 @@ namespace Client
 
                     if (this.dataGridView1.Rows[k].Cells[Prix_UnitaireCol].Value != "")
                         chaine = chaine + this.ref_commande + ":";
+                    else
+                        chaine = chaine + " :";
 
                     if (this.dataGridView1.Rows[k].Cells[QuantityToReturn].Value != "" && this.dataGridView1.Rows[k].Cells[QuantityToReturn].Value.ToString().Trim() != "")
                         chaine = chaine + this.dataGridView1.Rows[k].Cells[QuantityToReturn].Value.ToString() + ":";
@@ -2700,7 +2702,7 @@ namespace Client
                         c = this.dataGridView1.Rows[row].Cells[prixUtCol];
                         this.pere.my_routine.DataGridCell_Controle_Saisie_Double(c);
 
-                        if (this.ret_cmd_init_v.Text.Trim() != "")
+                        if (this.ret_cmd_init_v.Text.Trim() == "")
                         {
                             // Verification en stock pour un mag et un emplacements donnés pour eviter le stock
                             Obj_Return ret = this.pere.Service_Vente.Quantity_Item_Magasin_Emplacement(mag, loca, lib, this.pere.Client_Param_Gle);
@@ -3142,6 +3144,7 @@ namespace Client
                 fact._workflow_order = this.pere.traite_chaine(this.type_order_v.Text.ToString().Trim());
 
                 Stack liste = new Stack();
+                this.to_be_invoice = false;
                 this.EmpileArticle(liste);
                 if (!this.to_be_invoice)
                 {
