@@ -254,11 +254,11 @@ namespace Client
                 for (int i = dataGridView1.Rows.Count - 2; i >= 0; i--)
                 {
                     chaine4 = pere.traite_chaine(dataGridView1.Rows[i].Cells[idx_article].Value.ToString()) + ":";
-                    if (dataGridView1.Rows[i].Cells[idx_quantite].Value != "")
+                    if (Convert.ToString(dataGridView1.Rows[i].Cells[idx_quantite].Value) != "")
                         chaine4 = chaine4 + pere.traite_chaine(dataGridView1.Rows[i].Cells[idx_quantite].Value.ToString()) + ":";
                     else
                         chaine4 = chaine4 + " " + ":";
-                    if (dataGridView1.Rows[i].Cells[idx_prix].Value != "")
+                    if (Convert.ToString(dataGridView1.Rows[i].Cells[idx_prix].Value) != "")
                         chaine4 = chaine4 + pere.traite_chaine(dataGridView1.Rows[i].Cells[idx_prix].Value.ToString()) + ":";
                     else
                         chaine4 = chaine4 + " " + ":";
@@ -270,7 +270,7 @@ namespace Client
                         chaine4 = chaine4 + pere.traite_chaine(dataGridView1.Rows[i].Cells[idx_contrat_ref_interne].Value.ToString()) + ":";
                     else
                         chaine4 = chaine4 + " " + ":";
-                    if (dataGridView1.Rows[i].Cells[idx_prix].Value != "")
+                    if (Convert.ToString(dataGridView1.Rows[i].Cells[idx_prix].Value) != "")
                         chaine4 = chaine4 + pere.traite_chaine(dataGridView1.Rows[i].Cells[idx_prix].Value.ToString()) + ":";
                     else
                         chaine4 = chaine4 + " " + ":";
@@ -291,6 +291,7 @@ namespace Client
             catch (Exception exp)
             {
                 MessageBox.Show("Error commande fournisseur : EmpileArticle " + exp.StackTrace);
+                throw;
             }
         }
         private string Get_Article_Poste(string chaine, int index_ligne)
@@ -631,7 +632,14 @@ namespace Client
 			commande._id = this.id_cmd_fsseur;
 			int retour = -1;
 			Stack pile = new Stack();
-			this.EmpileArticle(pile);
+			try
+			{
+				this.EmpileArticle(pile);
+			}
+			catch (Exception)
+			{
+				return;
+			}
 			retour = pere.Service_Achat.Commande_Fsseur_Lancement(pile, pere.Client_Param_Gle, commande);
 			if (retour == 1)
 			{
