@@ -372,6 +372,13 @@ namespace Client
 
 				}
 				
+				if (doc_table.Trim() == "article_commande_fsseur")
+				{
+					ref_next_doc = pile.Pop().ToString();
+					
+					doc_table = "contrat_fournisseur";
+				}
+				
 				if (next_fonction.Trim() == "by_type")
 				{
 					string ref_target_doc=pile.Pop().ToString();
