@@ -145,9 +145,9 @@ namespace Client
             else if (i == iddetail)
             {
 
-                position_pere = dataGridView1.Rows[value].Cells[idposition].Value.ToString();
+                if (Convert.ToString(dataGridView1.Rows[value].Cells[idarticle].Value) == "") return;
 
-                if (dataGridView1.Rows[value].Cells[idarticle].Value == "") return;
+                position_pere = Convert.ToString(dataGridView1.Rows[value].Cells[idposition].Value);
                 if (dataGridView1.Rows.Count > 1)
                 {
                     string value_article = dataGridView1.Rows[value].Cells[idarticle].Value.ToString();
@@ -397,6 +397,7 @@ namespace Client
             catch (Exception ex)
             {
                 MessageBox.Show("Error : EmpileArticle " + ex.Message + "\n" + ex.StackTrace);
+                throw;
             }
         }
         #endregion
@@ -556,7 +557,7 @@ namespace Client
                         + dataGridView1.Rows[value].Cells[date_deb].Value.ToString());
                     if (dataGridView1.Rows[value].Cells[date_fin].Value.ToString().Trim() != ""
                         && dataGridView1.Rows[value].Cells[date_deb].Value.ToString().Trim() != ""
-                        && dataGridView1.Rows[value].Cells[date_fin].Value.ToString().CompareTo(dataGridView1.Rows[value].Cells[date_deb].Value.ToString()) < 0)
+                        && DateTime.ParseExact(dataGridView1.Rows[value].Cells[date_fin].Value.ToString().Trim(), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) < DateTime.ParseExact(dataGridView1.Rows[value].Cells[date_deb].Value.ToString().Trim(), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture))
                     {
                         string mask = " La date début est supérieur à la date de fin 2";
                         new Client_Exception(pere, mask, "mi");
