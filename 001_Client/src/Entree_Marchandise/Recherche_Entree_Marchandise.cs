@@ -70,10 +70,10 @@ namespace Client
 
 				string ref_intern = pere.traite_chaine(ref_intern_v.Text);
 				char[] charArray = new Char[] { ' ', '/', ':' };
-				string du = du_v.Value.ToString();
+				string du = du_v.Value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 				string[] date_d = du.Split(charArray);
 				du = date_d[2] + "-" + date_d[1] + "-" + date_d[0];
-				string au = au_v.Value.ToString();
+				string au = au_v.Value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 				string[] date_f = au.Split(charArray);
 				au = date_f[2] + "-" + date_f[1] + "-" + date_f[0];
 				DateTime today = DateTime.Today;
