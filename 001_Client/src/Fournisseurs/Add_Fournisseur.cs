@@ -374,7 +374,7 @@ namespace Client
         {
 
 
-            if (filiale_nom_v.Text.Trim() == "")
+            if (filiale_nom_v.Text.Trim() == "" || id_filiale < 0)
             {
                 MessageBox.Show("Affichez la filiale  à supprimer ! ", "Stop", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
                 return;
@@ -382,7 +382,7 @@ namespace Client
             int rt = -1;
             DataRow ligne = pere.my_routine.getCurrentRow(filiale_dataGrid1);
             if (ligne == null) return;
-            int id = Int32.Parse(ligne.ItemArray[0].ToString());
+            int id = id_filiale;
 
             Filiale filiale = new Filiale();
             filiale.id = id;
