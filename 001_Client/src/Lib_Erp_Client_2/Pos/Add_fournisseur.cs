@@ -52,7 +52,8 @@ namespace Client
 			string libelle ="";
 			int raison ;
 			raison = combo_raison_social_v.SelectedIndex;
-			libelle = combo_raison_social_v.Items[raison].ToString();
+			if(raison >= 0)
+				libelle = combo_raison_social_v.Items[raison].ToString();
 			if(nom_v.Text.Trim() =="")
 			{
 				MessageBox.Show("Donnes fournisseur incorrectes ","Stop ",MessageBoxButtons.OK,MessageBoxIcon.Error);
@@ -64,16 +65,16 @@ namespace Client
 				// Execution du scrip;
 				if(MessageBox.Show("Confirmez la mise à  jour du fournisseur  ! ","Confirmation",MessageBoxButtons.YesNo,MessageBoxIcon.Question)== DialogResult.Yes)
 				{
-					string cmd =" UPDATE  `fournisseur`  SET  ";
-					cmd +=" `raison_social`  = '"+libelle+"', ";
-					cmd +=" `nom`  = '"+pere.traite_chaine(nom_v.Text)+"', ";
-					cmd +=" `adresse`  = '"+pere.traite_chaine(adresse_v.Text)+"', ";
-					cmd +=" `ville`  = '"+pere.traite_chaine(ville.Text)+"', ";
-					cmd +=" `code_postal`  = '"+pere.traite_chaine(code_postal_v.Text)+"', ";
-					cmd +=" `pays`  = '"+pere.traite_chaine(pays_v.Text)+"', ";
-					cmd +=" `tel1`  = '"+pere.traite_chaine(tel1_v.Text)+"', ";
-					cmd +=" `tel2`  = '"+pere.traite_chaine(tel2_v.Text)+"', ";
-					cmd +=" `fax`  = '"+pere.traite_chaine(fax_v.Text)+"', ";
+					string cmd =" UPDATE  fournisseur  SET  ";
+					cmd +=" raison_social  = '"+libelle+"', ";
+					cmd +=" nom  = '"+pere.traite_chaine(nom_v.Text)+"', ";
+					cmd +=" adresse  = '"+pere.traite_chaine(adresse_v.Text)+"', ";
+					cmd +=" ville  = '"+pere.traite_chaine(ville_v.Text)+"', ";
+					cmd +=" code_postal  = '"+pere.traite_chaine(code_postal_v.Text)+"', ";
+					cmd +=" pays  = '"+pere.traite_chaine(pays_v.Text)+"', ";
+					cmd +=" tel1  = '"+pere.traite_chaine(tel1_v.Text)+"', ";
+					cmd +=" tel2  = '"+pere.traite_chaine(tel2_v.Text)+"', ";
+					cmd +=" fax  = '"+pere.traite_chaine(fax_v.Text)+"' ";
 					cmd +="  WHERE id= '"+identifiant+"' ";
 
 					try
@@ -96,17 +97,18 @@ namespace Client
 				// Execution du scrip;
 				if(MessageBox.Show("Confirmez l'ajout  du fournisseur  ! ","Confirmation",MessageBoxButtons.YesNo,MessageBoxIcon.Question)== DialogResult.Yes)
 				{ 
-					string cmd = "INSERT INTO `fournisseur` (`raison_social` , `nom` , `adresse` , `ville` , `code_postal` ,";
-					cmd +=" `pays` , `tel1` , `tel2` , `fax` , `comment` ) VALUES ( ";
+					string cmd = "INSERT INTO fournisseur (raison_social , nom , adresse , ville , code_postal ,";
+					cmd +=" pays , tel1 , tel2 , fax , comment ) VALUES ( ";
 					cmd +=" '"+pere.traite_chaine(libelle)+"', ";
 					cmd +=" '"+pere.traite_chaine(nom_v.Text)+"', ";
 					cmd +=" '"+pere.traite_chaine(adresse_v.Text)+"', ";
-					cmd +=" '"+pere.traite_chaine(ville.Text)+"', ";
+					cmd +=" '"+pere.traite_chaine(ville_v.Text)+"', ";
 					cmd +=" '"+pere.traite_chaine(code_postal_v.Text)+"', ";
 					cmd +=" '"+pere.traite_chaine(pays_v.Text)+"', ";
 					cmd +=" '"+pere.traite_chaine(tel1_v.Text)+"', ";
 					cmd +=" '"+pere.traite_chaine(tel2_v.Text)+"', ";
 					cmd +=" '"+pere.traite_chaine(fax_v.Text)+"', ";
+					cmd +=" '"+pere.traite_chaine(comment_v.Text)+"' ) ";
 					
 					try
 					{
