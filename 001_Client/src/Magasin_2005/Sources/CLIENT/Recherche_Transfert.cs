@@ -45,6 +45,8 @@ namespace Client
 		public Sortie_Marchandise sortie_mdise_form = null;
 		public string    magasin_dest="";
 		public string location_dest="";
+		private bool filtre_sortie_mdise = false;
+		private bool filtre_entre_mdise = false;
 		private System.ComponentModel.IContainer components = null;
 		
 		public Recherche_Transfert()
@@ -103,16 +105,18 @@ namespace Client
 				if (magasin_dest !="") req = req + " AND magasin_dest = '" + magasin_dest + "'  ";
 				if (magasin_orig !="") req = req + " AND magasin_orig = '" + magasin_orig + "'  ";
 			
-				if (sortie_mdise_form != null && sortie_mdise_form.tranfert == true)
+				if (sortie_mdise_form != null && (sortie_mdise_form.tranfert == true || filtre_sortie_mdise))
 				{
 					req +=" AND next_type_doc = 'SORTIE_MDISE'  ";
 					sortie_mdise_form.tranfert = false;
+					filtre_sortie_mdise = true;
 				}
 				
-				if (entre_mdise_form != null && entre_mdise_form.tranfert == true)
+				if (entre_mdise_form != null && (entre_mdise_form.tranfert == true || filtre_entre_mdise))
 				{
 					req +=" AND next_type_doc = 'ENTRE_MDISE'  ";
 					entre_mdise_form.tranfert = false;
+					filtre_entre_mdise = true;
 				}
 
 				
