@@ -334,7 +334,7 @@ namespace Client
 				
 				if (sortie_mdise_form != null)
 				{
-					sortie_mdise_form.client_v.Text  = dsTemp.Tables[0].Rows[0][0].ToString() ;
+					sortie_mdise_form.client_v.Text  = row_fournisseur_compte > 0 ? dsTemp.Tables[0].Rows[0][0].ToString() : "" ;
 					sortie_mdise_form.commande_v.Text  = my_commande_client._ref_intern;
 					sortie_mdise_form.ref_client_v.Text = my_commande_client._ref_client;
 					sortie_mdise_form.type_cmd = "CMD_CLIENT";
@@ -389,7 +389,7 @@ namespace Client
 					}	
 
 					cmd_client_form.type_order_v.Text = my_commande_client._type_order ;
-					cmd_client_form.client_v.Text  = dsTemp.Tables[0].Rows[0][0].ToString() ;
+					cmd_client_form.client_v.Text  = row_fournisseur_compte > 0 ? dsTemp.Tables[0].Rows[0][0].ToString() : "" ;
 					cmd_client_form.client_nom = my_commande_client._fournisseur;
 					cmd_client_form.client_code_interne = my_commande_client._fournisseur;
 					cmd_client_form.ref_client_v.Text = my_commande_client._ref_client ;
@@ -429,7 +429,6 @@ namespace Client
 						cmd_client_form.invoiced.Checked = true;
 						cmd_client_form.Desactive_Formulaire();
 						cmd_client_form.Desactivation_Detail_Poste();
-						this.Active_Ret_champs();
 					}
 					else
 					{
@@ -495,6 +494,7 @@ namespace Client
 					}
 
 					Local_get_Article_commande(my_commande_client._ref_intern);
+					if (my_commande_client._invoiced == "1") this.Active_Ret_champs();
 					
 					cmd_client_form.recherche_commande.Enabled = true;				
 					if (cmd_client_form.ret_cmd_ret_v.Text.Trim() != "")  cmd_client_form.tab_return.Show();
@@ -833,7 +833,8 @@ namespace Client
 				int position1 = cmd_client_form.dataGridView1.Columns["qtty_return"].Index;		
 				cmd_client_form.qtty_return.ReadOnly = false ;
 				
-				cmd_client_form.dataGridView1.Rows[0].Cells[position1].ReadOnly = false;
+				for (int r = 0; r < cmd_client_form.dataGridView1.Rows.Count; r++)
+					cmd_client_form.dataGridView1.Rows[r].Cells[position1].ReadOnly = false;
 				cmd_client_form.enreg.Enabled = true;
 				cmd_client_form.annule.Enabled = true;
 			}	
