@@ -113,9 +113,7 @@ namespace Client
                 }
 
 
-                sql = sql + "  ORDER BY commande_client.ref_intern";
-
-                if (date_desact.Checked = false)
+                if (date_desact.Checked == false)
                 {
                     char[] ch = { ' ', '/', ':' };
                     string date_deb = du_v.Value.ToString();
@@ -127,6 +125,8 @@ namespace Client
                      sql = sql + " AND commande_client.valide_du <= '" + date_deb + "' " +
                                  " AND commande_client.valide_au >= '" + date_fin + "' ";
                 }
+
+                sql = sql + "  ORDER BY commande_client.ref_intern";
 
                 DataSet Res = new DataSet();
 
