@@ -672,7 +672,7 @@ namespace Client
 		
 								string article_v = set.Tables[0].Rows[i][0].ToString();
 								string nom_v = set.Tables[0].Rows[i][1].ToString();
-								string pu_ht_v = "0";
+								string pu_ht_v = set.Tables[0].Rows[i][2].ToString();
 								string qte_v = "0";
 								
 								
