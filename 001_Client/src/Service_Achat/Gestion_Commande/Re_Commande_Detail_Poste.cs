@@ -169,8 +169,8 @@ namespace Client
                 int col_pourcentage = dataGridView1.Columns["pourcent"].Index;
 
 
-                string st_taxe = dataGridView1.Rows[row].Cells[col_taxe].Value.ToString();
-                string st_reduc = dataGridView1.Rows[row].Cells[col_pourcentage].Value.ToString();
+                string st_taxe = Convert.ToString(dataGridView1.Rows[row].Cells[col_taxe].Value);
+                string st_reduc = Convert.ToString(dataGridView1.Rows[row].Cells[col_pourcentage].Value);
                 Object object1 = dataGridView1.Rows[row].Cells[col_pourcentage];
                 pere.my_routine.DataGridCell_Controle_Saisie_Double(object1);
             }
@@ -225,6 +225,7 @@ namespace Client
             catch (Exception ex)
             {
                 MessageBox.Show("Error : EmpileArticle " + ex.Message);
+                throw;
             }
         }
 
@@ -252,11 +253,11 @@ namespace Client
                         DataGridViewRow row = new DataGridViewRow();
                         row.Resizable = DataGridViewTriState.True;
 
-                        dataGridView1.Rows.AddRange(row);
+                        int idx = dataGridView1.Rows.Add(row);
 
-                        dataGridView1.Rows[i].Cells[col_taxe].Value = dataset.Tables[0].Rows[i].ItemArray[1].ToString();
-                        dataGridView1.Rows[i].Cells[col_quantite].Value = dataset.Tables[0].Rows[i].ItemArray[2].ToString();
-                        dataGridView1.Rows[i].Cells[col_pourcent].Value = dataset.Tables[0].Rows[i].ItemArray[3].ToString();   
+                        dataGridView1.Rows[idx].Cells[col_taxe].Value = dataset.Tables[0].Rows[i].ItemArray[1].ToString();
+                        dataGridView1.Rows[idx].Cells[col_quantite].Value = dataset.Tables[0].Rows[i].ItemArray[2].ToString();
+                        dataGridView1.Rows[idx].Cells[col_pourcent].Value = dataset.Tables[0].Rows[i].ItemArray[3].ToString();   
                     }
                     else
                     {
