@@ -134,12 +134,13 @@ namespace Client.Tests
 				Sans_Message(() => Ui.Click(art, "Sales_Data_Load"));
 				Assert.Equal("0.75", art.sales_price_v.Text);
 
-				// a new article has no ticket until it is saved and shown again
+				// a new article keeps the ticket that its form took when its designation is typed
 				art.Close();
 				Menu(pere, "articleToolStripMenuItem1");
 				pere.article.designation_v.Text = "NOUVEAU";
+				pere.article.purch_price_v.Text = "0.4";
 				Ui.Answer(() => Ui.Click(pere.article, "Enreg_purchClick"), DialogResult.Yes);
-				Assert.Contains("Enregistrez et affichez d'abord l'article", pere.sortie.Text);
+				Assert.Equal("0.4", Env.Scalar("SELECT purchase_price FROM article_purchase_data WHERE valide = 1 AND article_ticket = '" + pere.article.global_article_ticket + "'"));
 				pere.Close();
 			});
 		}

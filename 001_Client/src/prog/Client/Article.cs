@@ -1740,7 +1740,7 @@ namespace Client
 
 		public void clear_champ()
 		{
-			global_article_ticket = "";
+			global_article_ticket = this.pere.Service_Admin.Get_Ticket(this.pere.Client_Param_Gle).ToString();
 			nom_complet_v.Text = "";
 			designation_v.Text = "";
 			comment_v.Text = "";
@@ -1840,7 +1840,7 @@ namespace Client
 			try
 			{
 				index = combo_unit_mesure_v.SelectedIndex;
-				if (index >= 0) unite_mesure = combo_unit_mesure_v.Items[index].ToString();
+				if (index > 0) unite_mesure = combo_unit_mesure_v.Items[index].ToString();
 
 				code_barre = pere.traite_chaine(class_val_v.Text);
 				comm = pere.traite_chaine(type_article_v.Text);
@@ -1925,6 +1925,7 @@ namespace Client
 							stockage_stock_mini_v.Text = "";
 							if (combo_nature_v.Items.Count > 0) combo_nature_v.SelectedIndex = 0;
 							if (combo_unit_mesure_v.Items.Count > 0) combo_unit_mesure_v.SelectedIndex = 0;
+							global_article_ticket = this.pere.Service_Admin.Get_Ticket(this.pere.Client_Param_Gle).ToString();
 
 
 						}
@@ -2224,7 +2225,7 @@ namespace Client
 		{
 			try
 			{
-				if (compo_nom_art_v.Text.Trim() == "" || compo_desi_art_v.Text.Trim() == "")
+				if (compo_nom_art_v.Text.Trim() == "" || compo_desi_art_v.Text.Trim() == "" || id_article_compo < 0)
 				{
 					MessageBox.Show("Affichez l'article à supprimer ! ", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					return;
@@ -2232,8 +2233,7 @@ namespace Client
 
 				int retour = -1;
 				// On recupere l'article à supprimer de la composition
-				DataRow row = pere.my_routine.getCurrentRow(compo_datagrid);
-				int id_article = int.Parse(row.ItemArray[0].ToString());
+				int id_article = id_article_compo;
 				My_Object.Article art_compo = new My_Object.Article();
 				art_compo._id_compo = id_article;
 				art_compo._compo_valide = -1; // -1 s'agit d'une suppression
@@ -2452,7 +2452,6 @@ namespace Client
 			article_designation3_v.Text = designation_v.Text;
 			article_designation4_v.Text = designation_v.Text;
 			article_designation5_v.Text = designation_v.Text;
-			global_article_ticket = "";
 			Nettoie_Instance();
 		}
 		/// <summary>
