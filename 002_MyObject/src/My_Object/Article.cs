@@ -133,12 +133,12 @@ namespace My_Object
 
 		public Article(Article ar)
 		{
-			comment=ar.comment.ToString();
-			designation=ar.designation.ToString();
-			unit_mesure=ar.unit_mesure.ToString();
-			class_valeur=ar.class_valeur.ToString();
+			comment=ar.comment;
+			designation=ar.designation;
+			unit_mesure=ar.unit_mesure;
+			class_valeur=ar.class_valeur;
 			valide=int.Parse(ar.valide.ToString());
-			description=ar.description.ToString();
+			description=ar.description;
 			code_interne=ar.code_interne;
 			prix_achat=ar.prix_achat;
 			prix_vente=ar.prix_vente;
