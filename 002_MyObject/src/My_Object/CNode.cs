@@ -13,6 +13,7 @@ namespace My_Object
 		private string valeur;
 		private string designation;
 		public CNode frere;
+		[NonSerialized]
 		public ComboBox liste_fils = null;
 		
 		public CNode()
