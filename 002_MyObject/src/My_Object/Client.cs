@@ -58,6 +58,8 @@ namespace My_Object
 			tel_port=cl.tel_port;
 			valide = cl.valide;
 			ville = cl.ville;
+			pays = cl.pays;
+			id = cl.id;
 		}
 
 		public string _nom
