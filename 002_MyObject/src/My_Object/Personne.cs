@@ -56,6 +56,10 @@ namespace My_Object
 			nom_prop = us.nom_prop;
 			service = us.service;
 			fonction = us.fonction;
+			pays = us.pays;
+			id = us.id;
+			id_prop = us.id_prop;
+			test = us.test;
 		}
 
 		public string _nom
