@@ -111,6 +111,8 @@ namespace My_Object
 			societe = us.societe;
 			struct_com = us.struct_com;
 			soc_finance = us.soc_finance;
+			pays = us.pays;
+			langue = us.langue;
 		}
 
 		public int _valide
