@@ -73,7 +73,7 @@ namespace My_Object
                     catch (Exception erreur) // si erreur l'ecrit dans le fichier log
                     {
                         fichier_log.write_server_log("Error :BEGIN transaction  " + erreur.Message + "\n" + erreur.StackTrace);
-                        return req;
+                        return "Erreur : " + erreur.Message;
                     }
                     finally
                     {
@@ -120,7 +120,7 @@ namespace My_Object
                     catch (Exception erreur) // si erreur l'ecrit dans le fichier log
                     {
                         fichier_log.write_server_log("Error  :recherche actual user " + erreur.StackTrace + "\n" + erreur.Message);
-                        return req;
+                        return "Erreur : " + erreur.Message;
                     }
                     finally
                     {
@@ -132,7 +132,7 @@ namespace My_Object
                     {
                         // le verrou est libre 
                         fichier_log.write_server_log(" WARRR : le verrou est libre ");
-                        string mise_actual_user = "UPDATE " + table + " SET  utilisateur_actuel = @user_actuel,  time_to_lock = (SELECT CURRENT_TIMESTAMP)  WHERE id = '" + id_row + "' ";
+                        string mise_actual_user = "UPDATE " + table + " SET  utilisateur_actuel = @user_actuel,  time_to_lock = (SELECT CURRENT_TIMESTAMP)  WHERE id = '" + id_row + "' AND ((((SELECT CURRENT_TIMESTAMP)-time_to_lock) > CAST(@lock_time AS interval))  OR utilisateur_actuel = @user_actuel OR utilisateur_actuel = '') ";
                         fichier_log.write_server_log(mise_actual_user);
 
                         try // Essai la requete 
@@ -147,13 +147,15 @@ namespace My_Object
                             command.Transaction = transaction;
                             command.CommandText = mise_actual_user;
                             command.Parameters.AddWithValue("@user_actuel", user_actuel ?? "");
-                            command.ExecuteNonQuery();
+                            command.Parameters.AddWithValue("@lock_time", lock_time ?? "");
+                            int nb_maj = command.ExecuteNonQuery();
                             transaction.Commit();
+                            if (nb_maj == 0) return "verrou occupe";
                         }
                         catch (Exception erreur) // si erreur l'ecrit dans le fichier log
                         {
                             fichier_log.write_server_log("Impossible de mettre a jour l'actual user dans le  article : " + erreur.StackTrace + erreur.Message);
-                            return req;
+                            return "Erreur : " + erreur.Message;
                         }
                         finally
                         {
@@ -198,7 +200,7 @@ namespace My_Object
                         catch (Exception erreur) // si erreur l'ecrit dans le fichier log
                         {
                             fichier_log.write_server_log("Error  :recherche actual user1 " + erreur.StackTrace + "\n" + erreur.Message);
-                            return req;
+                            return "Erreur : " + erreur.Message;
                         }
                         finally
                         {
@@ -219,7 +221,7 @@ namespace My_Object
             catch (Exception erreur) // si erreur l'ecrit dans le fichier log
             {
                 fichier_log.write_server_log("Error : Try_Lock " + erreur.StackTrace + "\n" + erreur.Message);
-                return "";
+                return "Erreur : " + erreur.Message;
             }
             return req;
         }
@@ -251,7 +253,7 @@ namespace My_Object
                 catch (Exception erreur) // si erreur l'ecrit dans le fichier log
                 {
                     MessageBox.Show(" ERROR : BEGIN transaction  " + erreur.StackTrace);
-                    return req;
+                    return "Erreur : " + erreur.Message;
                 }
                 finally
                 {
@@ -302,7 +304,7 @@ namespace My_Object
                 catch (Exception erreur) // si erreur l'ecrit dans le fichier log
                 {
                     fichier_log.write_server_log("Error  :recherche actual user " + erreur.StackTrace);
-                    return req;
+                    return "Erreur : " + erreur.Message;
                 }
                 finally
                 {
@@ -314,7 +316,7 @@ namespace My_Object
 
                     // le verrou est libre 
                     fichier_log.write_server_log(" WARRR : le verrou est libre ");
-                    string mise_actual_user = "UPDATE " + table + " SET  utilisateur_actuel = @user_actuel,  time_to_lock = (SELECT CURRENT_TIMESTAMP)  WHERE id = '" + id_row + "' ";
+                    string mise_actual_user = "UPDATE " + table + " SET  utilisateur_actuel = @user_actuel,  time_to_lock = (SELECT CURRENT_TIMESTAMP)  WHERE id = '" + id_row + "' AND ((((SELECT CURRENT_TIMESTAMP)-time_to_lock) > CAST(@lock_time AS interval))  OR utilisateur_actuel = @user_actuel OR utilisateur_actuel = '') ";
                     fichier_log.write_server_log(" req MAS = " + mise_actual_user);
 
                     fichier_log.write_server_log(" req = " + mise_actual_user);
@@ -327,15 +329,17 @@ namespace My_Object
                         transaction = param_gle._Connexion.BeginTransaction();
                         command.CommandText = mise_actual_user;
                         command.Parameters.AddWithValue("@user_actuel", user_actuel ?? "");
-                        command.ExecuteNonQuery();
+                        command.Parameters.AddWithValue("@lock_time", lock_time ?? "");
+                        int nb_maj = command.ExecuteNonQuery();
                         transaction.Commit();
+                        if (nb_maj == 0) return "verrou occupe";
                     }
                     catch (Exception erreur) // si erreur l'ecrit dans le fichier log
                     {
                         fichier_log.write_server_log("Impossible de mettre a jour l'actual user dans le  article : " + erreur.StackTrace + erreur.Message);
                         fichier_log.write_server_log("Impossible de mettre a jour le article : " + erreur.StackTrace);
                         transaction.Rollback();
-                        return req;
+                        return "Erreur : " + erreur.Message;
                     }
                     finally
                     {
@@ -379,7 +383,7 @@ namespace My_Object
                     catch (Exception erreur) // si erreur l'ecrit dans le fichier log
                     {
                         fichier_log.write_server_log("Error  :recherche actual user " + erreur.StackTrace + "\n" + erreur.Message);
-                        return req;
+                        return "Erreur : " + erreur.Message;
                     }
                     finally
                     {
