@@ -116,10 +116,10 @@ namespace Client
                 if (date_desact.Checked == false)
                 {
                     char[] ch = { ' ', '/', ':' };
-                    string date_deb = du_v.Value.ToString();
+                    string date_deb = du_v.Value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     date_deb = pere.my_routine.Make_Date(date_deb);
 
-                    string date_fin = au_v.Value.ToString();
+                    string date_fin = au_v.Value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     date_fin = pere.my_routine.Make_Date(date_fin);
 
                      sql = sql + " AND commande_client.valide_du <= '" + date_deb + "' " +

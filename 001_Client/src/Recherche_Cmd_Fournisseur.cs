@@ -330,8 +330,8 @@ namespace Client
 				{
 					if (!date_desact.Checked)
 					{
-						req += " AND commande_fournisseur.valide_du <= '" + pere.my_routine.Make_Date(du_v.Value.ToString()) + "' "
-							+ " AND commande_fournisseur.valide_au >= '" + pere.my_routine.Make_Date(au_v.Value.ToString()) + "' ";
+						req += " AND commande_fournisseur.valide_du <= '" + pere.my_routine.Make_Date(du_v.Value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture)) + "' "
+							+ " AND commande_fournisseur.valide_au >= '" + pere.my_routine.Make_Date(au_v.Value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture)) + "' ";
 					}
 					if (ref_intern_v.Text.Trim() != "")
 						req += " AND commande_fournisseur.ref_intern LIKE '%" + pere.my_routine.traite_chaine(ref_intern_v.Text.Trim()) + "%' ";

@@ -390,11 +390,11 @@ namespace Client
 				
 				char[] delim = { ' ','/',':'};
 				
-				string date_du=du_v.Value.ToString();
+				string date_du=du_v.Value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 				string[] date_1 =date_du.Split(delim);
 				date_du=date_1[2]+"-"+date_1[1]+"-"+date_1[0];
 					
-				string date_au=au_v.Value.ToString();
+				string date_au=au_v.Value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 				string[] date_2=date_au.Split(delim);
 				date_au=date_2[2]+"-"+date_2[1]+"-"+date_2[0];
 	

@@ -168,11 +168,11 @@ namespace Client
 
 			
 				char[] delimiterChars = { ' ', '/', ':' };
-				string Dat_v = this.du_v.Value.ToString();
+				string Dat_v = this.du_v.Value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 				string[] StrArray = Dat_v.Split(delimiterChars);
 				Dat_v = StrArray[2] + "-" + StrArray[1] + "-" + StrArray[0];
 
-				string Dat_a = this.au_v.Value.ToString();
+				string Dat_a = this.au_v.Value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 				StrArray = Dat_a.Split( delimiterChars );
 				Dat_a = StrArray[2] +"-"+ StrArray[1] +"-"+ StrArray[0];
 

@@ -93,8 +93,8 @@ namespace Client
 				string magasin_dest  = pere.traite_chaine(mag_dest_v.Text);
 				string magasin_orig  = pere.traite_chaine(mag_orig_v.Text);
 				
-				string date_doc_debut = pere.my_routine.Make_Date(du_v.Value.ToString());
-				string date_doc_fin   = pere.my_routine.Make_Date(au_v.Value.ToString());
+				string date_doc_debut = pere.my_routine.Make_Date(du_v.Value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
+				string date_doc_fin   = pere.my_routine.Make_Date(au_v.Value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
 				
 				
 				

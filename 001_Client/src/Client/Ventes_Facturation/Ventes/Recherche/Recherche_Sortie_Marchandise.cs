@@ -97,11 +97,11 @@ namespace Client
             {
                 string critere_ref_intern = pere.traite_chaine(ref_intern_v.Text);
                 char[] delimiterChars = { ' ', '/', ':' };
-                string du = du_v.Value.ToString();
+                string du = du_v.Value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 string[] date_dmin = du.Split(delimiterChars);
                 du = date_dmin[2] + "-" + date_dmin[1] + "-" + date_dmin[0];
 
-                string au = au_v.Value.ToString();
+                string au = au_v.Value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 string[] date_dmax = au.Split(delimiterChars);
                 au = date_dmax[2] + "-" + date_dmax[1] + "-" + date_dmax[0];
 

@@ -125,10 +125,10 @@ namespace Client
 				string ref_client_ = pere.traite_chaine(ref_client_v.Text);
 				string client_ = pere.traite_chaine(client_v.Text);
 
-				string valide_du_ = this.du_v.Value.ToString() ;
+				string valide_du_ = this.du_v.Value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) ;
 				string[] temp_du = valide_du_.Split(delimiterChars);
 				valide_du_ = temp_du[2] + '-' + temp_du[1] + '-'+ temp_du[0];
-				string valide_au_ = this.au_v.Value.ToString() ;
+				string valide_au_ = this.au_v.Value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) ;
 				string[] temp_au = valide_au_.Split(delimiterChars);
 				valide_au_ = temp_au[2] + '-' + temp_au[1] + '-'+ temp_au[0];
 
