@@ -472,6 +472,19 @@ namespace Client.Tests
 				Assert.Equal(3.0, Num("SELECT quantite FROM article_stock WHERE article_ref = 'ART-VENTE' AND magasin = 'Depot Origine'"));
 				Assert.Equal("ENTRE_MDISE", Env.Scalar("SELECT next_type_doc FROM transfert_magasin WHERE code_interne = 'TRF_VENTE'"));
 				Assert.Equal("TRFT", Env.Scalar("SELECT origine_order FROM sortie_marchandise WHERE commande = 'TRF_VENTE'"));
+
+				// found again with its transfer
+				Fr(() =>
+				{
+					Ui.Click(form, "Recherch_sortie_mdiseClick");
+					Recherche_Sortie_Marchandise rsm = Last<Recherche_Sortie_Marchandise>();
+					Ui.Get<TextBox>(rsm, "ref_intern_v").Text = (string)Env.Scalar("SELECT ref_intern FROM sortie_marchandise WHERE commande = 'TRF_VENTE'");
+					Assert.Empty(Ui.Answer(() => Ui.Click(rsm, "Button1Click")));
+					Ui.Answer(() => Ui.Click(rsm, "Button2Click"));
+					Assert.True(rsm.IsDisposed);
+					Assert.Equal("TRF_VENTE", form.commande_v.Text);
+					Assert.Equal("TRFT", form.type_cmd);
+				});
 				pere.Close();
 			});
 		}
@@ -589,29 +602,32 @@ namespace Client.Tests
 					+ "INSERT INTO article_instance (code_interne_article, code_barre, inst_pere_code_barre) VALUES ('KIT_VENTE', 'KIT-1', ''), ('ART_VENTE', 'ART-1', 'KIT-1')");
 				MainForm pere = Ui.Login();
 				// the "++" of the new line, then the kit chosen in Recherche_Article
-				Action<Form, DataGridView, string, string> kit = (form, grid, ajout, article) =>
+				// the component names its kit's position as its father
+				Action<Form, DataGridView, string, string, int> kit = (form, grid, ajout, article, ligne) =>
 				{
-					grid.CurrentCell = grid.Rows[0].Cells[ajout];
-					Ui.Call(form, "DataGridView1CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns[ajout].Index, 0));
+					grid.CurrentCell = grid.Rows[ligne].Cells[ajout];
+					Ui.Call(form, "DataGridView1CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns[ajout].Index, ligne));
 					Recherche_Article rech = Last<Recherche_Article>();
 					Ui.Get<TextBox>(rech, "designation_v").Text = "KIT-VENTE";
 					Ui.Answer(() => Ui.Click(rech, "Button1Click"));
 					Ui.Answer(() => Ui.Click(rech, "Button2Click"));
 					Assert.True(rech.IsDisposed);
-					Assert.Equal("ART-VENTE", grid.Rows[1].Cells[article].Value);
+					Assert.Equal("ART-VENTE", grid.Rows[ligne + 1].Cells[article].Value);
+					Assert.Equal(grid.Rows[ligne].Cells["position"].Value, grid.Rows[ligne + 1].Cells["article_pere"].Value);
 				};
 				Contrat_Client contrat = Open<Contrat_Client>(pere, "ContratClientToolStripMenuItem1Click", "contratClientToolStripMenuItem1");
-				kit(contrat, contrat.dataGridView1, "ajout", "article2");
+				kit(contrat, contrat.dataGridView1, "ajout", "article2", 0);
 				Ui.Click(contrat, "Recherche_type_orderClick");
 				Recherche_Type_Order type = Last<Recherche_Type_Order>();
 				Ui.Get<TextBox>(type, "Designation_v").Text = "LOCATION";
 				Ui.Answer(() => Ui.Click(type, "Button1Click"));
 				Ui.Click(type, "Button2Click");
 				Assert.True(contrat.is_Location_Contract);
-				kit(contrat, contrat.dataGridView1, "ajout", "article2");
+				kit(contrat, contrat.dataGridView1, "ajout", "article2", 0);
+				kit(contrat, contrat.dataGridView1, "ajout", "article2", contrat.dataGridView1.Rows.Count - 1);
 				Commande_Client cmd = Open<Commande_Client>(pere, "CommandeClientToolStripMenuItem1Click", "commandeClientToolStripMenuItem1");
 				cmd.client_v.Text = "Client Vente";
-				kit(cmd, cmd.dataGridView1, "ajouter", "article");
+				kit(cmd, cmd.dataGridView1, "ajouter", "article", 0);
 				Assert.DoesNotContain("Stack empty", pere.sortie.Text);
 				pere.Close();
 			});

@@ -108,6 +108,10 @@ namespace Client.Tests
 				var shown = Ui.Answer(() => Ui.Call(pere, "UserSystemeToolStripMenuItemClick", users, EventArgs.Empty));
 				Assert.Single(shown);
 				Assert.Contains("n'a pas le droit d'utiliser la transaction User Systeme", pere.sortie.Text);
+				Ui.Answer(() => Ui.Call(pere, "FactureToolStripMenuItemClick", Ui.Get<ToolStripMenuItem>(pere, "factureToolStripMenuItem"), EventArgs.Empty));
+				Ui.Answer(() => Ui.Call(pere, "ReadyToBeInvoicedToolStripMenuItemClick", Ui.Get<ToolStripMenuItem>(pere, "readyToBeInvoicedToolStripMenuItem"), EventArgs.Empty));
+				Assert.Contains("n'a pas le droit d'utiliser la transaction Facture", pere.sortie.Text);
+				Assert.Contains("n'a pas le droit d'utiliser la transaction Ready to be invoiced", pere.sortie.Text);
 				Assert.Null(pere.User_Form_Actif);
 
 				ToolStripMenuItem devise = Ui.Get<ToolStripMenuItem>(pere, "deviseToolStripMenuItem");

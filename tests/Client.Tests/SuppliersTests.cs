@@ -217,6 +217,19 @@ namespace Client.Tests
 				Ui.Click(f, "Filial_affichClick");
 				Assert.Contains("La  filiale a été correctement supprimée ", Ui.Answer(() => Ui.Click(f, "Filial_supprimClick"), DialogResult.Yes));
 				Assert.Equal(0, f.filiale_dataGrid1.Rows.Count);
+
+				// the subsidiary deleted is the one shown, not the row selected since
+				foreach (string nom in new[] { "Filiale Nord", "Filiale Sud" })
+				{
+					f.filiale_nom_v.Text = nom;
+					Ui.Answer(() => Ui.Click(f, "Button4Click"), DialogResult.Yes);
+				}
+				Func<string, DataGridViewCell> ligne = nom => f.filiale_dataGrid1.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => nom.Equals(c.Value))).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+				f.filiale_dataGrid1.CurrentCell = ligne("Filiale Nord");
+				Ui.Click(f, "Filial_affichClick");
+				f.filiale_dataGrid1.CurrentCell = ligne("Filiale Sud");
+				Ui.Answer(() => Ui.Click(f, "Filial_supprimClick"), DialogResult.Yes);
+				Assert.Equal("-1 1", Env.Scalar("SELECT string_agg(valide::text, ' ' ORDER BY nom) FROM filiale WHERE nom IN ('Filiale Nord', 'Filiale Sud')"));
 				pere.Close();
 			});
 		}
