@@ -1935,6 +1935,7 @@ namespace Client
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show("Error commande client : EmpileArticle " + e.StackTrace);
+                throw;
             }
         }
 
@@ -2389,7 +2390,14 @@ namespace Client
             {
                 Obj_Return result = new Obj_Return();
                 Stack liste = new Stack();
-                this.EmpileArticle(liste);
+                try
+                {
+                    this.EmpileArticle(liste);
+                }
+                catch (Exception)
+                {
+                    return;
+                }
 
                 result = this.pere.Service_Vente.Commande_Client_Lancement(liste, commande_v.Text, this.pere.Client_Param_Gle);
 
