@@ -1057,7 +1057,7 @@ INSERT INTO bp_sales_data (bp_code_interne, sales_office, currency, price_group,
 VALUES ('CLIENT_DUPONT', 'Ventes Sud', 'EUR', '', '0', '0');
 
 -- ===== Users =====
--- Users, groups, rights and tasks (issues 4 and 6): the tables of this domain and their least seed.
+-- Users, groups, rights and tasks: the tables of this domain and their least seed.
 
 -- The sub-groups of a group (Recherche_User_Grpe, Enreg_Sous_Groupe_User): codes of groupe_user
 CREATE TABLE groupe_list (

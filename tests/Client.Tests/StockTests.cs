@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Client.Tests
 {
-	// Stores, locations, goods receipts, transfers and stock (issue 11)
+	// Stores, locations, goods receipts, transfers and stock
 	public class StockTests : IDisposable
 	{
 		// The last window of a type that the program opened

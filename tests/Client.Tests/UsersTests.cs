@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Client.Tests
 {
-	// Users, groups, rights, menu manager (issue 4) and tasks (issue 6), driven from MainForm after a real login
+	// Users, groups, rights, menu manager and tasks, driven from MainForm after a real login
 	public class UsersTests
 	{
 		// A menu item of MainForm clicked as the program does it: its handler gets the item, whose text is the transaction
