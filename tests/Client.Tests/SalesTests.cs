@@ -88,7 +88,7 @@ namespace Client.Tests
 		[Fact]
 		public void Customer_contract_is_saved_found_updated_and_launched()
 		{
-			Ui.Run(() =>
+			Ui.Run(() => Fr(() =>
 			{
 				Seed();
 				MainForm pere = Ui.Login();
@@ -139,7 +139,7 @@ namespace Client.Tests
 				Assert.Equal("Lancé", form.lance.Text);
 				Assert.Equal(1, Convert.ToInt32(Env.Scalar("SELECT lance FROM contrat_client WHERE ref_intern = '" + ref_contrat + "'")));
 				pere.Close();
-			});
+			}));
 		}
 
 		[Fact]
@@ -179,7 +179,7 @@ namespace Client.Tests
 		[Fact]
 		public void Customer_order_with_contract_price_is_saved_found_updated_and_launched()
 		{
-			Ui.Run(() =>
+			Ui.Run(() => Fr(() =>
 			{
 				Seed();
 				Env.Sql("INSERT INTO contrat_client (ref_intern, client, ref_client, devise, lance, societe) VALUES ('CTC_CMD', 'CLI_VENTE', 'RC-CMD', 'EUR', 1, 'Brabetra');"
@@ -242,7 +242,7 @@ namespace Client.Tests
 				Assert.Equal(1, Convert.ToInt32(Env.Scalar("SELECT lance FROM commande_client WHERE ref_intern = '" + ref_cmd + "'")));
 				Assert.Equal(4.0, Num("SELECT quantite_utilise FROM article_contrat_client WHERE contrat_ref = 'CTC_CMD'"));
 				pere.Close();
-			});
+			}));
 		}
 
 		[Fact]
@@ -270,7 +270,7 @@ namespace Client.Tests
 		[Fact]
 		public void Order_profile_is_saved_and_found_among_the_profiles()
 		{
-			Ui.Run(() =>
+			Ui.Run(() => Fr(() =>
 			{
 				Seed();
 				MainForm pere = Ui.Login();
@@ -298,7 +298,7 @@ namespace Client.Tests
 				Assert.Contains(((System.Data.DataTable)rcmd.dataGridView1.DataSource).Rows.Cast<System.Data.DataRow>(), r => r[1].ToString() == ref_cmd);
 				Assert.DoesNotContain(((System.Data.DataTable)rcmd.dataGridView1.DataSource).Rows.Cast<System.Data.DataRow>(), r => r["Profil"].ToString() == "");
 				pere.Close();
-			});
+			}));
 		}
 
 		[Fact]
@@ -454,7 +454,7 @@ namespace Client.Tests
 		[Fact]
 		public void Goods_issue_of_a_transfer_empties_the_origin_and_hands_it_to_the_receipt()
 		{
-			Ui.Run(() =>
+			Ui.Run(() => Fr(() =>
 			{
 				Seed();
 				Stock("Depot Origine", 5);
@@ -486,7 +486,7 @@ namespace Client.Tests
 					Assert.Equal("TRFT", form.type_cmd);
 				});
 				pere.Close();
-			});
+			}));
 		}
 
 		[Fact]
