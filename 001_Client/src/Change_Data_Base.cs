@@ -67,6 +67,7 @@ namespace Client
 				string societe = combo_societe_v.Items[index].ToString().Trim();
 				pere.Client_Param_Gle._Actual_User._societe = societe;
 				retour._int_retval = 1;
+				retour._obj_retval = societe;
 				retour._string_retval = " Vous etes a présent connecté sur la societe : " + societe + " ";
 				pere.Text = "Archi Brabetra [" + pere.Client_Param_Gle._Actual_User._nom + " "
 					+ pere.Client_Param_Gle._Actual_User._prenom_usuel + "] - "

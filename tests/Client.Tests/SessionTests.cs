@@ -183,6 +183,7 @@ namespace Client.Tests
 				combo.SelectedIndex = 2;
 				Ui.Answer(() => Ui.Click(form, "EnregClick"));
 				Assert.Equal("Brabetra Services", pere.Client_Param_Gle._Actual_User._societe);
+				Assert.Equal("Brabetra Services", pere.Client_Param_Gle._Current_BDD);
 				Assert.EndsWith("- Brabetra Services", pere.Text);
 				pere.Close();
 			});
