@@ -162,6 +162,10 @@ namespace Client
                 {
                     nom_table = ctrat_client.ticket + "_CTRAT_CLIENT";
                 }
+                else if (cmd_fsseur != null)
+                {
+                    nom_table = cmd_fsseur.ticket + "_CMD_FSSEUR";
+                }
                 var o_r = new Obj_Return();
                 o_r = pere.Service_Achat.Add_Detail_Poste_Reduction(nom_table, Pile, pere.Client_Param_Gle, position);
 
@@ -260,6 +264,10 @@ namespace Client
             {
                 nom_table = ctrat_client.ticket + "_CTRAT_CLIENT";
             }
+            else if (cmd_fsseur != null)
+            {
+                nom_table = cmd_fsseur.ticket + "_CMD_FSSEUR";
+            }
 
             string cmd = @"SELECT * FROM """ + nom_table.Replace("\"", "\"\"") + @""" WHERE position = '" +
                          (position ?? "").Replace("'", "''") + @"' ";
@@ -273,6 +281,10 @@ namespace Client
                 else if (ctrat_client != null)
                 {
                     dataset = ctrat_client.pere.Service_Admin.check_datagrid(pere.Client_Param_Gle, cmd);
+                }
+                else if (cmd_fsseur != null)
+                {
+                    dataset = cmd_fsseur.pere.Service_Admin.check_datagrid(pere.Client_Param_Gle, cmd);
                 }
                 int n_row = dataset.Tables[0].Rows.Count;
                 for (int i = 0; i < n_row; i++)
