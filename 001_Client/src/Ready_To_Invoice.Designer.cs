@@ -309,12 +309,20 @@ namespace Client
                     sql = dataGridView1.Rows[i].Cells[index_pos].Value.ToString() + ":";
                     if (dataGridView1.Rows[i].Cells[C3].Value != "")
                         sql = sql + dataGridView1.Rows[i].Cells[C3].Value.ToString() + ":";
+                    else
+                        sql = sql + ":";
                     if (dataGridView1.Rows[i].Cells[C5].Value != "")
                         sql = sql + dataGridView1.Rows[i].Cells[C5].Value.ToString() + ":";
+                    else
+                        sql = sql + ":";
                     if (dataGridView1.Rows[i].Cells[C10].Value != "")
                         sql = sql + dataGridView1.Rows[i].Cells[C10].Value.ToString() + ":";
+                    else
+                        sql = sql + ":";
                     if (dataGridView1.Rows[i].Cells[C11].Value != "")
                         sql = sql + dataGridView1.Rows[i].Cells[C11].Value.ToString() + ":";
+                    else
+                        sql = sql + ":";
                     sql = pere.traite_chaine(sql);
                     pile.Push(sql);
                 }//fin du for

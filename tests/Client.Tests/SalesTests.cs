@@ -517,6 +517,10 @@ namespace Client.Tests
 				form.dataGridView1.Rows[0].Cells["qtte_a_facturer"].Value = "3";
 				Ui.Answer(() => Ui.Click(form, "EnregClick"), DialogResult.Yes);
 				Assert.Equal(3.0, Num("SELECT qtty_to_invoice FROM article_commande_client WHERE commande_ref_intern = '" + ref_cmd + "'"));
+				// a quantity emptied keeps the fields after it in their place
+				form.dataGridView1.Rows[0].Cells["qtte_a_facturer"].Value = "";
+				Ui.Answer(() => Ui.Click(form, "EnregClick"), DialogResult.Yes);
+				Assert.Equal(0.0, Num("SELECT qtty_to_invoice FROM article_commande_client WHERE commande_ref_intern = '" + ref_cmd + "'"));
 				pere.Close();
 			});
 		}
