@@ -237,6 +237,11 @@ namespace Client.Tests
 				rcmd.date_desact.Checked = true;
 				Ui.Answer(() => Ui.Click(rcmd, "Button1Click"));
 				Ui.Answer(() => Ui.Click(rcmd, "Button2Click"));
+				// a line that cannot be read stops the launch
+				form.dataGridView1.Rows[0].Cells["qtty_return"].Value = null;
+				Assert.Contains(Ui.Answer(() => Ui.Click(form, "LanceClick")), m => m.Contains("EmpileArticle"));
+				Assert.Equal(0, Convert.ToInt32(Env.Scalar("SELECT lance FROM commande_client WHERE ref_intern = '" + ref_cmd + "'")));
+				form.dataGridView1.Rows[0].Cells["qtty_return"].Value = "0";
 				Ui.Answer(() => Ui.Click(form, "LanceClick"));
 				Assert.Equal(1, form.lance_value);
 				Assert.Equal(1, Convert.ToInt32(Env.Scalar("SELECT lance FROM commande_client WHERE ref_intern = '" + ref_cmd + "'")));
